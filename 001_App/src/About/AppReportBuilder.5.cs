@@ -1,0 +1,242 @@
+using System;
+using Microsoft.SharePoint.Client;
+using Microsoft.SharePoint.Client.WorkflowServices;
+using App.Strings;
+
+namespace App.About
+{
+    public partial class AppReportBuilder
+    {
+        #region site events
+        private sealed partial class WebLoadQuery
+        {
+            public void LoadWebProperties()
+            {
+                // Queues the default load, then the properties that must be named explicitly;
+                // nothing is sent to the server here.
+                Session.Node.ResolvedContext().Load(Web);
+                var sitects = Session.Node.ResolvedContext();
+                var webinq = Web;
+                sitects.Load(webinq, new System.Linq.Expressions.Expression<System.Func<Microsoft.SharePoint.Client.Web, object>>[]
+                    {
+                        theWeb => theWeb.AllowDesignerForCurrentUser,
+                        theWeb => theWeb.AllowMasterPageEditingForCurrentUser,
+                        theWeb => theWeb.EffectiveBasePermissions,
+                        theWeb => theWeb.HasUniqueRoleAssignments,
+                    }
+                    );
+                // Members requested only from servers above version 14, because the version 14
+                // client object model lacks them.
+                if (Session.Node.ServerVersion() > 14)
+                    Session.Node.ResolvedContext().Load(Web,
+                        theWeb => theWeb.SaveSiteAsTemplateEnabled,
+                        theWeb => theWeb.ShowUrlStructureForCurrentUser,
+                        theWeb => theWeb.SupportedUILanguageIds);
+            }
+
+            public void EnumerateWorkflows()
+            {
+                // The node's context is replaced with a clone for Web.Url, so later loads on this
+                // node go through the clone.
+                var cctx = SharePointHelper.CloneContext(Session.Node.ResolvedContext(), Web.Url);
+                Session.Node.Context = cctx;
+                var serviceManager = new WorkflowServicesManager(cctx, cctx.Web);
+                var deploymentService = serviceManager.GetWorkflowDeploymentService();
+                var definitions = deploymentService.EnumerateDefinitions(false);
+                cctx.Load(definitions);
+                // Definitions must be fetched before AddChild reads them.
+                cctx.ExecuteQuery();
+                Session.Node.AddChild(definitions, true);
+            }
+        }
+        #endregion
+
+        #region List events
+        /// <summary>
+        /// Holds one list and the node it fills; the load methods only queue requests, and the
+        /// Capture methods read the loaded values.
+        /// </summary>
+        private sealed class ListSnapshotJob
+        {
+            public NodeContext Session;
+            public Microsoft.SharePoint.Client.List List;
+
+            public void UpdateList()
+            {
+                // Only queues the update; it reaches the server on the next query execution.
+                List.Update();
+            }
+
+            public void CaptureListState()
+            {
+                Session.Node.displayName = List.Title;
+                Session.Node.displayName2 = string.Format(StringTable.Text159(), List.Title, List.ItemCount);
+                // If DefaultViewUrl cannot be read, path keeps its previous value.
+                try
+                {
+                    Session.Node.path = List.DefaultViewUrl;
+                }
+                catch { }
+                // GenericList and any type not listed here get the same status text.
+                switch (List.BaseType)
+                {
+                    case BaseType.DiscussionBoard:
+                        Session.Node.status = StringTable.LookupString1153();
+                        break;
+                    case BaseType.DocumentLibrary:
+                        Session.Node.status = StringTable.LookupString1155();
+                        break;
+                    case BaseType.GenericList:
+                        Session.Node.status = StringTable.Text113();
+                        break;
+                    case BaseType.Issue:
+                        Session.Node.status = StringTable.LookupString1177();
+                        break;
+                    case BaseType.Survey:
+                        Session.Node.status = StringTable.LookupString1192();
+                        break;
+                    default:
+                        Session.Node.status = StringTable.Text113();
+                        break;
+                }
+                Session.Node.primaryUrl = AppReportBuilder.ToPascalCase(List.Title);
+                Session.Node.fallbackUrl = string.Format(StringTable.ListCodeFormat(), List.Id);
+                // Cleared here; CaptureListSchema fills it separately.
+                Session.Node.loadedValue = null;
+                Session.Node.IsEnabled = List.Hidden;
+            }
+
+            public void CaptureListRelations()
+            {
+                Session.Node.AddChild(List.Views);
+                Session.Node.AddChild(List.ContentTypes);
+                Session.Node.AddChild(List.Fields);
+                Session.Node.AddChild(List.RootFolder, StringTable.FolderCaption());
+                Session.Node.AddChild(List.UserCustomActions);
+                // The caption depends on HasUniqueRoleAssignments, which LoadListProperties
+                // requests.
+                Session.Node.AddChild(List.RoleAssignments, List.HasUniqueRoleAssignments ? StringTable.UniqueRoleAssignmentCaption() : StringTable.InheritedRoleAssignmentCaption());
+                Session.Node.AddChild(List.WorkflowAssociations);
+                // Event receivers, forms, IRM settings and workflow subscriptions are added only
+                // above version 14, because the version 14 client object model lacks them.
+                if (Session.Node.ServerVersion() > 14)
+                {
+                    Session.Node.AddChild(List.EventReceivers);
+                    Session.Node.AddChild(List.Forms);
+                    Session.Node.AddChild(List.InformationRightsManagementSettings, StringTable.Text167());
+                    // Subscriptions are queried through the context of the nearest ancestor Web
+                    // node, not through this node's context.
+                    var appifo = Session.Node.FindAncestor(typeof(Microsoft.SharePoint.Client.Web));
+                    var serviceManager = new WorkflowServicesManager(appifo.Context, appifo.Context.Web);
+                    var subscriptionService = serviceManager.GetWorkflowSubscriptionService();
+                    var subscriptions = subscriptionService.EnumerateSubscriptionsByList(List.Id);
+                    appifo.Context.Load(subscriptions);
+                    // Runs at once so the subscriptions are filled before they are added as
+                    // children.
+                    appifo.Context.ExecuteQuery();
+                    Session.Node.AddChild(subscriptions, true);
+                }
+            }
+
+            public void LoadListProperties()
+            {
+                // Queues the default load plus the explicitly named properties that
+                // CaptureListState and CaptureListRelations read.
+                Session.Node.ResolvedContext().Load(List);
+                var sitects = Session.Node.ResolvedContext();
+                var listinq = List;
+                sitects.Load(listinq, new System.Linq.Expressions.Expression<System.Func<Microsoft.SharePoint.Client.List, object>>[]
+                    {
+                        theList => theList.DefaultViewUrl,
+                        theList => theList.DefaultDisplayFormUrl ,
+                        theList => theList.DefaultEditFormUrl ,
+                        theList => theList.DefaultNewFormUrl ,
+                        theList => theList.HasUniqueRoleAssignments ,
+                        theList => theList.EffectiveBasePermissions ,
+                        theList => theList.IsSiteAssetsLibrary ,
+                        theList => theList.OnQuickLaunch ,
+                        theList => theList.ValidationFormula ,
+                        theList => theList.ValidationMessage ,
+                        theList => theList.ItemCount ,
+                        theList => theList.DataSource ,
+                    }
+                    );
+                if (Session.Node.ServerVersion() > 14)
+                    Session.Node.ResolvedContext().Load(List, theList => theList.BrowserFileHandling);
+            }
+
+            public void CaptureListSchema()
+            {
+                // Any failure is swallowed, leaving loadedValue null and Kind unchanged.
+                try
+                {
+                    var sitects = Session.Node.ResolvedContext();
+                    var listinq = List;
+                    sitects.Load(listinq, el => el.SchemaXml);
+                    SharePointHelper.ExecuteQueryInBackground(sitects);
+                    // SchemaXml is read right after the query, so it must be loaded by this point.
+                    Session.Node.loadedValue = HtmlHelper.LookupText(List.SchemaXml);
+                    Session.Node.Kind = global::App.About.Status.One;
+                }
+                catch { }
+            }
+        }
+        #endregion
+
+        #region view events
+        /// <summary>
+        /// Fills a node from one view; the view's properties must already be loaded.
+        /// </summary>
+        private sealed class ViewSnapshotJob
+        {
+            public NodeContext Session;
+            public Microsoft.SharePoint.Client.View View;
+
+            public void UpdateView()
+            {
+                View.Update();
+            }
+
+            public void CaptureViewState()
+            {
+                Session.Node.displayName = View.Title;
+                // An untitled view gets a name built from its id.
+                if (string.IsNullOrEmpty(Session.Node.displayName)) Session.Node.displayName = string.Format(StringTable.Text93(), View.Id.ToString(StringTable.GuidFormat()));
+                Session.Node.displayName2 = Session.Node.displayName;
+                // The default marker is appended before the hidden marker.
+                if (View.DefaultView) Session.Node.displayName2 += StringTable.DefaultViewSuffix();
+                if (View.Hidden) Session.Node.displayName2 += StringTable.HiddenSuffix();
+                Session.Node.path = View.ServerRelativeUrl;
+                Session.Node.loadedValue = HtmlHelper.LookupText(View.HtmlSchemaXml);
+                Session.Node.Kind = global::App.About.Status.One;
+                var list = Session.Node.Parent().FindList();
+                // Without a parent list, fallbackUrl keeps its previous value.
+                if (list != null)
+                {
+                    Session.Node.fallbackUrl = string.Format(StringTable.ViewCodeFormat(), list.Id, View.Id);
+                }
+                Session.Node.IsEnabled = View.Hidden;
+            }
+
+            public void CaptureViewFields()
+            {
+                Session.Node.AddChild(View.ViewFields);
+            }
+        }
+        #endregion
+
+        #region content type events
+        private sealed partial class ContentTypeJob
+        {
+            public NodeContext Context;
+            public Microsoft.SharePoint.Client.ContentType ContentType;
+
+            public void UpdateContentType()
+            {
+                // The false argument keeps the change from being pushed to child content types.
+                ContentType.Update(false);
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,635 @@
+using System;
+using Microsoft.SharePoint.Client;
+using Microsoft.SharePoint.Client.Workflow;
+using App.Strings;
+
+namespace App.About
+{
+    public partial class AppReportBuilder
+    {
+        /// <summary>
+        /// Labels the sub web collection node and adds each web as a child.
+        /// </summary>
+        private sealed partial class WebCollectionLoader
+        {
+            public void Update()
+            {
+                Context.axe.displayName2 = string.Format(StringTable.alC(), Web.Count);
+                // Path and fallbackUrl are only set when the parent node wraps a Web; under any
+                // other parent they keep their previous values.
+                if (Context.axe.parent.SharePointObject() is Microsoft.SharePoint.Client.Web)
+                {
+                    Context.axe.path = Context.axe.ServerRelativeWebUrl() + StringTable.alc();
+                    Context.axe.fallbackUrl = StringTable.alD();
+                }
+                // The node counts as loaded only when the collection has items: with 0 webs
+                // isLoaded is false although the label still shows the count 0; with 4 webs it is
+                // true.
+                Context.axe.isLoaded = Web.Count > 0;
+            }
+
+            public void ApplyToEach()
+            {
+                // Add sub webs.
+                foreach (Microsoft.SharePoint.Client.Web web in Web)
+                    Context.axe.AddChild(web);
+            }
+        }
+
+        /// <summary>
+        /// Labels the list collection node of a web and adds each list as a child.
+        /// </summary>
+        private sealed class ListsInfoUpdater
+        {
+            public NodeContext Model;
+            public ListCollection Lists;
+
+            public void Update()
+            {
+                Model.axe.displayName2 = string.Format(StringTable.ald(), Lists.Count);
+                if (Model.axe.parent.SharePointObject() is Web)
+                {
+                    Model.axe.path = Model.axe.ServerRelativeWebUrl() + StringTable.alc();
+                    Model.axe.fallbackUrl = StringTable.alE();
+                }
+                Model.axe.isLoaded = Lists.Count > 0;
+            }
+
+            public void ApplyToEach()
+            {
+                // Add sub lists.
+                foreach (List subList in Lists)
+                    Model.axe.AddChild(subList);
+            }
+        }
+
+        /// <summary>
+        /// Labels the view collection node of a list and adds each view as a child.
+        /// </summary>
+        private sealed class ViewsInfoUpdater
+        {
+            public NodeContext Model;
+            public ViewCollection Views;
+
+            public void Update()
+            {
+                Model.axe.displayName = StringTable.alF();
+                Model.axe.displayName2 = string.Format(StringTable.alf(), Views.Count);
+                if (Model.axe.parent.SharePointObject() is List)
+                {
+                    List subList = Model.axe.parent.SharePointObject() as List;
+                    // Built from the parent list's ParentWebUrl and the list Id, not from this
+                    // node's web URL.
+                    Model.axe.path = subList.ParentWebUrl + StringTable.alG() + subList.Id.ToString();
+                    // Derived from the parent node's fallbackUrl, so the parent must already be
+                    // labeled before this runs.
+                    Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.alg();
+                }
+                Model.axe.isLoaded = Views.Count > 0;
+            }
+
+            public void ApplyToEach()
+            {
+                // Add sub views.
+                foreach (View view in Views)
+                    Model.axe.AddChild(view);
+            }
+        }
+
+        /// <summary>
+        /// Labels the field collection node of a list or content type and adds each field as a child.
+        /// </summary>
+        private sealed class FieldsInfoUpdater
+        {
+            public NodeContext Model;
+            public FieldCollection Fields;
+
+            public void Update()
+            {
+                Model.axe.displayName = StringTable.Ue();
+                Model.axe.displayName2 = string.Format(StringTable.alH(), Fields.Count);
+                Model.axe.isLoaded = Fields.Count > 0;
+                // Defaults for a field collection that sits under neither a content type nor a
+                // list; the branches below overwrite both path and fallbackUrl.
+                Model.axe.path = Model.axe.ServerRelativeWebUrl() + StringTable.alh();
+                Model.axe.fallbackUrl = StringTable.alI();
+
+                // The same ancestor at level 1 is read both as a List and as a ContentType, and
+                // ancestor 3 as a List. A content type at level 1 takes precedence, so the List at
+                // level 1 is only used when no content type is found there.
+                List list = Model.axe.GetAncestorObject(1) as List;
+                List rootList = Model.axe.GetAncestorObject(3) as List;
+                ContentType rootCT = Model.axe.GetAncestorObject(1) as ContentType;
+                if (rootCT != null)
+                {
+                    if (rootList != null)
+                    {
+                        // The list id and content type id are URL-encoded for the path, while
+                        // fallbackUrl formats the raw values.
+                        Model.axe.path = Model.axe.ServerRelativeWebUrl() + string.Format(StringTable.ali(),
+                            Microsoft.SharePoint.Client.Utilities.HttpUtility.UrlKeyValueEncode(rootList.Id),
+                            StringTable.Text44(),
+                            Microsoft.SharePoint.Client.Utilities.HttpUtility.UrlKeyValueEncode(rootCT.Id.ToString()));
+                        Model.axe.fallbackUrl = string.Format(StringTable.alJ(), rootList.Id, rootCT.Id);
+                    }
+                    else
+                    {
+                        // A content type with no List at ancestor 3 gets a path without any list
+                        // id.
+                        Model.axe.path = Model.axe.ServerRelativeWebUrl() + string.Format(StringTable.alj(),
+                            Microsoft.SharePoint.Client.Utilities.HttpUtility.UrlKeyValueEncode(rootCT.Id.ToString()));
+                        Model.axe.fallbackUrl = string.Format(StringTable.alK(),
+                            StringTable.Text44(),
+                            StringTable.Text44(),
+                            rootCT.Id);
+                    }
+                }
+                else
+                {
+                    if (list != null)
+                    {
+                        Model.axe.path = Model.axe.ServerRelativeWebUrl() + string.Format(StringTable.alk(),
+                            Microsoft.SharePoint.Client.Utilities.HttpUtility.UrlKeyValueEncode(list.Id));
+                        Model.axe.fallbackUrl = string.Format(StringTable.alL(), list.Id);
+                    }
+                }
+            }
+
+            public void ApplyToEach()
+            {
+                foreach (Field item in Fields)
+                    Model.axe.AddChild(item);
+            }
+        }
+
+        /// <summary>
+        /// Labels the content type collection node of a web or list and adds each content type as a child.
+        /// </summary>
+        private sealed class ContentTypesInfoUpdater
+        {
+            public NodeContext Model;
+            public ContentTypeCollection ContentTypes;
+
+            public void Update()
+            {
+                Model.axe.displayName = StringTable.all();
+                Model.axe.displayName2 = string.Format(StringTable.alM(), ContentTypes.Count);
+                // A parent that is neither a Web nor a List leaves path unchanged; fallbackUrl is
+                // set for every parent.
+                if (Model.axe.parent.SharePointObject() is Web)
+                {
+                    // Uses the parent Web's own ServerRelativeUrl rather than
+                    // ServerRelativeWebUrl() of this node.
+                    Model.axe.path = (Model.axe.parent.SharePointObject() as Web).ServerRelativeUrl + StringTable.alm();
+                }
+                else if (Model.axe.parent.SharePointObject() is List)
+                {
+                    List list = Model.axe.parent.SharePointObject() as List;
+                    Model.axe.path = Model.axe.ServerRelativeWebUrl() + string.Format(StringTable.alk(),
+                        Microsoft.SharePoint.Client.Utilities.HttpUtility.UrlKeyValueEncode(list.Id));
+                }
+                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.alN();
+                Model.axe.isLoaded = ContentTypes.Count > 0;
+            }
+
+            public void ApplyToEach()
+            {
+                foreach (ContentType ct in ContentTypes)
+                    Model.axe.AddChild(ct);
+            }
+        }
+
+        /// <summary>
+        /// Labels the feature collection node of a site or web and adds each feature as a child.
+        /// </summary>
+        private sealed class FeaturesInfoUpdater
+        {
+            public NodeContext Model;
+            public FeatureCollection Features;
+
+            public void Update()
+            {
+                Model.axe.displayName = StringTable.aLd();
+                if (Model.axe.parent != null && Model.axe.parent.SharePointObject() is Site)
+                    Model.axe.displayName = StringTable.aLa();
+                // Formatted from displayName, so the Site check above must run first: under a Site
+                // the label is aLa(), under any other parent aLd().
+                Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, Features.Count);
+                // path starts from Text44() and fallbackUrl is left untouched unless the parent is
+                // a Web or a Site.
+                Model.axe.path = StringTable.Text44();
+                if (Model.axe.parent.SharePointObject() is Web)
+                {
+                    Model.axe.path = (Model.axe.parent.SharePointObject() as Web).ServerRelativeUrl + StringTable.aln();
+                    Model.axe.fallbackUrl = StringTable.alO();
+                }
+                if (Model.axe.parent.SharePointObject() is Site)
+                {
+                    // Under a Site the path starts from the site's Url rather than a
+                    // server-relative URL.
+                    Model.axe.path = (Model.axe.parent.SharePointObject() as Site).Url + StringTable.alo();
+                    Model.axe.fallbackUrl = StringTable.alP();
+                }
+                Model.axe.isLoaded = Features.Count > 0;
+            }
+
+            public void ApplyToEach()
+            {
+                foreach (Feature feature in Features)
+                    Model.axe.AddChild(feature, true);
+            }
+        }
+
+        /// <summary>
+        /// Labels the folder collection node and adds each folder as a child.
+        /// </summary>
+        private sealed class FoldersInfoUpdater
+        {
+            public NodeContext Model;
+            public FolderCollection Folders;
+
+            public void Update()
+            {
+                Model.axe.displayName = StringTable.alp();
+                Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, Folders.Count);
+                Model.axe.path = StringTable.Text44();
+                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.alQ();
+                Model.axe.isLoaded = Folders.Count > 0;
+            }
+
+            public void ApplyToEach()
+            {
+                foreach (Folder folder in Folders)
+                    Model.axe.AddChild(folder);
+            }
+        }
+
+        /// <summary>
+        /// Labels the file collection node and adds each file as a child.
+        /// </summary>
+        private sealed class FilesInfoUpdater
+        {
+            public NodeContext Model;
+            public FileCollection Files;
+
+            public void Update()
+            {
+                Model.axe.displayName = StringTable.alq();
+                Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, Files.Count);
+                Model.axe.path = StringTable.Text44();
+                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.alR();
+            }
+
+            public void ApplyToEach()
+            {
+                foreach (Microsoft.SharePoint.Client.File fileItem in Files)
+                    Model.axe.AddChild(fileItem);
+            }
+        }
+
+        /// <summary>
+        /// Labels the user custom action collection node and adds each custom action as a child.
+        /// </summary>
+        private sealed class UserCustomActionsInfoUpdater
+        {
+            public NodeContext Model;
+            public UserCustomActionCollection UserCustomActions;
+
+            public void Update()
+            {
+                Model.axe.displayName = StringTable.alr();
+                Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, UserCustomActions.Count);
+                Model.axe.path = StringTable.Text44();
+                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.alS();
+                Model.axe.isLoaded = UserCustomActions.Count > 0;
+            }
+
+            public void ApplyToEach()
+            {
+                foreach (UserCustomAction userCustomActionItem in UserCustomActions)
+                    Model.axe.AddChild(userCustomActionItem);
+            }
+        }
+
+        /// <summary>
+        /// Labels a single user custom action node.
+        /// </summary>
+        private sealed class UserCustomActionInfoUpdater
+        {
+            public NodeContext Model;
+            public UserCustomAction CustomAction;
+
+            public void Update()
+            {
+                Model.axe.displayName = CustomAction.Title;
+                // A null or empty Title falls back to Text158() before displayName2 is formatted
+                // from it.
+                if (string.IsNullOrEmpty(Model.axe.displayName)) Model.axe.displayName = StringTable.Text158();
+                Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, CustomAction.Name);
+                Model.axe.path = StringTable.Text44();
+                // The action's Id is appended to the parent's fallbackUrl through the Text160()
+                // format.
+                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + string.Format(StringTable.Text160(), CustomAction.Id);
+                // The node's loaded value is the text taken from the action's CommandUIExtension.
+                Model.axe.loadedValue = HtmlHelper.LookupText(CustomAction.CommandUIExtension);
+                Model.axe.Kind = global::App.About.Status.One;
+            }
+        }
+
+        /// <summary>
+        /// Labels the list template collection node of a web and adds each template as a child.
+        /// </summary>
+        private sealed class ListTemplatesInfoUpdater
+        {
+            public NodeContext Model;
+            public ListTemplateCollection ListTemplates;
+
+            public void Update()
+            {
+                Model.axe.displayName = StringTable.als();
+                Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, ListTemplates.Count);
+                Model.axe.path = StringTable.Text44();
+                Model.axe.fallbackUrl = StringTable.alT();
+                Model.axe.isLoaded = ListTemplates.Count > 0;
+            }
+
+            public void ApplyToEach()
+            {
+                foreach (ListTemplate listTemplateItem in ListTemplates)
+                    Model.axe.AddChild(listTemplateItem, true);
+            }
+        }
+
+        /// <summary>
+        /// Labels a single list template node.
+        /// </summary>
+        private sealed class ListTemplateInfoUpdater
+        {
+            public NodeContext Model;
+            public ListTemplate Template;
+
+            public void Update()
+            {
+                Model.axe.displayName = Template.Name;
+                Model.axe.displayName2 = string.Format(StringTable.Text159(), Template.Name, Template.InternalName);
+                // The path uses the site-relative URL, not the web-relative URL used by the
+                // collection nodes above.
+                Model.axe.path = Model.axe.ServerRelativeSiteUrl() + StringTable.alt();
+            }
+        }
+
+        /// <summary>
+        /// Adds the quick launch and top navigation bar nodes of a web navigation.
+        /// </summary>
+        private sealed class NavigationInfoUpdater
+        {
+            public NodeContext Model;
+            public Navigation Navigation;
+
+            public void Update()
+            {
+                // Quick launch and top navigation bar are added as two separate children, each
+                // with its own label.
+                Model.axe.AddChild(Navigation.QuickLaunch, StringTable.alU());
+                Model.axe.AddChild(Navigation.TopNavigationBar, StringTable.alu());
+            }
+        }
+
+        /// <summary>
+        /// Labels a navigation node collection (quick launch or top navigation bar) and adds each node as a child.
+        /// </summary>
+        private sealed class NavigationNodesInfoUpdater
+        {
+            public NodeContext Model;
+            public NavigationNodeCollection NavigationNodes;
+
+            public void Update()
+            {
+                Model.axe.displayName = StringTable.alV();
+                // A non-null axg replaces the default label, and displayName2 below is formatted
+                // from whichever label wins.
+                if (Model.axg != null) Model.axe.displayName = Model.axg;
+                Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, NavigationNodes.Count);
+                Model.axe.path = StringTable.Text44();
+                Model.axe.isLoaded = NavigationNodes.Count > 0;
+                // Built from the final display name, so it must come after the axg override; every
+                // occurrence of alv() in the name is replaced before it is appended to the
+                // parent's fallbackUrl.
+                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.Text99() + Model.axe.displayName.Replace(StringTable.alv(), StringTable.Text44());
+            }
+
+            public void ApplyToEach()
+            {
+                foreach (NavigationNode navItem in NavigationNodes)
+                    Model.axe.AddChild(navItem);
+            }
+        }
+
+        /// <summary>
+        /// Labels a single navigation node and adds its child nodes.
+        /// </summary>
+        private sealed class NavigationNodeInfoUpdater
+        {
+            public NodeContext Model;
+            public NavigationNode Node;
+
+            public void Update()
+            {
+                Model.axe.displayName = Node.Title;
+                Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, Node.Children.Count);
+                Model.axe.path = StringTable.Text44();
+                // Reads Node.Children, so LoadChildren must have been called and executed first;
+                // with 0 child nodes isLoaded stays false.
+                Model.axe.isLoaded = Node.Children.Count > 0;
+                Model.axe.fallbackUrl = string.Format(StringTable.alW(), Node.Id);
+            }
+
+            public void ApplyToEach()
+            {
+                foreach (NavigationNode subNode in Node.Children)
+                    Model.axe.AddChild(subNode);
+            }
+
+            /// <summary>
+            /// Load only queues requests on the client context; Node and its Children are filled
+            /// once the context executes the query. Update and ApplyToEach both read Node.Children,
+            /// so that round trip must finish before they run, or the client object model throws
+            /// for an uninitialized collection.
+            /// </summary>
+            public void LoadChildren()
+            {
+                Model.axe.ResolvedContext().Load(Node);
+                // The plain Load above brings the node's default properties; this second call adds
+                // the Children collection, which is not loaded with those defaults.
+                Model.axe.ResolvedContext().Load(Node, node => node.Children);
+            }
+        }
+
+        /// <summary>
+        /// Labels the workflow association collection node and adds each association as a child.
+        /// </summary>
+        private sealed class WorkflowAssociationsInfoUpdater
+        {
+            public NodeContext Model;
+            public WorkflowAssociationCollection WorkflowAssociations;
+
+            public void Update()
+            {
+                Model.axe.displayName = StringTable.alw();
+                if (Model.axg != null) Model.axe.displayName = Model.axg;
+                Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, WorkflowAssociations.Count);
+                Model.axe.path = Model.axe.ServerRelativeWebUrl() + StringTable.Text361();
+                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.alX();
+                Model.axe.isLoaded = WorkflowAssociations.Count > 0;
+            }
+
+            public void ApplyToEach()
+            {
+                foreach (WorkflowAssociation association in WorkflowAssociations)
+                    Model.axe.AddChild(association);
+            }
+        }
+
+        /// <summary>
+        /// Labels a single workflow association node.
+        /// </summary>
+        private sealed class WorkflowAssociationInfoUpdater
+        {
+            public NodeContext Model;
+            public WorkflowAssociation WorkflowAssociation;
+
+            public void Update()
+            {
+                Model.axe.displayName = WorkflowAssociation.Name;
+                Model.axe.displayName2 = Model.axe.displayName;
+                Model.axe.path = StringTable.Text44();
+                // Built on axf's fallbackUrl rather than Parent(), with the association Id
+                // appended through Text160().
+                Model.axe.fallbackUrl = Model.axf.fallbackUrl + string.Format(StringTable.Text160(), WorkflowAssociation.Id);
+            }
+        }
+
+        /// <summary>
+        /// Labels the workflow template collection node and adds each template as a child.
+        /// </summary>
+        private sealed class WorkflowTemplatesInfoUpdater
+        {
+            public NodeContext Model;
+            public WorkflowTemplateCollection WorkflowTemplates;
+
+            public void Update()
+            {
+                Model.axe.displayName = StringTable.alx();
+                if (Model.axg != null) Model.axe.displayName = Model.axg;
+                Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, WorkflowTemplates.Count);
+                Model.axe.path = Model.axe.ServerRelativeWebUrl() + StringTable.Text361();
+                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.alY();
+                Model.axe.isLoaded = WorkflowTemplates.Count > 0;
+            }
+
+            public void ApplyToEach()
+            {
+                foreach (WorkflowTemplate template in WorkflowTemplates)
+                    Model.axe.AddChild(template);
+            }
+        }
+
+        /// <summary>
+        /// Labels a single workflow template node.
+        /// </summary>
+        private sealed class WorkflowTemplateInfoUpdater
+        {
+            public NodeContext Model;
+            public WorkflowTemplate WorkflowTemplate;
+
+            public void Update()
+            {
+                Model.axe.displayName = WorkflowTemplate.Name;
+                Model.axe.displayName2 = Model.axe.displayName;
+                Model.axe.path = StringTable.Text44();
+                // Built on axf's fallbackUrl rather than Parent(), with the template Id appended
+                // through Text160().
+                Model.axe.fallbackUrl = Model.axf.fallbackUrl + string.Format(StringTable.Text160(), WorkflowTemplate.Id);
+            }
+        }
+
+        /// <summary>
+        /// Labels the view field collection node of a view and adds each field name as a child.
+        /// </summary>
+        private sealed class ViewFieldsInfoUpdater
+        {
+            public NodeContext Model;
+            public ViewFieldCollection ViewFields;
+
+            public void Update()
+            {
+                Model.axe.displayName = StringTable.aly();
+                if (Model.axg != null) Model.axe.displayName = Model.axg;
+                Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, ViewFields.Count);
+
+                // Precondition: ancestor 3 must be a List and ancestor 1 a View. Otherwise a cast
+                // yields null, reading Id throws, and Update ends before fallbackUrl and isLoaded
+                // are set.
+                List list = Model.axe.GetAncestorObject(3) as List;
+                View view = Model.axe.GetAncestorObject(1) as View;
+                Model.axe.path = Model.axe.ServerRelativeWebUrl() + string.Format(StringTable.alZ(), list.Id, view.Id);
+                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.alz();
+                Model.axe.isLoaded = ViewFields.Count > 0;
+            }
+
+            public void ApplyToEach()
+            {
+                // View fields are plain field names, so each child is added from a string, not
+                // from a Field object.
+                foreach (string fieldName in ViewFields)
+                    Model.axe.AddChild(fieldName, true);
+            }
+        }
+
+        /// <summary>
+        /// Labels the field link collection node and adds each field link as a child.
+        /// </summary>
+        private sealed class FieldLinksInfoUpdater
+        {
+            public NodeContext Model;
+            public FieldLinkCollection FieldLinks;
+
+            public void Update()
+            {
+                Model.axe.displayName = StringTable.aMA();
+                if (Model.axg != null) Model.axe.displayName = Model.axg;
+                Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, FieldLinks.Count);
+                // Same list and view lookup as for view fields, but any exception is swallowed.
+                // When the ancestors are not a List and a View, path keeps its previous value
+                // while fallbackUrl and isLoaded are still set.
+                try
+                {
+                    List list = Model.axe.GetAncestorObject(3) as List;
+                    View view = Model.axe.GetAncestorObject(1) as View;
+
+                    Model.axe.path = Model.axe.ServerRelativeWebUrl() + string.Format(StringTable.alZ(), list.Id, view.Id);
+                }
+                catch
+                {
+                }
+                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.aMa();
+                Model.axe.isLoaded = FieldLinks.Count > 0;
+            }
+
+            public void ApplyToEach()
+            {
+                foreach (FieldLink fieldLinkItem in FieldLinks)
+                    Model.axe.AddChild(fieldLinkItem);
+            }
+        }
+
+        private sealed partial class FieldLinkInfo
+        {
+            /// <summary>
+            /// Pairs a node context with the field link it describes.
+            /// </summary>
+            public NodeContext Model;
+            public FieldLink FieldLink;
+        }
+    }
+}
