@@ -32,3 +32,4 @@ using System.Runtime.InteropServices;
 //
 [assembly: AssemblyVersion("1.0.0.760")]
 [assembly: AssemblyFileVersion("1.0.0.760")]
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Registry")]

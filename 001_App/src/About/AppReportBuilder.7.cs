@@ -14,13 +14,13 @@ namespace App.About
         {
             public void Update()
             {
-                Context.axe.displayName2 = string.Format(StringTable.alC(), Web.Count);
+                Context.axe.displayName2 = string.Format(StringTable.GetString3929(), Web.Count);
                 // Path and fallbackUrl are only set when the parent node wraps a Web; under any
                 // other parent they keep their previous values.
                 if (Context.axe.parent.SharePointObject() is Microsoft.SharePoint.Client.Web)
                 {
-                    Context.axe.path = Context.axe.ServerRelativeWebUrl() + StringTable.alc();
-                    Context.axe.fallbackUrl = StringTable.alD();
+                    Context.axe.path = Context.axe.ServerRelativeWebUrl() + StringTable.GetString3930();
+                    Context.axe.fallbackUrl = StringTable.GetString3931();
                 }
                 // The node counts as loaded only when the collection has items: with 0 webs
                 // isLoaded is false although the label still shows the count 0; with 4 webs it is
@@ -46,11 +46,11 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName2 = string.Format(StringTable.ald(), Lists.Count);
+                Model.axe.displayName2 = string.Format(StringTable.GetString3932(), Lists.Count);
                 if (Model.axe.parent.SharePointObject() is Web)
                 {
-                    Model.axe.path = Model.axe.ServerRelativeWebUrl() + StringTable.alc();
-                    Model.axe.fallbackUrl = StringTable.alE();
+                    Model.axe.path = Model.axe.ServerRelativeWebUrl() + StringTable.GetString3930();
+                    Model.axe.fallbackUrl = StringTable.GetString3933();
                 }
                 Model.axe.isLoaded = Lists.Count > 0;
             }
@@ -73,17 +73,17 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName = StringTable.alF();
-                Model.axe.displayName2 = string.Format(StringTable.alf(), Views.Count);
+                Model.axe.displayName = StringTable.GetString3935();
+                Model.axe.displayName2 = string.Format(StringTable.GetString3936(), Views.Count);
                 if (Model.axe.parent.SharePointObject() is List)
                 {
                     List subList = Model.axe.parent.SharePointObject() as List;
                     // Built from the parent list's ParentWebUrl and the list Id, not from this
                     // node's web URL.
-                    Model.axe.path = subList.ParentWebUrl + StringTable.alG() + subList.Id.ToString();
+                    Model.axe.path = subList.ParentWebUrl + StringTable.GetString3937() + subList.Id.ToString();
                     // Derived from the parent node's fallbackUrl, so the parent must already be
                     // labeled before this runs.
-                    Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.alg();
+                    Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.GetString3938();
                 }
                 Model.axe.isLoaded = Views.Count > 0;
             }
@@ -106,13 +106,13 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName = StringTable.Ue();
-                Model.axe.displayName2 = string.Format(StringTable.alH(), Fields.Count);
+                Model.axe.displayName = StringTable.Text2114();
+                Model.axe.displayName2 = string.Format(StringTable.GetString3939(), Fields.Count);
                 Model.axe.isLoaded = Fields.Count > 0;
                 // Defaults for a field collection that sits under neither a content type nor a
                 // list; the branches below overwrite both path and fallbackUrl.
-                Model.axe.path = Model.axe.ServerRelativeWebUrl() + StringTable.alh();
-                Model.axe.fallbackUrl = StringTable.alI();
+                Model.axe.path = Model.axe.ServerRelativeWebUrl() + StringTable.GetString3940();
+                Model.axe.fallbackUrl = StringTable.GetString3941();
 
                 // The same ancestor at level 1 is read both as a List and as a ContentType, and
                 // ancestor 3 as a List. A content type at level 1 takes precedence, so the List at
@@ -126,19 +126,19 @@ namespace App.About
                     {
                         // The list id and content type id are URL-encoded for the path, while
                         // fallbackUrl formats the raw values.
-                        Model.axe.path = Model.axe.ServerRelativeWebUrl() + string.Format(StringTable.ali(),
+                        Model.axe.path = Model.axe.ServerRelativeWebUrl() + string.Format(StringTable.GetString3942(),
                             Microsoft.SharePoint.Client.Utilities.HttpUtility.UrlKeyValueEncode(rootList.Id),
                             StringTable.Text44(),
                             Microsoft.SharePoint.Client.Utilities.HttpUtility.UrlKeyValueEncode(rootCT.Id.ToString()));
-                        Model.axe.fallbackUrl = string.Format(StringTable.alJ(), rootList.Id, rootCT.Id);
+                        Model.axe.fallbackUrl = string.Format(StringTable.GetString3943(), rootList.Id, rootCT.Id);
                     }
                     else
                     {
                         // A content type with no List at ancestor 3 gets a path without any list
                         // id.
-                        Model.axe.path = Model.axe.ServerRelativeWebUrl() + string.Format(StringTable.alj(),
+                        Model.axe.path = Model.axe.ServerRelativeWebUrl() + string.Format(StringTable.GetString3944(),
                             Microsoft.SharePoint.Client.Utilities.HttpUtility.UrlKeyValueEncode(rootCT.Id.ToString()));
-                        Model.axe.fallbackUrl = string.Format(StringTable.alK(),
+                        Model.axe.fallbackUrl = string.Format(StringTable.GetString3945(),
                             StringTable.Text44(),
                             StringTable.Text44(),
                             rootCT.Id);
@@ -148,9 +148,9 @@ namespace App.About
                 {
                     if (list != null)
                     {
-                        Model.axe.path = Model.axe.ServerRelativeWebUrl() + string.Format(StringTable.alk(),
+                        Model.axe.path = Model.axe.ServerRelativeWebUrl() + string.Format(StringTable.GetString3946(),
                             Microsoft.SharePoint.Client.Utilities.HttpUtility.UrlKeyValueEncode(list.Id));
-                        Model.axe.fallbackUrl = string.Format(StringTable.alL(), list.Id);
+                        Model.axe.fallbackUrl = string.Format(StringTable.GetString3947(), list.Id);
                     }
                 }
             }
@@ -172,23 +172,23 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName = StringTable.all();
-                Model.axe.displayName2 = string.Format(StringTable.alM(), ContentTypes.Count);
+                Model.axe.displayName = StringTable.GetString3948();
+                Model.axe.displayName2 = string.Format(StringTable.GetString3949(), ContentTypes.Count);
                 // A parent that is neither a Web nor a List leaves path unchanged; fallbackUrl is
                 // set for every parent.
                 if (Model.axe.parent.SharePointObject() is Web)
                 {
                     // Uses the parent Web's own ServerRelativeUrl rather than
                     // ServerRelativeWebUrl() of this node.
-                    Model.axe.path = (Model.axe.parent.SharePointObject() as Web).ServerRelativeUrl + StringTable.alm();
+                    Model.axe.path = (Model.axe.parent.SharePointObject() as Web).ServerRelativeUrl + StringTable.GetString3950();
                 }
                 else if (Model.axe.parent.SharePointObject() is List)
                 {
                     List list = Model.axe.parent.SharePointObject() as List;
-                    Model.axe.path = Model.axe.ServerRelativeWebUrl() + string.Format(StringTable.alk(),
+                    Model.axe.path = Model.axe.ServerRelativeWebUrl() + string.Format(StringTable.GetString3946(),
                         Microsoft.SharePoint.Client.Utilities.HttpUtility.UrlKeyValueEncode(list.Id));
                 }
-                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.alN();
+                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.GetString3951();
                 Model.axe.isLoaded = ContentTypes.Count > 0;
             }
 
@@ -209,9 +209,9 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName = StringTable.aLd();
+                Model.axe.displayName = StringTable.GetString3880();
                 if (Model.axe.parent != null && Model.axe.parent.SharePointObject() is Site)
-                    Model.axe.displayName = StringTable.aLa();
+                    Model.axe.displayName = StringTable.GetString3874();
                 // Formatted from displayName, so the Site check above must run first: under a Site
                 // the label is aLa(), under any other parent aLd().
                 Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, Features.Count);
@@ -220,15 +220,15 @@ namespace App.About
                 Model.axe.path = StringTable.Text44();
                 if (Model.axe.parent.SharePointObject() is Web)
                 {
-                    Model.axe.path = (Model.axe.parent.SharePointObject() as Web).ServerRelativeUrl + StringTable.aln();
-                    Model.axe.fallbackUrl = StringTable.alO();
+                    Model.axe.path = (Model.axe.parent.SharePointObject() as Web).ServerRelativeUrl + StringTable.GetString3952();
+                    Model.axe.fallbackUrl = StringTable.GetString3953();
                 }
                 if (Model.axe.parent.SharePointObject() is Site)
                 {
                     // Under a Site the path starts from the site's Url rather than a
                     // server-relative URL.
-                    Model.axe.path = (Model.axe.parent.SharePointObject() as Site).Url + StringTable.alo();
-                    Model.axe.fallbackUrl = StringTable.alP();
+                    Model.axe.path = (Model.axe.parent.SharePointObject() as Site).Url + StringTable.GetString3954();
+                    Model.axe.fallbackUrl = StringTable.GetString3955();
                 }
                 Model.axe.isLoaded = Features.Count > 0;
             }
@@ -250,10 +250,10 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName = StringTable.alp();
+                Model.axe.displayName = StringTable.GetString3956();
                 Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, Folders.Count);
                 Model.axe.path = StringTable.Text44();
-                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.alQ();
+                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.GetString3957();
                 Model.axe.isLoaded = Folders.Count > 0;
             }
 
@@ -274,10 +274,10 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName = StringTable.alq();
+                Model.axe.displayName = StringTable.GetString3958();
                 Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, Files.Count);
                 Model.axe.path = StringTable.Text44();
-                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.alR();
+                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.GetString3959();
             }
 
             public void ApplyToEach()
@@ -297,10 +297,10 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName = StringTable.alr();
+                Model.axe.displayName = StringTable.GetString3960();
                 Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, UserCustomActions.Count);
                 Model.axe.path = StringTable.Text44();
-                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.alS();
+                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.GetString3961();
                 Model.axe.isLoaded = UserCustomActions.Count > 0;
             }
 
@@ -346,10 +346,10 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName = StringTable.als();
+                Model.axe.displayName = StringTable.GetString3962();
                 Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, ListTemplates.Count);
                 Model.axe.path = StringTable.Text44();
-                Model.axe.fallbackUrl = StringTable.alT();
+                Model.axe.fallbackUrl = StringTable.GetString3963();
                 Model.axe.isLoaded = ListTemplates.Count > 0;
             }
 
@@ -374,7 +374,7 @@ namespace App.About
                 Model.axe.displayName2 = string.Format(StringTable.Text159(), Template.Name, Template.InternalName);
                 // The path uses the site-relative URL, not the web-relative URL used by the
                 // collection nodes above.
-                Model.axe.path = Model.axe.ServerRelativeSiteUrl() + StringTable.alt();
+                Model.axe.path = Model.axe.ServerRelativeSiteUrl() + StringTable.GetString3964();
             }
         }
 
@@ -390,8 +390,8 @@ namespace App.About
             {
                 // Quick launch and top navigation bar are added as two separate children, each
                 // with its own label.
-                Model.axe.AddChild(Navigation.QuickLaunch, StringTable.alU());
-                Model.axe.AddChild(Navigation.TopNavigationBar, StringTable.alu());
+                Model.axe.AddChild(Navigation.QuickLaunch, StringTable.GetString3965());
+                Model.axe.AddChild(Navigation.TopNavigationBar, StringTable.GetString3966());
             }
         }
 
@@ -405,7 +405,7 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName = StringTable.alV();
+                Model.axe.displayName = StringTable.GetString3967();
                 // A non-null axg replaces the default label, and displayName2 below is formatted
                 // from whichever label wins.
                 if (Model.axg != null) Model.axe.displayName = Model.axg;
@@ -415,7 +415,7 @@ namespace App.About
                 // Built from the final display name, so it must come after the axg override; every
                 // occurrence of alv() in the name is replaced before it is appended to the
                 // parent's fallbackUrl.
-                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.Text99() + Model.axe.displayName.Replace(StringTable.alv(), StringTable.Text44());
+                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.Text99() + Model.axe.displayName.Replace(StringTable.GetString3968(), StringTable.Text44());
             }
 
             public void ApplyToEach()
@@ -441,7 +441,7 @@ namespace App.About
                 // Reads Node.Children, so LoadChildren must have been called and executed first;
                 // with 0 child nodes isLoaded stays false.
                 Model.axe.isLoaded = Node.Children.Count > 0;
-                Model.axe.fallbackUrl = string.Format(StringTable.alW(), Node.Id);
+                Model.axe.fallbackUrl = string.Format(StringTable.GetString3969(), Node.Id);
             }
 
             public void ApplyToEach()
@@ -475,11 +475,11 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName = StringTable.alw();
+                Model.axe.displayName = StringTable.GetString3970();
                 if (Model.axg != null) Model.axe.displayName = Model.axg;
                 Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, WorkflowAssociations.Count);
                 Model.axe.path = Model.axe.ServerRelativeWebUrl() + StringTable.Text361();
-                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.alX();
+                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.GetString3971();
                 Model.axe.isLoaded = WorkflowAssociations.Count > 0;
             }
 
@@ -519,11 +519,11 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName = StringTable.alx();
+                Model.axe.displayName = StringTable.GetString3972();
                 if (Model.axg != null) Model.axe.displayName = Model.axg;
                 Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, WorkflowTemplates.Count);
                 Model.axe.path = Model.axe.ServerRelativeWebUrl() + StringTable.Text361();
-                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.alY();
+                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.GetString3973();
                 Model.axe.isLoaded = WorkflowTemplates.Count > 0;
             }
 
@@ -563,7 +563,7 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName = StringTable.aly();
+                Model.axe.displayName = StringTable.GetString3974();
                 if (Model.axg != null) Model.axe.displayName = Model.axg;
                 Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, ViewFields.Count);
 
@@ -572,8 +572,8 @@ namespace App.About
                 // are set.
                 List list = Model.axe.GetAncestorObject(3) as List;
                 View view = Model.axe.GetAncestorObject(1) as View;
-                Model.axe.path = Model.axe.ServerRelativeWebUrl() + string.Format(StringTable.alZ(), list.Id, view.Id);
-                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.alz();
+                Model.axe.path = Model.axe.ServerRelativeWebUrl() + string.Format(StringTable.GetString3975(), list.Id, view.Id);
+                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.GetString3976();
                 Model.axe.isLoaded = ViewFields.Count > 0;
             }
 
@@ -596,7 +596,7 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName = StringTable.aMA();
+                Model.axe.displayName = StringTable.GetString3977();
                 if (Model.axg != null) Model.axe.displayName = Model.axg;
                 Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, FieldLinks.Count);
                 // Same list and view lookup as for view fields, but any exception is swallowed.
@@ -607,12 +607,12 @@ namespace App.About
                     List list = Model.axe.GetAncestorObject(3) as List;
                     View view = Model.axe.GetAncestorObject(1) as View;
 
-                    Model.axe.path = Model.axe.ServerRelativeWebUrl() + string.Format(StringTable.alZ(), list.Id, view.Id);
+                    Model.axe.path = Model.axe.ServerRelativeWebUrl() + string.Format(StringTable.GetString3975(), list.Id, view.Id);
                 }
                 catch
                 {
                 }
-                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.aMa();
+                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.GetString3978();
                 Model.axe.isLoaded = FieldLinks.Count > 0;
             }
 

@@ -581,18 +581,18 @@ namespace App.About
             }
             WebClient client = new WebClient();
             client.Credentials = request.Credentials;
-            if (request.Headers[StringTable.CachedText3830()] != null)
+            if (request.Headers[StringTable.GetString3830()] != null)
             {
-                client.Headers[StringTable.CachedText3830()] = request.Headers[StringTable.CachedText3830()];
+                client.Headers[StringTable.GetString3830()] = request.Headers[StringTable.GetString3830()];
             }
             return client;
         }
 
         public static string EncodeSegment(string body)
         {
-            // Wraps the body in the envelope template from CachedText3831. The template must
+            // Wraps the body in the envelope template from GetString3831. The template must
             // contain a {0} placeholder.
-            string envelope = string.Format(StringTable.CachedText3831(), body);
+            string envelope = string.Format(StringTable.GetString3831(), body);
             return envelope;
         }
 

@@ -10,7 +10,7 @@ namespace App.Strings {
 	/// only affects instance field layout, and this class declares only static members.
 	/// </summary>
 	[StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
-	internal class StringTable {
+	internal partial class StringTable {
 		/// <summary>
 		/// Holds the encoded block that every accessor slices. It must be assigned before the first
 		/// TextN call, or the slice throws NullReferenceException. The last entry, Text422, ends at
