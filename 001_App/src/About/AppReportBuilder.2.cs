@@ -29,7 +29,7 @@ namespace App.About
             // whichever branch matches shares this same instance.
             NodeContext nodeContext = new NodeContext();
             nodeContext.ParentNode = owner;
-            nodeContext.Name = name;
+            nodeContext.CustomLabel = name;
 
             // Baseline state for every node. isLoaded starts true. Only the Field, Feature,
             // ListTemplate, FieldLink, property pair, string dictionary, string list and string
@@ -55,7 +55,7 @@ namespace App.About
 
             // This is set before the type tests, so the context already points back to this node
             // when a branch hands it to its helper object.
-            nodeContext.Builder = this;
+            nodeContext.Node = this;
             sharePointObject = source;
             parent = owner;
             // The runtime type name is the fallback title. List, field, user and similar branches
@@ -840,7 +840,7 @@ namespace App.About
                 displayName2 = displayName;
                 // This is the only branch that builds path from ServerRelativeSiteUrl(). The other
                 // branches that set path assign StringTable.Text44().
-                path = ServerRelativeSiteUrl() + StringTable.Text164();
+                path = ServerRelativeSiteUrl + StringTable.Text164();
                 fallbackUrl = StringTable.Text165();
                 OnLoading = regionalSettingsNode.Populate;
             }
@@ -909,7 +909,7 @@ namespace App.About
                 OnFailure = termStoreLoader.ApplyTermStoreName;
                 OnExecuting = termStoreLoader.LoadTermStore;
                 OnLoading = termStoreLoader.ReadTermGroups;
-                OnLoaded = LoadTermGroupItems;
+                OnLoaded = LoadReflectedItems1;
             }
             else if (sharePointObject is Taxonomy.TermGroup)
             {
@@ -921,7 +921,7 @@ namespace App.About
                 OnFailure = termGroupLoader.ApplyTermGroupName;
                 OnExecuting = termGroupLoader.LoadTermGroup;
                 OnLoading = termGroupLoader.ReadTermSets;
-                OnLoaded = LoadTermSetItems;
+                OnLoaded = LoadReflectedItems2;
             }
             else if (sharePointObject is Taxonomy.TermSet)
             {
@@ -933,7 +933,7 @@ namespace App.About
                 OnFailure = termSetLoader.ApplyTermSetName;
                 OnExecuting = termSetLoader.LoadTermSet;
                 OnLoading = termSetLoader.ReadTerms;
-                OnLoaded = LoadTermItems;
+                OnLoaded = LoadReflectedItems3;
             }
             else if (sharePointObject is Taxonomy.Term)
             {
@@ -945,7 +945,7 @@ namespace App.About
                 OnFailure = termLoader.ApplyTermName;
                 OnExecuting = termLoader.LoadTerm;
                 OnLoading = termLoader.ReadTermChildren;
-                OnLoaded = LoadChildTermItems;
+                OnLoaded = LoadReflectedItems4;
             }
             else if (sharePointObject is UserProfiles.PeopleManager)
             {
@@ -957,7 +957,7 @@ namespace App.About
                 OnFailure = nodeContext.ApplyContentTypeLabels;
                 OnExecuting = peopleManagerLoader.LoadPeopleManager;
                 OnLoading = peopleManagerLoader.ReadMyProperties;
-                OnLoaded = LoadPersonItems;
+                OnLoaded = LoadReflectedItems5;
             }
             else if (sharePointObject is UserProfiles.PersonProperties)
             {
@@ -969,7 +969,7 @@ namespace App.About
                 OnFailure = personPropertiesLoader.ApplyPersonName;
                 OnExecuting = personPropertiesLoader.LoadPersonProperties;
                 OnLoading = personPropertiesLoader.WriteCounts;
-                OnLoaded = LoadPersonPropertyItems;
+                OnLoaded = LoadReflectedItems6;
             }
             else if (sharePointObject is TenantAdministration.Tenant)
             {
@@ -991,7 +991,7 @@ namespace App.About
                 sitePropertiesCollector.SiteProperties = (List<TenantAdministration.SiteProperties>)sharePointObject;
                 status = StringTable.Text179();
                 OnAdding = NoOpStep69;
-                OnFailure = nodeContext.ApplySiteListLabels;
+                OnFailure = nodeContext.ApplyCustomLabel1;
                 // An explicit NoOp replaces the default ProcessSourceObject, so a plain list of
                 // site properties does nothing in that step. Several tenant and external user
                 // branches below do the same.
@@ -1005,7 +1005,7 @@ namespace App.About
                 sitePageLoader.SitePropertiesPage = (TenantAdministration.SPOSitePropertiesEnumerable)sharePointObject;
                 status = StringTable.Text179();
                 OnAdding = NoOpStep71;
-                OnFailure = nodeContext.ApplySitePageLabels;
+                OnFailure = nodeContext.ApplyCustomLabel2;
                 OnExecuting = sitePageLoader.LoadSitePage;
                 OnLoading = sitePageLoader.WriteSitePropertyItems;
             }
@@ -1027,7 +1027,7 @@ namespace App.About
                 deletedSitePageLoader.DeletedSitePage = (TenantAdministration.SPODeletedSitePropertiesEnumerable)sharePointObject;
                 status = StringTable.Text180();
                 OnAdding = NoOpStep74;
-                OnFailure = nodeContext.ApplyDeletedSitePageLabels;
+                OnFailure = nodeContext.ApplyCustomLabel3;
                 OnExecuting = deletedSitePageLoader.LoadDeletedSitePage;
                 OnLoading = deletedSitePageLoader.WriteDeletedSiteItems;
             }
@@ -1038,7 +1038,7 @@ namespace App.About
                 deletedSitesCollector.DeletedSites = (List<TenantAdministration.DeletedSiteProperties>)sharePointObject;
                 status = StringTable.Text180();
                 OnAdding = NoOpStep75;
-                OnFailure = nodeContext.ApplyDeletedSiteListLabels;
+                OnFailure = nodeContext.ApplyCustomLabel4;
                 OnExecuting = NoOpStep76;
                 OnLoading = deletedSitesCollector.WriteDeletedSites;
             }
@@ -1059,7 +1059,7 @@ namespace App.About
                 webTemplatesLoader.WebTemplateCollection = (TenantAdministration.SPOTenantWebTemplateCollection)sharePointObject;
                 status = StringTable.Text181();
                 OnAdding = NoOpStep79;
-                OnFailure = nodeContext.ApplyWebTemplateLabels;
+                OnFailure = nodeContext.ApplyCustomLabel5;
                 OnExecuting = webTemplatesLoader.LoadWebTemplates;
                 OnLoading = webTemplatesLoader.WriteWebTemplates;
             }
@@ -1080,7 +1080,7 @@ namespace App.About
                 appInfoHolder.AppInfoList = (ClientObjectList<TenantAdministration.AppInfo>)sharePointObject;
                 status = StringTable.Text182();
                 OnAdding = NoOpStep82;
-                OnFailure = nodeContext.ApplyAppInfoLabels;
+                OnFailure = nodeContext.ApplyCustomLabel6;
                 OnExecuting = appInfoHolder.LoadAppInfos;
                 OnLoading = appInfoHolder.CollectAppInfos;
             }
@@ -1123,7 +1123,7 @@ namespace App.About
                 tenantLogLoader.tenantLog = (TenantAdministration.TenantLog)sharePointObject;
                 status = StringTable.Text183();
                 OnAdding = NoOpStep88;
-                OnFailure = nodeContext.ApplyTenantLogLabels;
+                OnFailure = nodeContext.ApplyCustomLabel7;
                 OnExecuting = tenantLogLoader.LoadTenantLog;
                 OnLoading = tenantLogLoader.LoadTenantLogEntries;
             }
@@ -1159,7 +1159,7 @@ namespace App.About
                 status = StringTable.Text178();
                 OnAdding = NoOpStep92;
                 OnCleaning = NoOp;
-                OnFailure = nodeContext.ApplyOffice365Labels;
+                OnFailure = nodeContext.ApplyCustomLabel8;
                 OnExecuting = NoOpStep93;
                 OnLoading = externalUsersLoader.LoadExternalUsers;
             }
@@ -1171,7 +1171,7 @@ namespace App.About
                 status = StringTable.Text145();
                 OnAdding = NoOpStep94;
                 OnCleaning = NoOp;
-                OnFailure = nodeContext.ApplyExternalUserLabels;
+                OnFailure = nodeContext.ApplyCustomLabel9;
                 OnExecuting = NoOpStep95;
                 OnLoading = externalUserEnumerator.CollectExternalUsers;
             }
@@ -1196,7 +1196,7 @@ namespace App.About
                 OnFailure = definitionsLoader.SetDefinitionCountStatus;
                 OnExecuting = definitionsLoader.LoadDefinitions;
                 OnLoading = definitionsLoader.CollectDefinitions;
-                OnLoaded = LoadWorkflowDefinitionItems;
+                OnLoaded = LoadReflectedItems7;
             }
             else if (sharePointObject is WorkflowServices.WorkflowDefinition)
             {
@@ -1218,7 +1218,7 @@ namespace App.About
                 OnFailure = subscriptionsLoader.SetSubscriptionCountStatus;
                 OnExecuting = subscriptionsLoader.LoadSubscriptionList;
                 OnLoading = subscriptionsLoader.CollectSubscriptions;
-                OnLoaded = LoadWorkflowSubscriptionItems;
+                OnLoaded = LoadReflectedItems8;
             }
             else if (sharePointObject is WorkflowServices.WorkflowSubscription)
             {
@@ -1240,7 +1240,7 @@ namespace App.About
                 OnFailure = instancesLoader.SetInstanceCountStatus;
                 OnExecuting = instancesLoader.LoadInstanceList;
                 OnLoading = instancesLoader.CollectInstances;
-                OnLoaded = LoadWorkflowInstanceItems;
+                OnLoaded = LoadReflectedItems9;
             }
             else if (sharePointObject is WorkflowServices.WorkflowInstance)
             {

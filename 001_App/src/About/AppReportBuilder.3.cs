@@ -781,7 +781,7 @@ namespace App.About
             displayName2 = displayName;
             path = ServerRelativeWebUrl() + StringTable.Text361();
             // Requires a parent; the fallback URL extends the parent's.
-            fallbackUrl = Parent().fallbackUrl + StringTable.Text362();
+            fallbackUrl = Parent.fallbackUrl + StringTable.Text362();
         }
 
         /// <summary>

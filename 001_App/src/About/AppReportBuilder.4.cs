@@ -37,7 +37,7 @@ namespace App.About
         {
             // The result of FindWebPart is cast to string. A null passes through, but any other
             // type throws before Kind is set.
-            loadedValue = HtmlHelper.LookupText((string)SharePointHelper.FindWebPart(this));
+            loadedValue = MarkupConverter.FormatXml((string)SharePointHelper.FindWebPart(this));
             Kind = global::App.About.Status.One;
         }
 
@@ -141,17 +141,17 @@ namespace App.About
         {
             // x.ErrorText() must not return null, or CompareTo throws. A null on the y side sorts
             // before any non-null text.
-            return x.ErrorText().CompareTo(y.ErrorText());
+            return x.ErrorText.CompareTo(y.ErrorText);
         }
 
         private static int CompareByTitleThenDate(AppReportBuilder x, AppReportBuilder y)
         {
             // Titles sort descending here (y before x). Only equal titles fall through to an
             // ascending ErrorText comparison.
-            int NewValue = y.Title().CompareTo(x.Title());
+            int NewValue = y.Title.CompareTo(x.Title);
             if (NewValue == 0)
             {
-                NewValue = x.ErrorText().CompareTo(y.ErrorText());
+                NewValue = x.ErrorText.CompareTo(y.ErrorText);
             }
 
             return NewValue;
@@ -212,9 +212,9 @@ namespace App.About
                 Node.fallbackUrl = string.Concat(ParentNode.fallbackUrl, StringTable.WebNodeUrlSuffix());
                 // path is set only when the parent holds a Web. Otherwise it keeps whatever value
                 // it had before.
-                if (Node.Parent().SharePointObject() is Web)
+                if (Node.Parent.SharePointObject() is Web)
                 {
-                    Node.path = string.Concat(Node.ServerRelativeSiteUrl(), StringTable.WebNodePathSuffix());
+                    Node.path = string.Concat(Node.ServerRelativeSiteUrl, StringTable.WebNodePathSuffix());
                 }
             }
 
@@ -227,7 +227,7 @@ namespace App.About
                 }
 
                 Node.displayName2 = Node.displayName;
-                Node.path = string.Concat(Node.ServerRelativeSiteUrl(), StringTable.ListNodePathSuffix());
+                Node.path = string.Concat(Node.ServerRelativeSiteUrl, StringTable.ListNodePathSuffix());
                 Node.fallbackUrl = string.Concat(ParentNode.fallbackUrl, StringTable.ListNodeUrlSuffix());
             }
 

@@ -39,7 +39,7 @@ namespace App.About
                 // The node's context is replaced with a clone for Web.Url, so later loads on this
                 // node go through the clone.
                 var cctx = SharePointHelper.CloneContext(Session.Node.ResolvedContext(), Web.Url);
-                Session.Node.Context = cctx;
+                Session.Node.clientContext = cctx;
                 var serviceManager = new WorkflowServicesManager(cctx, cctx.Web);
                 var deploymentService = serviceManager.GetWorkflowDeploymentService();
                 var definitions = deploymentService.EnumerateDefinitions(false);
@@ -175,7 +175,7 @@ namespace App.About
                     sitects.Load(listinq, el => el.SchemaXml);
                     SharePointHelper.ExecuteQueryInBackground(sitects);
                     // SchemaXml is read right after the query, so it must be loaded by this point.
-                    Session.Node.loadedValue = HtmlHelper.LookupText(List.SchemaXml);
+                    Session.Node.loadedValue = MarkupConverter.FormatXml(List.SchemaXml);
                     Session.Node.Kind = global::App.About.Status.One;
                 }
                 catch { }
@@ -207,9 +207,9 @@ namespace App.About
                 if (View.DefaultView) Session.Node.displayName2 += StringTable.DefaultViewSuffix();
                 if (View.Hidden) Session.Node.displayName2 += StringTable.HiddenSuffix();
                 Session.Node.path = View.ServerRelativeUrl;
-                Session.Node.loadedValue = HtmlHelper.LookupText(View.HtmlSchemaXml);
+                Session.Node.loadedValue = MarkupConverter.FormatXml(View.HtmlSchemaXml);
                 Session.Node.Kind = global::App.About.Status.One;
-                var list = Session.Node.Parent().FindList();
+                var list = Session.Node.Parent.FindList;
                 // Without a parent list, fallbackUrl keeps its previous value.
                 if (list != null)
                 {

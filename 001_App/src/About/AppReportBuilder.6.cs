@@ -16,32 +16,32 @@ namespace App.About
         {
             public void FillFromContentType()
             {
-                Context.Builder.displayName = ContentType.Name;
-                Context.Builder.displayName2 = Context.Builder.displayName;
+                Context.Node.displayName = ContentType.Name;
+                Context.Node.displayName2 = Context.Node.displayName;
                 // A content type node whose parent node is itself a content type is that type's
                 // parent, added by LoadChildren below. The prefix marks it in the second display
                 // name.
-                if ((Context.Builder.parent != null) && (Context.Builder.parent.SharePointObject() is ContentType))
+                if ((Context.Node.parent != null) && (Context.Node.parent.SharePointObject() is ContentType))
                 {
-                    Context.Builder.displayName2 = StringTable.ContentTypeParentPrefix() + Context.Builder.displayName;
+                    Context.Node.displayName2 = StringTable.ContentTypeParentPrefix() + Context.Node.displayName;
                 }
 
-                Context.Builder.path = Context.Builder.ServerRelativeWebUrl() + StringTable.ContentTypeLinkPrefix() + ContentType.Id.ToString();
-                Context.Builder.fallbackUrl = string.Format(StringTable.ContentTypePathFormat(), ContentType.Id);
+                Context.Node.path = Context.Node.ServerRelativeWebUrl() + StringTable.ContentTypeLinkPrefix() + ContentType.Id.ToString();
+                Context.Node.fallbackUrl = string.Format(StringTable.ContentTypePathFormat(), ContentType.Id);
 
                 // A content type whose ancestor two levels up is a List is a list content type.
                 // Its link gains the list id and its fallback path is swapped for the list-scoped
                 // format.
-                List list = Context.Builder.GetAncestorObject(2) as List;
+                List list = Context.Node.GetAncestorObject(2) as List;
                 if (list != null)
                 {
-                    Context.Builder.path += StringTable.ListIdQueryPart() + list.Id.ToString();
-                    Context.Builder.fallbackUrl = string.Format(StringTable.ListContentTypePathFormat(), list.Id, ContentType.Id);
+                    Context.Node.path += StringTable.ListIdQueryPart() + list.Id.ToString();
+                    Context.Node.fallbackUrl = string.Format(StringTable.ListContentTypePathFormat(), list.Id, ContentType.Id);
                 }
 
-                Context.Builder.loadedValue = HtmlHelper.LookupText(ContentType.SchemaXml);
-                Context.Builder.Kind = global::App.About.Status.One;
-                Context.Builder.IsEnabled = ContentType.Hidden;
+                Context.Node.loadedValue = MarkupConverter.FormatXml(ContentType.SchemaXml);
+                Context.Node.Kind = global::App.About.Status.One;
+                Context.Node.IsEnabled = ContentType.Hidden;
             }
 
             public void LoadChildren()
@@ -53,13 +53,13 @@ namespace App.About
                     // stops there.
                     if (ContentType.Id.ToString() != StringTable.RootContentTypeId())
                     {
-                        Context.Builder.AddChild(parentContentType);
+                        Context.Node.AddChild(parentContentType);
                     }
                 }
 
-                Context.Builder.AddChild(ContentType.Fields);
-                Context.Builder.AddChild(ContentType.WorkflowAssociations);
-                Context.Builder.AddChild(ContentType.FieldLinks);
+                Context.Node.AddChild(ContentType.Fields);
+                Context.Node.AddChild(ContentType.WorkflowAssociations);
+                Context.Node.AddChild(ContentType.FieldLinks);
             }
         }
 
@@ -80,46 +80,46 @@ namespace App.About
 
             public void FillFromField()
             {
-                Context.Builder.displayName = Source.Title;
+                Context.Node.displayName = Source.Title;
                 // Text159 is a two-value format. Here it pairs the field's title with its internal
                 // name.
-                Context.Builder.displayName2 = string.Format(StringTable.Text159(), Source.Title, Source.InternalName);
-                Context.Builder.path = Context.Builder.ServerRelativeWebUrl() + StringTable.FieldLinkPrefix() + HttpUtility.UrlKeyValueEncode(Source.InternalName);
-                Context.Builder.fallbackUrl = string.Format(StringTable.FieldPathFormat(), Source.Id);
+                Context.Node.displayName2 = string.Format(StringTable.Text159(), Source.Title, Source.InternalName);
+                Context.Node.path = Context.Node.ServerRelativeWebUrl() + StringTable.FieldLinkPrefix() + HttpUtility.UrlKeyValueEncode(Source.InternalName);
+                Context.Node.fallbackUrl = string.Format(StringTable.FieldPathFormat(), Source.Id);
                 // Field ancestry decides the link. A content type two levels up takes precedence.
                 // A list four levels up means that content type belongs to a list. A list two
                 // levels up means a plain list field. With none of these, the web-level field link
                 // set above is kept.
-                List parentList = Context.Builder.GetAncestorObject(2) as List;
-                List sourceList = Context.Builder.GetAncestorObject(4) as List;
-                ContentType contentType = Context.Builder.GetAncestorObject(2) as ContentType;
+                List parentList = Context.Node.GetAncestorObject(2) as List;
+                List sourceList = Context.Node.GetAncestorObject(4) as List;
+                ContentType contentType = Context.Node.GetAncestorObject(2) as ContentType;
                 if (contentType != null)
                 {
                     if (sourceList != null)
                     {
                         // The list id, internal name and content type id are each URL-encoded
                         // because they go into the link's query.
-                        Context.Builder.path = Context.Builder.ServerRelativeWebUrl() + string.Format(StringTable.ListContentTypeFieldLinkFormat(), HttpUtility.UrlKeyValueEncode(sourceList.Id), HttpUtility.UrlKeyValueEncode(Source.InternalName), HttpUtility.UrlKeyValueEncode(contentType.Id.ToString()));
-                        Context.Builder.fallbackUrl = string.Format(StringTable.ListContentTypeFieldPathFormat(), sourceList.Id, Source.Id, contentType.Id);
+                        Context.Node.path = Context.Node.ServerRelativeWebUrl() + string.Format(StringTable.ListContentTypeFieldLinkFormat(), HttpUtility.UrlKeyValueEncode(sourceList.Id), HttpUtility.UrlKeyValueEncode(Source.InternalName), HttpUtility.UrlKeyValueEncode(contentType.Id.ToString()));
+                        Context.Node.fallbackUrl = string.Format(StringTable.ListContentTypeFieldPathFormat(), sourceList.Id, Source.Id, contentType.Id);
                     }
                     else
                     {
-                        Context.Builder.path = Context.Builder.ServerRelativeWebUrl() + string.Format(StringTable.SiteContentTypeFieldLinkFormat(), StringTable.Text44(), HttpUtility.UrlKeyValueEncode(Source.InternalName), HttpUtility.UrlKeyValueEncode(contentType.Id.ToString()));
-                        Context.Builder.fallbackUrl = string.Format(StringTable.SiteContentTypeFieldPathFormat(), StringTable.Text44(), Source.Id, contentType.Id);
+                        Context.Node.path = Context.Node.ServerRelativeWebUrl() + string.Format(StringTable.SiteContentTypeFieldLinkFormat(), StringTable.Text44(), HttpUtility.UrlKeyValueEncode(Source.InternalName), HttpUtility.UrlKeyValueEncode(contentType.Id.ToString()));
+                        Context.Node.fallbackUrl = string.Format(StringTable.SiteContentTypeFieldPathFormat(), StringTable.Text44(), Source.Id, contentType.Id);
                     }
                 }
                 else
                 {
                     if (parentList != null)
                     {
-                        Context.Builder.path = Context.Builder.ServerRelativeWebUrl() + string.Format(StringTable.ListFieldLinkFormat(), HttpUtility.UrlKeyValueEncode(parentList.Id), HttpUtility.UrlKeyValueEncode(Source.InternalName));
-                        Context.Builder.fallbackUrl = string.Format(StringTable.ListFieldPathFormat(), parentList.Id, Source.Id);
+                        Context.Node.path = Context.Node.ServerRelativeWebUrl() + string.Format(StringTable.ListFieldLinkFormat(), HttpUtility.UrlKeyValueEncode(parentList.Id), HttpUtility.UrlKeyValueEncode(Source.InternalName));
+                        Context.Node.fallbackUrl = string.Format(StringTable.ListFieldPathFormat(), parentList.Id, Source.Id);
                     }
                 }
 
-                Context.Builder.loadedValue = HtmlHelper.LookupText(Source.SchemaXml);
-                Context.Builder.Kind = global::App.About.Status.One;
-                Context.Builder.IsEnabled = Source.Hidden;
+                Context.Node.loadedValue = MarkupConverter.FormatXml(Source.SchemaXml);
+                Context.Node.Kind = global::App.About.Status.One;
+                Context.Node.IsEnabled = Source.Hidden;
             }
         }
 
@@ -132,21 +132,21 @@ namespace App.About
             public void FillFromFeature()
             {
                 TextRecord record = RecordRegistry.GetOrCreate(Source.DefinitionId);
-                Context.Builder.displayName = Source.DefinitionId.ToString();
+                Context.Node.displayName = Source.DefinitionId.ToString();
                 // When both record texts are equal, the text is shown once instead of twice in the
                 // pair format.
                 if (record.SecondText == record.FirstText)
                 {
-                    Context.Builder.displayName2 = record.FirstText;
+                    Context.Node.displayName2 = record.FirstText;
                 }
                 else
                 {
-                    Context.Builder.displayName2 = string.Format(StringTable.Text159(), record.SecondText, record.FirstText);
+                    Context.Node.displayName2 = string.Format(StringTable.Text159(), record.SecondText, record.FirstText);
                 }
 
                 // The feature's fallback path extends the parent's, so the parent's fallbackUrl
                 // must already be set.
-                Context.Builder.fallbackUrl = Context.Builder.Parent().fallbackUrl + string.Format(StringTable.Text160(), Source.DefinitionId);
+                Context.Node.fallbackUrl = Context.Node.Parent.fallbackUrl + string.Format(StringTable.Text160(), Source.DefinitionId);
             }
         }
 
@@ -163,31 +163,31 @@ namespace App.About
 
             public void FillFromUser()
             {
-                Context.Builder.displayName = Source.LoginName;
-                Context.Builder.displayName2 = Source.Title;
+                Context.Node.displayName = Source.LoginName;
+                Context.Node.displayName2 = Source.Title;
                 // A title override replaces the login name as the display name. The user's Title
                 // is still kept in the second display name.
-                if (Context.TitleOverride != null)
+                if (Context.CustomLabel != null)
                 {
-                    Context.Builder.displayName = Context.TitleOverride;
-                    Context.Builder.displayName2 = string.Format(StringTable.Text159(), Context.TitleOverride, Source.Title);
+                    Context.Node.displayName = Context.CustomLabel;
+                    Context.Node.displayName2 = string.Format(StringTable.Text159(), Context.CustomLabel, Source.Title);
                 }
 
-                Context.Builder.path = Context.Builder.AbsoluteSiteUrl() + StringTable.UserLinkPrefix() + Source.Id.ToString();
-                Context.Builder.fallbackUrl = string.Format(StringTable.UserPathFormat(), HttpUtility.UrlKeyValueEncode(Source.LoginName));
+                Context.Node.path = Context.Node.AbsoluteSiteUrl + StringTable.UserLinkPrefix() + Source.Id.ToString();
+                Context.Node.fallbackUrl = string.Format(StringTable.UserPathFormat(), HttpUtility.UrlKeyValueEncode(Source.LoginName));
             }
 
             public void LoadProfile()
             {
-                Context.Builder.AddChild(Source.UserId, StringTable.UserIdLabel());
+                Context.Node.AddChild(Source.UserId, StringTable.UserIdLabel());
                 // Groups is added as a child without a label, unlike UserId above.
-                Context.Builder.AddChild(Source.Groups);
+                Context.Node.AddChild(Source.Groups);
 
                 // PeopleManager runs on the same resolved context, so the profile properties
                 // arrive with the same query as the other children.
-                PeopleManager peopleManager = new PeopleManager(Context.Builder.ResolvedContext());
+                PeopleManager peopleManager = new PeopleManager(Context.Node.ResolvedContext());
                 PersonProperties properties = peopleManager.GetPropertiesFor(Source.LoginName);
-                Context.Builder.AddChild(properties);
+                Context.Node.AddChild(properties);
             }
         }
 
@@ -204,38 +204,38 @@ namespace App.About
 
             public void FillFromGroup()
             {
-                Context.Builder.displayName = Source.LoginName;
-                Context.Builder.displayName2 = Context.Builder.displayName;
+                Context.Node.displayName = Source.LoginName;
+                Context.Node.displayName2 = Context.Node.displayName;
                 // A title override replaces the login name as the display name. The login name
                 // then appears in the second display name.
-                if (Context.TitleOverride != null)
+                if (Context.CustomLabel != null)
                 {
-                    Context.Builder.displayName = Context.TitleOverride;
-                    Context.Builder.displayName2 = string.Format(StringTable.Text159(), Context.TitleOverride, Source.LoginName);
+                    Context.Node.displayName = Context.CustomLabel;
+                    Context.Node.displayName2 = string.Format(StringTable.Text159(), Context.CustomLabel, Source.LoginName);
                 }
 
-                Context.Builder.path = Context.Builder.AbsoluteSiteUrl() + StringTable.GroupLinkPrefix() + Source.Id.ToString();
-                Context.Builder.fallbackUrl = string.Format(StringTable.GroupPathFormat(), Source.Id);
+                Context.Node.path = Context.Node.AbsoluteSiteUrl + StringTable.GroupLinkPrefix() + Source.Id.ToString();
+                Context.Node.fallbackUrl = string.Format(StringTable.GroupPathFormat(), Source.Id);
             }
 
             public void LoadPermissions()
             {
-                Context.Builder.ResolvedContext().Load(Source);
+                Context.Node.ResolvedContext().Load(Source);
                 // The CanCurrentUser properties are requested only when ServerVersion is above 14.
                 // Otherwise only the default group load is queued.
-                if (Context.Builder.ServerVersion() > 14)
+                if (Context.Node.ServerVersion() > 14)
                 {
-                    Context.Builder.ResolvedContext().Load(Source, q => q.CanCurrentUserEditMembership, q => q.CanCurrentUserManageGroup, q => q.CanCurrentUserViewMembership);
+                    Context.Node.ResolvedContext().Load(Source, q => q.CanCurrentUserEditMembership, q => q.CanCurrentUserManageGroup, q => q.CanCurrentUserViewMembership);
                 }
             }
 
             public void LoadMembers()
             {
-                Context.Builder.AddChild(Source.Users, StringTable.GroupUsersLabel());
+                Context.Node.AddChild(Source.Users, StringTable.GroupUsersLabel());
                 // The Owner node is added only when ServerVersion is above 14.
-                if (Context.Builder.ServerVersion() > 14)
+                if (Context.Node.ServerVersion() > 14)
                 {
-                    Context.Builder.AddChild(Source.Owner, StringTable.GroupOwnerLabel());
+                    Context.Node.AddChild(Source.Owner, StringTable.GroupOwnerLabel());
                 }
             }
         }
@@ -253,27 +253,27 @@ namespace App.About
 
             public void FillFromListItem()
             {
-                Context.Builder.displayName = string.Format(StringTable.ListItemTitleFormat(), Source.Id);
-                Context.Builder.displayName2 = Context.Builder.displayName;
-                Context.Builder.path = Source.ParentList.DefaultDisplayFormUrl + StringTable.ListItemIdQuery() + Source.Id.ToString();
-                Context.Builder.fallbackUrl = string.Format(StringTable.ListItemPathFormat(), Source.ParentList.Id, Source.Id);
+                Context.Node.displayName = string.Format(StringTable.ListItemTitleFormat(), Source.Id);
+                Context.Node.displayName2 = Context.Node.displayName;
+                Context.Node.path = Source.ParentList.DefaultDisplayFormUrl + StringTable.ListItemIdQuery() + Source.Id.ToString();
+                Context.Node.fallbackUrl = string.Format(StringTable.ListItemPathFormat(), Source.ParentList.Id, Source.Id);
 
-                Context.Builder.primaryTable = new DataTable();
-                Context.Builder.primaryTable.Columns.Add(StringTable.Text153());
-                Context.Builder.primaryTable.Columns.Add(StringTable.Text154());
+                Context.Node.primaryTable = new DataTable();
+                Context.Node.primaryTable.Columns.Add(StringTable.Text153());
+                Context.Node.primaryTable.Columns.Add(StringTable.Text154());
                 foreach (KeyValuePair<string, string> pair in Source.FieldValuesAsText.FieldValues)
                 {
-                    DataRow row = Context.Builder.primaryTable.NewRow();
+                    DataRow row = Context.Node.primaryTable.NewRow();
                     // The row is added to the table before its cells are filled. The columns are
                     // addressed by the same names used to create them.
-                    Context.Builder.primaryTable.Rows.Add(row);
+                    Context.Node.primaryTable.Rows.Add(row);
                     row[StringTable.Text153()] = pair.Key;
                     row[StringTable.Text154()] = pair.Value;
                 }
 
                 // Sorting applies to the default view by field name. The rows themselves stay in
                 // enumeration order.
-                Context.Builder.primaryTable.DefaultView.Sort = StringTable.Text153();
+                Context.Node.primaryTable.DefaultView.Sort = StringTable.Text153();
             }
 
             public void LoadPermissionFlags()
@@ -281,22 +281,22 @@ namespace App.About
                 // These Load calls only queue properties. FillFromListItem reads FieldValuesAsText
                 // and ParentList, and LoadAttachmentsAndRoles reads HasUniqueRoleAssignments, so
                 // the query must be executed before either runs.
-                Context.Builder.ResolvedContext().Load(Source);
-                Context.Builder.ResolvedContext().Load(Source, q => q.HasUniqueRoleAssignments);
-                Context.Builder.ResolvedContext().Load(Source, q => q.DisplayName);
-                Context.Builder.ResolvedContext().Load(Source, q => q.FieldValuesAsText);
-                Context.Builder.ResolvedContext().Load(Source, q => q.ParentList.DefaultDisplayFormUrl);
-                Context.Builder.ResolvedContext().Load(Source, q => q.ParentList.Id);
+                Context.Node.ResolvedContext().Load(Source);
+                Context.Node.ResolvedContext().Load(Source, q => q.HasUniqueRoleAssignments);
+                Context.Node.ResolvedContext().Load(Source, q => q.DisplayName);
+                Context.Node.ResolvedContext().Load(Source, q => q.FieldValuesAsText);
+                Context.Node.ResolvedContext().Load(Source, q => q.ParentList.DefaultDisplayFormUrl);
+                Context.Node.ResolvedContext().Load(Source, q => q.ParentList.Id);
             }
 
             public void LoadAttachmentsAndRoles()
             {
-                AppReportBuilder attachments = Context.Builder.AddChild(Source.AttachmentFiles);
+                AppReportBuilder attachments = Context.Node.AddChild(Source.AttachmentFiles);
                 attachments.skipCleanup = true;
-                Context.Builder.AddChild(Source.File);
+                Context.Node.AddChild(Source.File);
                 // The label depends on HasUniqueRoleAssignments, which LoadPermissionFlags must
                 // have loaded.
-                Context.Builder.AddChild(Source.RoleAssignments, Source.HasUniqueRoleAssignments ? StringTable.UniqueRoleAssignmentsLabel() : StringTable.InheritedRoleAssignmentsLabel());
+                Context.Node.AddChild(Source.RoleAssignments, Source.HasUniqueRoleAssignments ? StringTable.UniqueRoleAssignmentsLabel() : StringTable.InheritedRoleAssignmentsLabel());
             }
         }
 
@@ -308,16 +308,16 @@ namespace App.About
 
             public void FillFromFile()
             {
-                Context.Builder.status = GetContentType(Source);
-                Context.Builder.displayName = Source.Name;
-                Context.Builder.displayName2 = Context.Builder.displayName;
-                Context.Builder.path = Context.Builder.SchemeAndHost() + Source.ServerRelativeUrl;
-                Context.Builder.fallbackUrl = string.Format(StringTable.FilePathFormat(), Source.ServerRelativeUrl);
+                Context.Node.status = GetContentType(Source);
+                Context.Node.displayName = Source.Name;
+                Context.Node.displayName2 = Context.Node.displayName;
+                Context.Node.path = Context.Node.SchemeAndHost + Source.ServerRelativeUrl;
+                Context.Node.fallbackUrl = string.Format(StringTable.FilePathFormat(), Source.ServerRelativeUrl);
             }
 
             public void LoadWebParts()
             {
-                AppReportBuilder item = Context.Builder.AddChild(Source.ListItemAllFields);
+                AppReportBuilder item = Context.Node.AddChild(Source.ListItemAllFields);
                 item.skipCleanup = true;
 
                 // The name is lowercased so the page extension check ignores case. Only pages get
@@ -325,13 +325,13 @@ namespace App.About
                 if (Source.Name.ToLower().EndsWith(StringTable.PageExtension()))
                 {
                     LimitedWebPartManager sharedManager = Source.GetLimitedWebPartManager(PersonalizationScope.Shared);
-                    Context.Builder.AddChild(sharedManager.WebParts, StringTable.SharedWebPartsLabel());
+                    Context.Node.AddChild(sharedManager.WebParts, StringTable.SharedWebPartsLabel());
                     LimitedWebPartManager userManager = Source.GetLimitedWebPartManager(PersonalizationScope.User);
-                    Context.Builder.AddChild(userManager.WebParts, StringTable.PersonalWebPartsLabel());
+                    Context.Node.AddChild(userManager.WebParts, StringTable.PersonalWebPartsLabel());
                 }
 
-                Context.Builder.AddChild(Source.Versions);
-                Context.Builder.AddChild(Source.LockedByUser, StringTable.LockedByUserLabel());
+                Context.Node.AddChild(Source.Versions);
+                Context.Node.AddChild(Source.LockedByUser, StringTable.LockedByUserLabel());
             }
 
             public void ResolveKind()
@@ -345,19 +345,19 @@ namespace App.About
                 if ((StringTable.TextFileExtensions().Contains(StringTable.ExtensionDelimiter() + fileExtension + StringTable.ExtensionDelimiter()))
                     || (text.StartsWith(StringTable.SpecialFilePrefix())))
                 {
-                    Context.Builder.loadedValue = SharePointHelper.ReadFileText(Context.Builder);
+                    Context.Node.loadedValue = SharePointHelper.ReadFileText(Context.Node);
                     // ReadFileText can return null. In that case Kind is left unchanged.
-                    if (Context.Builder.loadedValue != null)
+                    if (Context.Node.loadedValue != null)
                     {
                         if ((StringTable.XmlFileExtensions().Contains(StringTable.ExtensionDelimiter() + fileExtension + StringTable.ExtensionDelimiter()))
                             || (text.StartsWith(StringTable.SpecialFilePrefix())))
                         {
-                            Context.Builder.loadedValue = HtmlHelper.LookupText(Context.Builder.loadedValue.ToString());
-                            Context.Builder.Kind = global::App.About.Status.One;
+                            Context.Node.loadedValue = MarkupConverter.FormatXml(Context.Node.loadedValue.ToString());
+                            Context.Node.Kind = global::App.About.Status.One;
                         }
                         else if (StringTable.XslFileExtensions().Contains(StringTable.ExtensionDelimiter() + fileExtension + StringTable.ExtensionDelimiter()))
                         {
-                            Context.Builder.Kind = global::App.About.Status.Zero;
+                            Context.Node.Kind = global::App.About.Status.Zero;
                         }
                     }
                 }
@@ -377,43 +377,43 @@ namespace App.About
 
             public void FillFromFolder()
             {
-                Context.Builder.displayName = Source.Name;
+                Context.Node.displayName = Source.Name;
 
                 // A title override replaces the folder name in both display names.
-                if (Context.TitleOverride != null)
+                if (Context.CustomLabel != null)
                 {
-                    Context.Builder.displayName = Context.TitleOverride;
+                    Context.Node.displayName = Context.CustomLabel;
                 }
 
                 // For example, 2 subfolders and 3 files give a count of 5 in the second display
                 // name. isLoaded is true only when the folder has at least one subfolder or file.
                 int count = Source.Folders.Count + Source.Files.Count;
-                Context.Builder.displayName2 = string.Format(StringTable.Text159(), Context.Builder.displayName, count);
-                Context.Builder.isLoaded = count > 0;
-                Context.Builder.path = Source.ServerRelativeUrl;
-                Context.Builder.fallbackUrl = string.Format(StringTable.FolderPathFormat(), Source.ServerRelativeUrl);
+                Context.Node.displayName2 = string.Format(StringTable.Text159(), Context.Node.displayName, count);
+                Context.Node.isLoaded = count > 0;
+                Context.Node.path = Source.ServerRelativeUrl;
+                Context.Node.fallbackUrl = string.Format(StringTable.FolderPathFormat(), Source.ServerRelativeUrl);
             }
 
             public void LoadChildren()
             {
                 // ListItemAllFields and Properties are added only when ServerVersion is above 14.
-                if (Context.Builder.ServerVersion() > 14)
+                if (Context.Node.ServerVersion() > 14)
                 {
-                    AppReportBuilder item = Context.Builder.AddChild(Source.ListItemAllFields);
+                    AppReportBuilder item = Context.Node.AddChild(Source.ListItemAllFields);
                     item.skipCleanup = true;
 
-                    AppReportBuilder properties = Context.Builder.AddChild(Source.Properties);
+                    AppReportBuilder properties = Context.Node.AddChild(Source.Properties);
                     properties.skipCleanup = true;
                 }
 
                 foreach (Folder folder in Source.Folders)
                 {
-                    Context.Builder.AddChild(folder);
+                    Context.Node.AddChild(folder);
                 }
 
                 foreach (File file in Source.Files)
                 {
-                    Context.Builder.AddChild(file);
+                    Context.Node.AddChild(file);
                 }
             }
 
@@ -421,9 +421,9 @@ namespace App.About
             {
                 // Folders and Files must be loaded before FillFromFolder counts them and
                 // LoadChildren enumerates them.
-                Context.Builder.ResolvedContext().Load(Source);
-                Context.Builder.ResolvedContext().Load(Source, q => q.Folders);
-                Context.Builder.ResolvedContext().Load(Source, q => q.Files);
+                Context.Node.ResolvedContext().Load(Source);
+                Context.Node.ResolvedContext().Load(Source, q => q.Folders);
+                Context.Node.ResolvedContext().Load(Source, q => q.Files);
             }
         }
 

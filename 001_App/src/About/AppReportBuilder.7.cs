@@ -14,25 +14,25 @@ namespace App.About
         {
             public void Update()
             {
-                Context.axe.displayName2 = string.Format(StringTable.GetString3929(), Web.Count);
+                Context.Node.displayName2 = string.Format(StringTable.GetString3929(), Web.Count);
                 // Path and fallbackUrl are only set when the parent node wraps a Web; under any
                 // other parent they keep their previous values.
-                if (Context.axe.parent.SharePointObject() is Microsoft.SharePoint.Client.Web)
+                if (Context.Node.parent.SharePointObject() is Microsoft.SharePoint.Client.Web)
                 {
-                    Context.axe.path = Context.axe.ServerRelativeWebUrl() + StringTable.GetString3930();
-                    Context.axe.fallbackUrl = StringTable.GetString3931();
+                    Context.Node.path = Context.Node.ServerRelativeWebUrl() + StringTable.GetString3930();
+                    Context.Node.fallbackUrl = StringTable.GetString3931();
                 }
                 // The node counts as loaded only when the collection has items: with 0 webs
                 // isLoaded is false although the label still shows the count 0; with 4 webs it is
                 // true.
-                Context.axe.isLoaded = Web.Count > 0;
+                Context.Node.isLoaded = Web.Count > 0;
             }
 
             public void ApplyToEach()
             {
                 // Add sub webs.
                 foreach (Microsoft.SharePoint.Client.Web web in Web)
-                    Context.axe.AddChild(web);
+                    Context.Node.AddChild(web);
             }
         }
 
@@ -44,22 +44,27 @@ namespace App.About
             public NodeContext Model;
             public ListCollection Lists;
 
+            public void LoadDetails()
+            {
+                Model.Node.ResolvedContext().Load(Lists);
+            }
+
             public void Update()
             {
-                Model.axe.displayName2 = string.Format(StringTable.GetString3932(), Lists.Count);
-                if (Model.axe.parent.SharePointObject() is Web)
+                Model.Node.displayName2 = string.Format(StringTable.GetString3932(), Lists.Count);
+                if (Model.Node.parent.SharePointObject() is Web)
                 {
-                    Model.axe.path = Model.axe.ServerRelativeWebUrl() + StringTable.GetString3930();
-                    Model.axe.fallbackUrl = StringTable.GetString3933();
+                    Model.Node.path = Model.Node.ServerRelativeWebUrl() + StringTable.GetString3930();
+                    Model.Node.fallbackUrl = StringTable.GetString3933();
                 }
-                Model.axe.isLoaded = Lists.Count > 0;
+                Model.Node.isLoaded = Lists.Count > 0;
             }
 
             public void ApplyToEach()
             {
                 // Add sub lists.
                 foreach (List subList in Lists)
-                    Model.axe.AddChild(subList);
+                    Model.Node.AddChild(subList);
             }
         }
 
@@ -73,26 +78,26 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName = StringTable.GetString3935();
-                Model.axe.displayName2 = string.Format(StringTable.GetString3936(), Views.Count);
-                if (Model.axe.parent.SharePointObject() is List)
+                Model.Node.displayName = StringTable.GetString3935();
+                Model.Node.displayName2 = string.Format(StringTable.GetString3936(), Views.Count);
+                if (Model.Node.parent.SharePointObject() is List)
                 {
-                    List subList = Model.axe.parent.SharePointObject() as List;
+                    List subList = Model.Node.parent.SharePointObject() as List;
                     // Built from the parent list's ParentWebUrl and the list Id, not from this
                     // node's web URL.
-                    Model.axe.path = subList.ParentWebUrl + StringTable.GetString3937() + subList.Id.ToString();
+                    Model.Node.path = subList.ParentWebUrl + StringTable.GetString3937() + subList.Id.ToString();
                     // Derived from the parent node's fallbackUrl, so the parent must already be
                     // labeled before this runs.
-                    Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.GetString3938();
+                    Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.GetString3938();
                 }
-                Model.axe.isLoaded = Views.Count > 0;
+                Model.Node.isLoaded = Views.Count > 0;
             }
 
             public void ApplyToEach()
             {
                 // Add sub views.
                 foreach (View view in Views)
-                    Model.axe.AddChild(view);
+                    Model.Node.AddChild(view);
             }
         }
 
@@ -104,41 +109,46 @@ namespace App.About
             public NodeContext Model;
             public FieldCollection Fields;
 
+            public void LoadDetails()
+            {
+                Model.Node.ResolvedContext().Load(Fields);
+            }
+
             public void Update()
             {
-                Model.axe.displayName = StringTable.Text2114();
-                Model.axe.displayName2 = string.Format(StringTable.GetString3939(), Fields.Count);
-                Model.axe.isLoaded = Fields.Count > 0;
+                Model.Node.displayName = StringTable.Text2114();
+                Model.Node.displayName2 = string.Format(StringTable.GetString3939(), Fields.Count);
+                Model.Node.isLoaded = Fields.Count > 0;
                 // Defaults for a field collection that sits under neither a content type nor a
                 // list; the branches below overwrite both path and fallbackUrl.
-                Model.axe.path = Model.axe.ServerRelativeWebUrl() + StringTable.GetString3940();
-                Model.axe.fallbackUrl = StringTable.GetString3941();
+                Model.Node.path = Model.Node.ServerRelativeWebUrl() + StringTable.GetString3940();
+                Model.Node.fallbackUrl = StringTable.GetString3941();
 
                 // The same ancestor at level 1 is read both as a List and as a ContentType, and
                 // ancestor 3 as a List. A content type at level 1 takes precedence, so the List at
                 // level 1 is only used when no content type is found there.
-                List list = Model.axe.GetAncestorObject(1) as List;
-                List rootList = Model.axe.GetAncestorObject(3) as List;
-                ContentType rootCT = Model.axe.GetAncestorObject(1) as ContentType;
+                List list = Model.Node.GetAncestorObject(1) as List;
+                List rootList = Model.Node.GetAncestorObject(3) as List;
+                ContentType rootCT = Model.Node.GetAncestorObject(1) as ContentType;
                 if (rootCT != null)
                 {
                     if (rootList != null)
                     {
                         // The list id and content type id are URL-encoded for the path, while
                         // fallbackUrl formats the raw values.
-                        Model.axe.path = Model.axe.ServerRelativeWebUrl() + string.Format(StringTable.GetString3942(),
+                        Model.Node.path = Model.Node.ServerRelativeWebUrl() + string.Format(StringTable.GetString3942(),
                             Microsoft.SharePoint.Client.Utilities.HttpUtility.UrlKeyValueEncode(rootList.Id),
                             StringTable.Text44(),
                             Microsoft.SharePoint.Client.Utilities.HttpUtility.UrlKeyValueEncode(rootCT.Id.ToString()));
-                        Model.axe.fallbackUrl = string.Format(StringTable.GetString3943(), rootList.Id, rootCT.Id);
+                        Model.Node.fallbackUrl = string.Format(StringTable.GetString3943(), rootList.Id, rootCT.Id);
                     }
                     else
                     {
                         // A content type with no List at ancestor 3 gets a path without any list
                         // id.
-                        Model.axe.path = Model.axe.ServerRelativeWebUrl() + string.Format(StringTable.GetString3944(),
+                        Model.Node.path = Model.Node.ServerRelativeWebUrl() + string.Format(StringTable.GetString3944(),
                             Microsoft.SharePoint.Client.Utilities.HttpUtility.UrlKeyValueEncode(rootCT.Id.ToString()));
-                        Model.axe.fallbackUrl = string.Format(StringTable.GetString3945(),
+                        Model.Node.fallbackUrl = string.Format(StringTable.GetString3945(),
                             StringTable.Text44(),
                             StringTable.Text44(),
                             rootCT.Id);
@@ -148,9 +158,9 @@ namespace App.About
                 {
                     if (list != null)
                     {
-                        Model.axe.path = Model.axe.ServerRelativeWebUrl() + string.Format(StringTable.GetString3946(),
+                        Model.Node.path = Model.Node.ServerRelativeWebUrl() + string.Format(StringTable.GetString3946(),
                             Microsoft.SharePoint.Client.Utilities.HttpUtility.UrlKeyValueEncode(list.Id));
-                        Model.axe.fallbackUrl = string.Format(StringTable.GetString3947(), list.Id);
+                        Model.Node.fallbackUrl = string.Format(StringTable.GetString3947(), list.Id);
                     }
                 }
             }
@@ -158,7 +168,7 @@ namespace App.About
             public void ApplyToEach()
             {
                 foreach (Field item in Fields)
-                    Model.axe.AddChild(item);
+                    Model.Node.AddChild(item);
             }
         }
 
@@ -170,32 +180,37 @@ namespace App.About
             public NodeContext Model;
             public ContentTypeCollection ContentTypes;
 
+            public void LoadDetails()
+            {
+                Model.Node.ResolvedContext().Load(ContentTypes);
+            }
+
             public void Update()
             {
-                Model.axe.displayName = StringTable.GetString3948();
-                Model.axe.displayName2 = string.Format(StringTable.GetString3949(), ContentTypes.Count);
+                Model.Node.displayName = StringTable.GetString3948();
+                Model.Node.displayName2 = string.Format(StringTable.GetString3949(), ContentTypes.Count);
                 // A parent that is neither a Web nor a List leaves path unchanged; fallbackUrl is
                 // set for every parent.
-                if (Model.axe.parent.SharePointObject() is Web)
+                if (Model.Node.parent.SharePointObject() is Web)
                 {
                     // Uses the parent Web's own ServerRelativeUrl rather than
                     // ServerRelativeWebUrl() of this node.
-                    Model.axe.path = (Model.axe.parent.SharePointObject() as Web).ServerRelativeUrl + StringTable.GetString3950();
+                    Model.Node.path = (Model.Node.parent.SharePointObject() as Web).ServerRelativeUrl + StringTable.GetString3950();
                 }
-                else if (Model.axe.parent.SharePointObject() is List)
+                else if (Model.Node.parent.SharePointObject() is List)
                 {
-                    List list = Model.axe.parent.SharePointObject() as List;
-                    Model.axe.path = Model.axe.ServerRelativeWebUrl() + string.Format(StringTable.GetString3946(),
+                    List list = Model.Node.parent.SharePointObject() as List;
+                    Model.Node.path = Model.Node.ServerRelativeWebUrl() + string.Format(StringTable.GetString3946(),
                         Microsoft.SharePoint.Client.Utilities.HttpUtility.UrlKeyValueEncode(list.Id));
                 }
-                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.GetString3951();
-                Model.axe.isLoaded = ContentTypes.Count > 0;
+                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.GetString3951();
+                Model.Node.isLoaded = ContentTypes.Count > 0;
             }
 
             public void ApplyToEach()
             {
                 foreach (ContentType ct in ContentTypes)
-                    Model.axe.AddChild(ct);
+                    Model.Node.AddChild(ct);
             }
         }
 
@@ -209,34 +224,34 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName = StringTable.GetString3880();
-                if (Model.axe.parent != null && Model.axe.parent.SharePointObject() is Site)
-                    Model.axe.displayName = StringTable.GetString3874();
+                Model.Node.displayName = StringTable.GetString3880();
+                if (Model.Node.parent != null && Model.Node.parent.SharePointObject() is Site)
+                    Model.Node.displayName = StringTable.GetString3874();
                 // Formatted from displayName, so the Site check above must run first: under a Site
                 // the label is aLa(), under any other parent aLd().
-                Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, Features.Count);
+                Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, Features.Count);
                 // path starts from Text44() and fallbackUrl is left untouched unless the parent is
                 // a Web or a Site.
-                Model.axe.path = StringTable.Text44();
-                if (Model.axe.parent.SharePointObject() is Web)
+                Model.Node.path = StringTable.Text44();
+                if (Model.Node.parent.SharePointObject() is Web)
                 {
-                    Model.axe.path = (Model.axe.parent.SharePointObject() as Web).ServerRelativeUrl + StringTable.GetString3952();
-                    Model.axe.fallbackUrl = StringTable.GetString3953();
+                    Model.Node.path = (Model.Node.parent.SharePointObject() as Web).ServerRelativeUrl + StringTable.GetString3952();
+                    Model.Node.fallbackUrl = StringTable.GetString3953();
                 }
-                if (Model.axe.parent.SharePointObject() is Site)
+                if (Model.Node.parent.SharePointObject() is Site)
                 {
                     // Under a Site the path starts from the site's Url rather than a
                     // server-relative URL.
-                    Model.axe.path = (Model.axe.parent.SharePointObject() as Site).Url + StringTable.GetString3954();
-                    Model.axe.fallbackUrl = StringTable.GetString3955();
+                    Model.Node.path = (Model.Node.parent.SharePointObject() as Site).Url + StringTable.GetString3954();
+                    Model.Node.fallbackUrl = StringTable.GetString3955();
                 }
-                Model.axe.isLoaded = Features.Count > 0;
+                Model.Node.isLoaded = Features.Count > 0;
             }
 
             public void ApplyToEach()
             {
                 foreach (Feature feature in Features)
-                    Model.axe.AddChild(feature, true);
+                    Model.Node.AddChild(feature, true);
             }
         }
 
@@ -250,17 +265,17 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName = StringTable.GetString3956();
-                Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, Folders.Count);
-                Model.axe.path = StringTable.Text44();
-                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.GetString3957();
-                Model.axe.isLoaded = Folders.Count > 0;
+                Model.Node.displayName = StringTable.GetString3956();
+                Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, Folders.Count);
+                Model.Node.path = StringTable.Text44();
+                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.GetString3957();
+                Model.Node.isLoaded = Folders.Count > 0;
             }
 
             public void ApplyToEach()
             {
                 foreach (Folder folder in Folders)
-                    Model.axe.AddChild(folder);
+                    Model.Node.AddChild(folder);
             }
         }
 
@@ -274,16 +289,16 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName = StringTable.GetString3958();
-                Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, Files.Count);
-                Model.axe.path = StringTable.Text44();
-                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.GetString3959();
+                Model.Node.displayName = StringTable.GetString3958();
+                Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, Files.Count);
+                Model.Node.path = StringTable.Text44();
+                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.GetString3959();
             }
 
             public void ApplyToEach()
             {
                 foreach (Microsoft.SharePoint.Client.File fileItem in Files)
-                    Model.axe.AddChild(fileItem);
+                    Model.Node.AddChild(fileItem);
             }
         }
 
@@ -297,17 +312,17 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName = StringTable.GetString3960();
-                Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, UserCustomActions.Count);
-                Model.axe.path = StringTable.Text44();
-                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.GetString3961();
-                Model.axe.isLoaded = UserCustomActions.Count > 0;
+                Model.Node.displayName = StringTable.GetString3960();
+                Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, UserCustomActions.Count);
+                Model.Node.path = StringTable.Text44();
+                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.GetString3961();
+                Model.Node.isLoaded = UserCustomActions.Count > 0;
             }
 
             public void ApplyToEach()
             {
                 foreach (UserCustomAction userCustomActionItem in UserCustomActions)
-                    Model.axe.AddChild(userCustomActionItem);
+                    Model.Node.AddChild(userCustomActionItem);
             }
         }
 
@@ -321,18 +336,18 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName = CustomAction.Title;
+                Model.Node.displayName = CustomAction.Title;
                 // A null or empty Title falls back to Text158() before displayName2 is formatted
                 // from it.
-                if (string.IsNullOrEmpty(Model.axe.displayName)) Model.axe.displayName = StringTable.Text158();
-                Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, CustomAction.Name);
-                Model.axe.path = StringTable.Text44();
+                if (string.IsNullOrEmpty(Model.Node.displayName)) Model.Node.displayName = StringTable.Text158();
+                Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, CustomAction.Name);
+                Model.Node.path = StringTable.Text44();
                 // The action's Id is appended to the parent's fallbackUrl through the Text160()
                 // format.
-                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + string.Format(StringTable.Text160(), CustomAction.Id);
+                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + string.Format(StringTable.Text160(), CustomAction.Id);
                 // The node's loaded value is the text taken from the action's CommandUIExtension.
-                Model.axe.loadedValue = HtmlHelper.LookupText(CustomAction.CommandUIExtension);
-                Model.axe.Kind = global::App.About.Status.One;
+                Model.Node.loadedValue = MarkupConverter.FormatXml(CustomAction.CommandUIExtension);
+                Model.Node.Kind = global::App.About.Status.One;
             }
         }
 
@@ -346,17 +361,17 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName = StringTable.GetString3962();
-                Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, ListTemplates.Count);
-                Model.axe.path = StringTable.Text44();
-                Model.axe.fallbackUrl = StringTable.GetString3963();
-                Model.axe.isLoaded = ListTemplates.Count > 0;
+                Model.Node.displayName = StringTable.GetString3962();
+                Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, ListTemplates.Count);
+                Model.Node.path = StringTable.Text44();
+                Model.Node.fallbackUrl = StringTable.GetString3963();
+                Model.Node.isLoaded = ListTemplates.Count > 0;
             }
 
             public void ApplyToEach()
             {
                 foreach (ListTemplate listTemplateItem in ListTemplates)
-                    Model.axe.AddChild(listTemplateItem, true);
+                    Model.Node.AddChild(listTemplateItem, true);
             }
         }
 
@@ -370,11 +385,11 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName = Template.Name;
-                Model.axe.displayName2 = string.Format(StringTable.Text159(), Template.Name, Template.InternalName);
+                Model.Node.displayName = Template.Name;
+                Model.Node.displayName2 = string.Format(StringTable.Text159(), Template.Name, Template.InternalName);
                 // The path uses the site-relative URL, not the web-relative URL used by the
                 // collection nodes above.
-                Model.axe.path = Model.axe.ServerRelativeSiteUrl() + StringTable.GetString3964();
+                Model.Node.path = Model.Node.ServerRelativeSiteUrl + StringTable.GetString3964();
             }
         }
 
@@ -390,8 +405,8 @@ namespace App.About
             {
                 // Quick launch and top navigation bar are added as two separate children, each
                 // with its own label.
-                Model.axe.AddChild(Navigation.QuickLaunch, StringTable.GetString3965());
-                Model.axe.AddChild(Navigation.TopNavigationBar, StringTable.GetString3966());
+                Model.Node.AddChild(Navigation.QuickLaunch, StringTable.GetString3965());
+                Model.Node.AddChild(Navigation.TopNavigationBar, StringTable.GetString3966());
             }
         }
 
@@ -405,23 +420,23 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName = StringTable.GetString3967();
-                // A non-null axg replaces the default label, and displayName2 below is formatted
+                Model.Node.displayName = StringTable.GetString3967();
+                // A non-null CustomLabel replaces the default label, and displayName2 below is formatted
                 // from whichever label wins.
-                if (Model.axg != null) Model.axe.displayName = Model.axg;
-                Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, NavigationNodes.Count);
-                Model.axe.path = StringTable.Text44();
-                Model.axe.isLoaded = NavigationNodes.Count > 0;
-                // Built from the final display name, so it must come after the axg override; every
+                if (Model.CustomLabel != null) Model.Node.displayName = Model.CustomLabel;
+                Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, NavigationNodes.Count);
+                Model.Node.path = StringTable.Text44();
+                Model.Node.isLoaded = NavigationNodes.Count > 0;
+                // Built from the final display name, so it must come after the CustomLabel override; every
                 // occurrence of alv() in the name is replaced before it is appended to the
                 // parent's fallbackUrl.
-                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.Text99() + Model.axe.displayName.Replace(StringTable.GetString3968(), StringTable.Text44());
+                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.Text99() + Model.Node.displayName.Replace(StringTable.GetString3968(), StringTable.Text44());
             }
 
             public void ApplyToEach()
             {
                 foreach (NavigationNode navItem in NavigationNodes)
-                    Model.axe.AddChild(navItem);
+                    Model.Node.AddChild(navItem);
             }
         }
 
@@ -435,19 +450,19 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName = Node.Title;
-                Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, Node.Children.Count);
-                Model.axe.path = StringTable.Text44();
+                Model.Node.displayName = Node.Title;
+                Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, Node.Children.Count);
+                Model.Node.path = StringTable.Text44();
                 // Reads Node.Children, so LoadChildren must have been called and executed first;
                 // with 0 child nodes isLoaded stays false.
-                Model.axe.isLoaded = Node.Children.Count > 0;
-                Model.axe.fallbackUrl = string.Format(StringTable.GetString3969(), Node.Id);
+                Model.Node.isLoaded = Node.Children.Count > 0;
+                Model.Node.fallbackUrl = string.Format(StringTable.GetString3969(), Node.Id);
             }
 
             public void ApplyToEach()
             {
                 foreach (NavigationNode subNode in Node.Children)
-                    Model.axe.AddChild(subNode);
+                    Model.Node.AddChild(subNode);
             }
 
             /// <summary>
@@ -458,10 +473,10 @@ namespace App.About
             /// </summary>
             public void LoadChildren()
             {
-                Model.axe.ResolvedContext().Load(Node);
+                Model.Node.ResolvedContext().Load(Node);
                 // The plain Load above brings the node's default properties; this second call adds
                 // the Children collection, which is not loaded with those defaults.
-                Model.axe.ResolvedContext().Load(Node, node => node.Children);
+                Model.Node.ResolvedContext().Load(Node, node => node.Children);
             }
         }
 
@@ -475,18 +490,18 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName = StringTable.GetString3970();
-                if (Model.axg != null) Model.axe.displayName = Model.axg;
-                Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, WorkflowAssociations.Count);
-                Model.axe.path = Model.axe.ServerRelativeWebUrl() + StringTable.Text361();
-                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.GetString3971();
-                Model.axe.isLoaded = WorkflowAssociations.Count > 0;
+                Model.Node.displayName = StringTable.GetString3970();
+                if (Model.CustomLabel != null) Model.Node.displayName = Model.CustomLabel;
+                Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, WorkflowAssociations.Count);
+                Model.Node.path = Model.Node.ServerRelativeWebUrl() + StringTable.Text361();
+                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.GetString3971();
+                Model.Node.isLoaded = WorkflowAssociations.Count > 0;
             }
 
             public void ApplyToEach()
             {
                 foreach (WorkflowAssociation association in WorkflowAssociations)
-                    Model.axe.AddChild(association);
+                    Model.Node.AddChild(association);
             }
         }
 
@@ -500,12 +515,12 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName = WorkflowAssociation.Name;
-                Model.axe.displayName2 = Model.axe.displayName;
-                Model.axe.path = StringTable.Text44();
-                // Built on axf's fallbackUrl rather than Parent(), with the association Id
+                Model.Node.displayName = WorkflowAssociation.Name;
+                Model.Node.displayName2 = Model.Node.displayName;
+                Model.Node.path = StringTable.Text44();
+                // Built on ParentNode's fallbackUrl rather than Parent(), with the association Id
                 // appended through Text160().
-                Model.axe.fallbackUrl = Model.axf.fallbackUrl + string.Format(StringTable.Text160(), WorkflowAssociation.Id);
+                Model.Node.fallbackUrl = Model.ParentNode.fallbackUrl + string.Format(StringTable.Text160(), WorkflowAssociation.Id);
             }
         }
 
@@ -519,18 +534,18 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName = StringTable.GetString3972();
-                if (Model.axg != null) Model.axe.displayName = Model.axg;
-                Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, WorkflowTemplates.Count);
-                Model.axe.path = Model.axe.ServerRelativeWebUrl() + StringTable.Text361();
-                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.GetString3973();
-                Model.axe.isLoaded = WorkflowTemplates.Count > 0;
+                Model.Node.displayName = StringTable.GetString3972();
+                if (Model.CustomLabel != null) Model.Node.displayName = Model.CustomLabel;
+                Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, WorkflowTemplates.Count);
+                Model.Node.path = Model.Node.ServerRelativeWebUrl() + StringTable.Text361();
+                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.GetString3973();
+                Model.Node.isLoaded = WorkflowTemplates.Count > 0;
             }
 
             public void ApplyToEach()
             {
                 foreach (WorkflowTemplate template in WorkflowTemplates)
-                    Model.axe.AddChild(template);
+                    Model.Node.AddChild(template);
             }
         }
 
@@ -544,12 +559,12 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName = WorkflowTemplate.Name;
-                Model.axe.displayName2 = Model.axe.displayName;
-                Model.axe.path = StringTable.Text44();
-                // Built on axf's fallbackUrl rather than Parent(), with the template Id appended
+                Model.Node.displayName = WorkflowTemplate.Name;
+                Model.Node.displayName2 = Model.Node.displayName;
+                Model.Node.path = StringTable.Text44();
+                // Built on ParentNode's fallbackUrl rather than Parent(), with the template Id appended
                 // through Text160().
-                Model.axe.fallbackUrl = Model.axf.fallbackUrl + string.Format(StringTable.Text160(), WorkflowTemplate.Id);
+                Model.Node.fallbackUrl = Model.ParentNode.fallbackUrl + string.Format(StringTable.Text160(), WorkflowTemplate.Id);
             }
         }
 
@@ -563,18 +578,18 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName = StringTable.GetString3974();
-                if (Model.axg != null) Model.axe.displayName = Model.axg;
-                Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, ViewFields.Count);
+                Model.Node.displayName = StringTable.GetString3974();
+                if (Model.CustomLabel != null) Model.Node.displayName = Model.CustomLabel;
+                Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, ViewFields.Count);
 
                 // Precondition: ancestor 3 must be a List and ancestor 1 a View. Otherwise a cast
                 // yields null, reading Id throws, and Update ends before fallbackUrl and isLoaded
                 // are set.
-                List list = Model.axe.GetAncestorObject(3) as List;
-                View view = Model.axe.GetAncestorObject(1) as View;
-                Model.axe.path = Model.axe.ServerRelativeWebUrl() + string.Format(StringTable.GetString3975(), list.Id, view.Id);
-                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.GetString3976();
-                Model.axe.isLoaded = ViewFields.Count > 0;
+                List list = Model.Node.GetAncestorObject(3) as List;
+                View view = Model.Node.GetAncestorObject(1) as View;
+                Model.Node.path = Model.Node.ServerRelativeWebUrl() + string.Format(StringTable.GetString3975(), list.Id, view.Id);
+                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.GetString3976();
+                Model.Node.isLoaded = ViewFields.Count > 0;
             }
 
             public void ApplyToEach()
@@ -582,7 +597,7 @@ namespace App.About
                 // View fields are plain field names, so each child is added from a string, not
                 // from a Field object.
                 foreach (string fieldName in ViewFields)
-                    Model.axe.AddChild(fieldName, true);
+                    Model.Node.AddChild(fieldName, true);
             }
         }
 
@@ -596,30 +611,30 @@ namespace App.About
 
             public void Update()
             {
-                Model.axe.displayName = StringTable.GetString3977();
-                if (Model.axg != null) Model.axe.displayName = Model.axg;
-                Model.axe.displayName2 = string.Format(StringTable.Text159(), Model.axe.displayName, FieldLinks.Count);
+                Model.Node.displayName = StringTable.GetString3977();
+                if (Model.CustomLabel != null) Model.Node.displayName = Model.CustomLabel;
+                Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, FieldLinks.Count);
                 // Same list and view lookup as for view fields, but any exception is swallowed.
                 // When the ancestors are not a List and a View, path keeps its previous value
                 // while fallbackUrl and isLoaded are still set.
                 try
                 {
-                    List list = Model.axe.GetAncestorObject(3) as List;
-                    View view = Model.axe.GetAncestorObject(1) as View;
+                    List list = Model.Node.GetAncestorObject(3) as List;
+                    View view = Model.Node.GetAncestorObject(1) as View;
 
-                    Model.axe.path = Model.axe.ServerRelativeWebUrl() + string.Format(StringTable.GetString3975(), list.Id, view.Id);
+                    Model.Node.path = Model.Node.ServerRelativeWebUrl() + string.Format(StringTable.GetString3975(), list.Id, view.Id);
                 }
                 catch
                 {
                 }
-                Model.axe.fallbackUrl = Model.axe.Parent().fallbackUrl + StringTable.GetString3978();
-                Model.axe.isLoaded = FieldLinks.Count > 0;
+                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.GetString3978();
+                Model.Node.isLoaded = FieldLinks.Count > 0;
             }
 
             public void ApplyToEach()
             {
                 foreach (FieldLink fieldLinkItem in FieldLinks)
-                    Model.axe.AddChild(fieldLinkItem);
+                    Model.Node.AddChild(fieldLinkItem);
             }
         }
 

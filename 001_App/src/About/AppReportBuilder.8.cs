@@ -11,7 +11,7 @@ namespace App.About {
                 Model.Node.displayName = FieldLink.Name;
                 Model.Node.displayName2 = Model.Node.displayName;
                 Model.Node.path = StringTable.Text44();
-                Model.Node.fallbackUrl = Model.Node.Parent().fallbackUrl + string.Format(StringTable.Text160(), FieldLink.Id);
+                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + string.Format(StringTable.Text160(), FieldLink.Id);
             }
         }
 
@@ -27,7 +27,7 @@ namespace App.About {
                 Owner.Node.displayName = StringTable.UsersLabel();
                 // The override replaces only the label. displayName2 below is built from the
                 // overridden name and still carries the count.
-                if (Owner.NameOverride != null) Owner.Node.displayName = Owner.NameOverride;
+                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
                 Owner.Node.displayName2 = string.Format(StringTable.Text159(), Owner.Node.displayName, Users.Count);
                 // A node with zero users is marked not loaded. The same rule applies to each
                 // collection node below.
@@ -61,7 +61,7 @@ namespace App.About {
 
             public void Populate() {
                 Owner.Node.displayName = StringTable.GroupsLabel();
-                if (Owner.NameOverride != null) Owner.Node.displayName = Owner.NameOverride;
+                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
                 Owner.Node.displayName2 = string.Format(StringTable.Text159(), Owner.Node.displayName, Groups.Count);
                 // The path is built from ServerRelativeWebUrl. The recycle bin below uses
                 // ServerRelativeSiteUrl instead.
@@ -85,11 +85,15 @@ namespace App.About {
             public NodeContext Owner;
             public RecycleBinItemCollection RecycleBinItems;
 
+            public void LoadDetails() {
+                Owner.Node.ResolvedContext().Load(RecycleBinItems);
+            }
+
             public void Populate() {
                 Owner.Node.displayName = StringTable.RecycleBinLabel();
-                if (Owner.NameOverride != null) Owner.Node.displayName = Owner.NameOverride;
+                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
                 Owner.Node.displayName2 = string.Format(StringTable.Text159(), Owner.Node.displayName, RecycleBinItems.Count);
-                Owner.Node.path = Owner.Node.ServerRelativeSiteUrl() + StringTable.RecycleBinPathSuffix();
+                Owner.Node.path = Owner.Node.ServerRelativeSiteUrl + StringTable.RecycleBinPathSuffix();
                 // This fallbackUrl is a fixed value and does not depend on the parent.
                 Owner.Node.fallbackUrl = StringTable.RecycleBinUrl();
                 Owner.Node.isLoaded = RecycleBinItems.Count > 0;
@@ -134,9 +138,13 @@ namespace App.About {
             public NodeContext Owner;
             public Microsoft.SharePoint.Client.WebParts.WebPartDefinitionCollection WebParts;
 
+            public void LoadDetails() {
+                Owner.Node.ResolvedContext().Load(WebParts);
+            }
+
             public void Populate() {
                 Owner.Node.displayName = StringTable.WebPartsLabel();
-                if (Owner.NameOverride != null) Owner.Node.displayName = Owner.NameOverride;
+                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
                 Owner.Node.displayName2 = string.Format(StringTable.Text159(), Owner.Node.displayName, WebParts.Count);
                 Owner.Node.path = StringTable.Text44();
                 Owner.Node.isLoaded = WebParts.Count > 0;
@@ -197,10 +205,10 @@ namespace App.About {
 
             public void Populate() {
                 Owner.Node.displayName = WebPart.Title;
-                // The placeholder text is used only for an empty title. NameOverride below is
+                // The placeholder text is used only for an empty title. CustomLabel below is
                 // applied after it and replaces both.
                 if (string.IsNullOrEmpty(Owner.Node.displayName)) Owner.Node.displayName = StringTable.Text158();
-                if (Owner.NameOverride != null) Owner.Node.displayName = Owner.NameOverride;
+                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
                 Owner.Node.displayName2 = Owner.Node.displayName;
                 Owner.Node.path = StringTable.Text44();
             }
@@ -216,12 +224,12 @@ namespace App.About {
 
             public void PopulateProperties() {
                 Owner.Node.displayName = StringTable.PropertiesLabel();
-                if (Owner.NameOverride != null) Owner.Node.displayName = Owner.NameOverride;
+                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
                 Owner.Node.displayName2 = string.Format(StringTable.Text159(), Owner.Node.displayName, PropertyValues.FieldValues.Count);
                 Owner.Node.path = StringTable.Text44();
                 // A Web's property bag gets a different URL suffix from the property bag of any
                 // other object.
-                if (Owner.Node.Parent().SharePointObject() is Microsoft.SharePoint.Client.Web) {
+                if (Owner.Node.Parent.SharePointObject() is Microsoft.SharePoint.Client.Web) {
                     Owner.Node.fallbackUrl = Owner.ParentNode.fallbackUrl + StringTable.WebPropertiesUrlSuffix();
                 }
                 else {
@@ -294,7 +302,7 @@ namespace App.About {
 
             public void Populate() {
                 Owner.Node.displayName = RoleDefinition.Name;
-                if (Owner.NameOverride != null) Owner.Node.displayName = Owner.NameOverride;
+                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
                 Owner.Node.displayName2 = Owner.Node.displayName;
                 Owner.Node.path = StringTable.Text44();
                 Owner.Node.fallbackUrl = Owner.ParentNode.fallbackUrl + string.Format(StringTable.Text160(), RoleDefinition.Id);
@@ -309,7 +317,7 @@ namespace App.About {
                 // Precondition: Member.Title has been loaded through LoadMemberTitle and the query
                 // has run.
                 Owner.Node.displayName = RoleAssignment.Member.Title;
-                if (Owner.NameOverride != null) Owner.Node.displayName = Owner.NameOverride;
+                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
                 Owner.Node.displayName2 = Owner.Node.displayName;
                 Owner.Node.path = StringTable.Text44();
                 // PrincipalId is used here rather than the assignment itself, so the URL
@@ -355,7 +363,7 @@ namespace App.About {
                 }
 
                 Owner.Node.displayName = Principal.LoginName;
-                if (Owner.NameOverride != null) Owner.Node.displayName = Owner.NameOverride;
+                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
                 Owner.Node.displayName2 = Owner.Node.displayName;
                 Owner.Node.path = StringTable.Text44();
             }
@@ -381,14 +389,14 @@ namespace App.About {
 
             public void Populate() {
                 Owner.Node.displayName = StringTable.VersionsLabel();
-                if (Owner.NameOverride != null) Owner.Node.displayName = Owner.NameOverride;
+                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
                 Owner.Node.displayName2 = string.Format(StringTable.Text159(), Owner.Node.displayName, FileVersions.Count);
                 // Any exception here leaves path with whatever value it already had, and the rest
                 // of Populate still runs. That happens when the parent object is not a File (the
                 // `as` cast yields null), or when its ListItemAllFields, ParentList.Id or Id can't
                 // be read.
                 try {
-                    var item = (Owner.Node.Parent().SharePointObject() as File).ListItemAllFields;
+                    var item = (Owner.Node.Parent.SharePointObject() as File).ListItemAllFields;
                     Owner.Node.path = string.Format(StringTable.VersionsPathFormat(), item.ParentList.Id, item.Id);
                 }
                 catch { }
@@ -411,7 +419,7 @@ namespace App.About {
 
             public void Populate() {
                 Owner.Node.displayName = FileVersion.VersionLabel;
-                if (Owner.NameOverride != null) Owner.Node.displayName = Owner.NameOverride;
+                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
                 Owner.Node.displayName2 = Owner.Node.displayName;
                 Owner.Node.path = StringTable.Text44();
                 // A version URL uses its own format (VersionIdFormat) rather than Text160.
@@ -429,7 +437,7 @@ namespace App.About {
 
             public void Populate() {
                 Owner.Node.displayName = StringTable.AttachmentsLabel();
-                if (Owner.NameOverride != null) Owner.Node.displayName = Owner.NameOverride;
+                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
                 Owner.Node.displayName2 = string.Format(StringTable.Text159(), Owner.Node.displayName, Attachments.Count);
                 Owner.Node.path = StringTable.Text44();
                 Owner.Node.fallbackUrl = Owner.ParentNode.fallbackUrl + StringTable.AttachmentsUrlSuffix();
@@ -449,12 +457,12 @@ namespace App.About {
 
             public void Populate() {
                 Owner.Node.displayName = Attachment.FileName;
-                if (Owner.NameOverride != null) Owner.Node.displayName = Owner.NameOverride;
+                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
                 Owner.Node.displayName2 = Owner.Node.displayName;
                 // The path is an absolute URL made of scheme and host followed by the
                 // server-relative attachment URL. fallbackUrl below formats the same
                 // server-relative URL.
-                Owner.Node.path = Owner.Node.SchemeAndHost() + Attachment.ServerRelativeUrl;
+                Owner.Node.path = Owner.Node.SchemeAndHost + Attachment.ServerRelativeUrl;
                 Owner.Node.fallbackUrl = string.Format(StringTable.FileUrlFormat(), Attachment.ServerRelativeUrl);
             }
         }
@@ -465,7 +473,7 @@ namespace App.About {
 
             public void Populate() {
                 Owner.Node.displayName = StringTable.EventReceiversLabel();
-                if (Owner.NameOverride != null) Owner.Node.displayName = Owner.NameOverride;
+                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
                 Owner.Node.displayName2 = string.Format(StringTable.Text159(), Owner.Node.displayName, EventReceivers.Count);
                 Owner.Node.path = StringTable.Text44();
                 Owner.Node.fallbackUrl = Owner.ParentNode.fallbackUrl + StringTable.EventReceiversUrlSuffix();
@@ -485,7 +493,7 @@ namespace App.About {
 
             public void Populate() {
                 Owner.Node.displayName = StringTable.FormsLabel();
-                if (Owner.NameOverride != null) Owner.Node.displayName = Owner.NameOverride;
+                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
                 Owner.Node.displayName2 = string.Format(StringTable.Text159(), Owner.Node.displayName, Forms.Count);
                 Owner.Node.path = StringTable.Text44();
                 Owner.Node.fallbackUrl = Owner.ParentNode.fallbackUrl + StringTable.FormsUrlSuffix();
@@ -518,9 +526,13 @@ namespace App.About {
             public NodeContext Owner;
             public Microsoft.SharePoint.Client.TimeZoneCollection TimeZones;
 
+            public void LoadDetails() {
+                Owner.Node.ResolvedContext().Load(TimeZones);
+            }
+
             public void Populate() {
                 Owner.Node.displayName = StringTable.TimeZonesLabel();
-                if (Owner.NameOverride != null) Owner.Node.displayName = Owner.NameOverride;
+                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
                 Owner.Node.displayName2 = string.Format(StringTable.Text159(), Owner.Node.displayName, TimeZones.Count);
                 Owner.Node.path = StringTable.Text44();
                 Owner.Node.fallbackUrl = Owner.ParentNode.fallbackUrl + StringTable.TimeZonesUrlSuffix();
@@ -540,7 +552,7 @@ namespace App.About {
 
             public void Populate() {
                 Context.Node.displayName = TimeZone.Description;
-                if (Context.NameOverride != null) Context.Node.displayName = Context.NameOverride;
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
                 Context.Node.displayName2 = Context.Node.displayName;
                 Context.Node.path = StringTable.Text44();
             }

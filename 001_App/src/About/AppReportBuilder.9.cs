@@ -25,13 +25,13 @@ namespace App.About
             /// </summary>
             public void LoadDescription()
             {
-                Context.Builder.ResolvedContext().Load(TimeZone);
-                Context.Builder.ResolvedContext().Load(TimeZone, tz => tz.Description);
+                Context.Node.ResolvedContext().Load(TimeZone);
+                Context.Node.ResolvedContext().Load(TimeZone, tz => tz.Description);
             }
 
             public void WriteInformation()
             {
-                Context.Builder.AddChild(TimeZone.Information, StringTable.InformationLabel());
+                Context.Node.AddChild(TimeZone.Information, StringTable.InformationLabel());
             }
         }
 
@@ -49,14 +49,14 @@ namespace App.About
 
             public void LoadTermStores()
             {
-                Context.Builder.ResolvedContext().Load(TermStores);
+                Context.Node.ResolvedContext().Load(TermStores);
             }
 
             public void ReadTermStores()
             {
                 foreach (var _SubItem in TermStores)
                 {
-                    Context.Builder.AddChild(_SubItem);
+                    Context.Node.AddChild(_SubItem);
                 }
             }
         }
@@ -68,27 +68,27 @@ namespace App.About
 
             public void ApplyTermStoreName()
             {
-                Context.Builder.displayName = TermStore.Name;
+                Context.Node.displayName = TermStore.Name;
                 // A caption supplied by the parent always wins over the store's own name, and
                 // displayName2 then copies whichever one was chosen.
-                if (Context.Caption != null) Context.Builder.displayName = Context.Caption;
-                Context.Builder.displayName2 = Context.Builder.displayName;
-                Context.Builder.path = StringTable.Text44();
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.displayName2 = Context.Node.displayName;
+                Context.Node.path = StringTable.Text44();
             }
 
             public void LoadTermStore()
             {
-                Context.Builder.ResolvedContext().Load(TermStore);
+                Context.Node.ResolvedContext().Load(TermStore);
                 // Groups is queued in the same batch as the store, so ReadTermGroups can enumerate
                 // it after one query.
-                Context.Builder.ResolvedContext().Load(TermStore.Groups);
+                Context.Node.ResolvedContext().Load(TermStore.Groups);
             }
 
             public void ReadTermGroups()
             {
                 foreach (var _SubItem in TermStore.Groups)
                 {
-                    Context.Builder.AddChild(_SubItem);
+                    Context.Node.AddChild(_SubItem);
                 }
             }
         }
@@ -100,28 +100,28 @@ namespace App.About
 
             public void ApplyTermGroupName()
             {
-                Context.Builder.displayName = TermGroup.Name;
-                if (Context.Caption != null) Context.Builder.displayName = Context.Caption;
-                Context.Builder.displayName2 = Context.Builder.displayName;
-                Context.Builder.path = StringTable.Text44();
+                Context.Node.displayName = TermGroup.Name;
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.displayName2 = Context.Node.displayName;
+                Context.Node.path = StringTable.Text44();
                 // Reading TermSets.Count throws unless LoadTermGroup's request has already run, so
                 // this must come after that query.
-                Context.Builder.isLoaded = TermGroup.TermSets.Count > 0;
+                Context.Node.isLoaded = TermGroup.TermSets.Count > 0;
             }
 
             public void LoadTermGroup()
             {
-                Context.Builder.ResolvedContext().Load(TermGroup);
+                Context.Node.ResolvedContext().Load(TermGroup);
                 // TermSets is queued in the same batch as the group, so both ApplyTermGroupName
                 // and ReadTermSets can read it after one query.
-                Context.Builder.ResolvedContext().Load(TermGroup.TermSets);
+                Context.Node.ResolvedContext().Load(TermGroup.TermSets);
             }
 
             public void ReadTermSets()
             {
                 foreach (var _SubItem in TermGroup.TermSets)
                 {
-                    Context.Builder.AddChild(_SubItem);
+                    Context.Node.AddChild(_SubItem);
                 }
             }
         }
@@ -133,28 +133,28 @@ namespace App.About
 
             public void ApplyTermSetName()
             {
-                Context.Builder.displayName = TermSet.Name;
-                if (Context.Caption != null) Context.Builder.displayName = Context.Caption;
-                Context.Builder.displayName2 = Context.Builder.displayName;
-                Context.Builder.path = StringTable.Text44();
+                Context.Node.displayName = TermSet.Name;
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.displayName2 = Context.Node.displayName;
+                Context.Node.path = StringTable.Text44();
                 // As with term groups, TermSet.Terms must already be loaded or reading Count
                 // throws.
-                Context.Builder.isLoaded = TermSet.Terms.Count > 0;
+                Context.Node.isLoaded = TermSet.Terms.Count > 0;
             }
 
             public void LoadTermSet()
             {
-                Context.Builder.ResolvedContext().Load(TermSet);
+                Context.Node.ResolvedContext().Load(TermSet);
                 // Terms is queued in the same batch as the set, so both ApplyTermSetName and
                 // ReadTerms can read it after one query.
-                Context.Builder.ResolvedContext().Load(TermSet.Terms);
+                Context.Node.ResolvedContext().Load(TermSet.Terms);
             }
 
             public void ReadTerms()
             {
                 foreach (var _SubItem in TermSet.Terms)
                 {
-                    Context.Builder.AddChild(_SubItem);
+                    Context.Node.AddChild(_SubItem);
                 }
             }
         }
@@ -166,28 +166,28 @@ namespace App.About
 
             public void ApplyTermName()
             {
-                Context.Builder.displayName = Term.Name;
-                if (Context.Caption != null) Context.Builder.displayName = Context.Caption;
-                Context.Builder.displayName2 = Context.Builder.displayName;
-                Context.Builder.path = StringTable.Text44();
+                Context.Node.displayName = Term.Name;
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.displayName2 = Context.Node.displayName;
+                Context.Node.path = StringTable.Text44();
                 // TermsCount is a scalar on the term itself, so unlike the group and set loaders
                 // this needs only the term loaded, not its Terms collection.
-                Context.Builder.isLoaded = Term.TermsCount > 0;
+                Context.Node.isLoaded = Term.TermsCount > 0;
             }
 
             public void LoadTerm()
             {
-                Context.Builder.ResolvedContext().Load(Term);
+                Context.Node.ResolvedContext().Load(Term);
                 // The child terms load in the same batch as the term itself, so ReadTermChildren
                 // can enumerate them after one query.
-                Context.Builder.ResolvedContext().Load(Term.Terms);
+                Context.Node.ResolvedContext().Load(Term.Terms);
             }
 
             public void ReadTermChildren()
             {
                 foreach (var _SubItem in Term.Terms)
                 {
-                    Context.Builder.AddChild(_SubItem);
+                    Context.Node.AddChild(_SubItem);
                 }
             }
         }
@@ -203,7 +203,7 @@ namespace App.About
 
             public void LoadPeopleManager()
             {
-                Context.Builder.ResolvedContext().Load(PeopleManager);
+                Context.Node.ResolvedContext().Load(PeopleManager);
             }
 
             public void ReadMyProperties()
@@ -211,7 +211,7 @@ namespace App.About
                 // The returned object is not loaded here. Its child node loads it later through
                 // PersonPropertiesLoader.
                 PersonProperties _personProperties = PeopleManager.GetMyProperties();
-                Context.Builder.AddChild(_personProperties, StringTable.MyPropertiesLabel());
+                Context.Node.AddChild(_personProperties, StringTable.MyPropertiesLabel());
             }
         }
 
@@ -222,32 +222,32 @@ namespace App.About
 
             public void ApplyPersonName()
             {
-                Context.Builder.displayName = StringTable.MyProfileLabel();
-                if (Context.Caption != null) Context.Builder.displayName = Context.Caption;
-                Context.Builder.displayName2 = Context.Builder.displayName;
+                Context.Node.displayName = StringTable.MyProfileLabel();
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.displayName2 = Context.Node.displayName;
                 // Account names can hold characters such as a backslash or '|' that would break
                 // the query string, so the name is encoded as a single URL key value.
-                Context.Builder.fallbackUrl = string.Format(StringTable.PersonUrlFormat(), HttpUtility.UrlKeyValueEncode(PersonProperties.AccountName));
+                Context.Node.fallbackUrl = string.Format(StringTable.PersonUrlFormat(), HttpUtility.UrlKeyValueEncode(PersonProperties.AccountName));
             }
 
             public void LoadPersonProperties()
             {
                 // Both loads go into the same request. The second one adds UserProfileProperties,
                 // which the caption count in WriteCounts reads.
-                Context.Builder.ResolvedContext().Load(PersonProperties);
-                Context.Builder.ResolvedContext().Load(PersonProperties, p => p.UserProfileProperties);
+                Context.Node.ResolvedContext().Load(PersonProperties);
+                Context.Node.ResolvedContext().Load(PersonProperties, p => p.UserProfileProperties);
             }
 
             public void WriteCounts()
             {
                 // Display collection of userprofileproperties
-                Context.Builder.AddChild(PersonProperties.UserProfileProperties, true, string.Format(StringTable.UserProfilePropertiesFormat(), PersonProperties.UserProfileProperties.Count));
+                Context.Node.AddChild(PersonProperties.UserProfileProperties, true, string.Format(StringTable.UserProfilePropertiesFormat(), PersonProperties.UserProfileProperties.Count));
                 // These collections are plain strings, so LINQ counts them by enumerating.
                 // PersonProperties must already be loaded.
-                Context.Builder.AddChild(PersonProperties.DirectReports, true, string.Format(StringTable.DirectReportsFormat(), PersonProperties.DirectReports.Count<string>()));
-                Context.Builder.AddChild(PersonProperties.ExtendedManagers, true, string.Format(StringTable.ExtendedManagersFormat(), PersonProperties.ExtendedManagers.Count<string>()));
-                Context.Builder.AddChild(PersonProperties.ExtendedReports, true, string.Format(StringTable.ExtendedReportsFormat(), PersonProperties.ExtendedReports.Count<string>()));
-                Context.Builder.AddChild(PersonProperties.Peers, true, string.Format(StringTable.PeersFormat(), PersonProperties.Peers.Count<string>()));
+                Context.Node.AddChild(PersonProperties.DirectReports, true, string.Format(StringTable.DirectReportsFormat(), PersonProperties.DirectReports.Count<string>()));
+                Context.Node.AddChild(PersonProperties.ExtendedManagers, true, string.Format(StringTable.ExtendedManagersFormat(), PersonProperties.ExtendedManagers.Count<string>()));
+                Context.Node.AddChild(PersonProperties.ExtendedReports, true, string.Format(StringTable.ExtendedReportsFormat(), PersonProperties.ExtendedReports.Count<string>()));
+                Context.Node.AddChild(PersonProperties.Peers, true, string.Format(StringTable.PeersFormat(), PersonProperties.Peers.Count<string>()));
             }
         }
 
@@ -261,7 +261,7 @@ namespace App.About
 
             public void LoadTenant()
             {
-                Context.Builder.ResolvedContext().Load(Tenant);
+                Context.Node.ResolvedContext().Load(Tenant);
             }
 
             public void ReadSiteProperties()
@@ -271,11 +271,11 @@ namespace App.About
                 // No query runs for sites here. The list starts empty, and a node holding a
                 // List<SiteProperties> is filled by SitePropertiesCollector, which pages through
                 // the tenant.
-                Context.Builder.AddChild(_siteProperties, false, StringTable.SitesLabel());
+                Context.Node.AddChild(_siteProperties, false, StringTable.SitesLabel());
 
                 // Display DeletedSiteProperties in the second item of the list
                 List<DeletedSiteProperties> _deletedSiteProperties = new List<DeletedSiteProperties>();
-                Context.Builder.AddChild(_deletedSiteProperties, false, StringTable.DeletedSitesLabel());
+                Context.Node.AddChild(_deletedSiteProperties, false, StringTable.DeletedSitesLabel());
 
                 // Step 3) get the TenantTemplates from Tenant
                 BusyHelper.RunWithWaitCursor(ReadWebTemplates);
@@ -288,32 +288,32 @@ namespace App.About
             public void ReadWebTemplates()
             {
                 SPOTenantWebTemplateCollection _WebTemplates = Tenant.GetSPOTenantWebTemplates(1033, 15);
-                Context.Builder.ResolvedContext().Load(_WebTemplates);
+                Context.Node.ResolvedContext().Load(_WebTemplates);
                 // The query must run now because Count below is read to build the caption, and an
                 // unloaded collection throws on Count.
-                SharePointHelper.TryExecuteQuery(Context.Builder.ResolvedContext());
+                SharePointHelper.TryExecuteQuery(Context.Node.ResolvedContext());
 
-                Context.Builder.AddChild(_WebTemplates, true, string.Format(StringTable.WebTemplatesFormat(), _WebTemplates.Count));
+                Context.Node.AddChild(_WebTemplates, true, string.Format(StringTable.WebTemplatesFormat(), _WebTemplates.Count));
             }
 
             public void ReadAppInfos()
             {
-                ClientObjectList<AppInfo> _appInfos = Tenant.GetAppInfoByName(StringTable.Text44());
-                Context.Builder.ResolvedContext().Load(_appInfos);
+                ClientObjectList<Microsoft.Online.SharePoint.TenantAdministration.AppInfo> _appInfos = Tenant.GetAppInfoByName(StringTable.Text44());
+                Context.Node.ResolvedContext().Load(_appInfos);
                 // The query runs before Count is read, for the same reason as the web templates.
-                SharePointHelper.TryExecuteQuery(Context.Builder.ResolvedContext());
+                SharePointHelper.TryExecuteQuery(Context.Node.ResolvedContext());
 
-                Context.Builder.AddChild(_appInfos, true, string.Format(StringTable.AppInfosFormat(), _appInfos.Count));
+                Context.Node.AddChild(_appInfos, true, string.Format(StringTable.AppInfosFormat(), _appInfos.Count));
             }
 
             private void ReadOffice365Tenant()
             {
-                var _Office365Tenant = new Office365Tenant(Context.Builder.ResolvedContext());
+                var _Office365Tenant = new Office365Tenant(Context.Node.ResolvedContext());
                 // No query runs here. The tenant settings are fetched with the next request, which
                 // the caption does not need.
-                Context.Builder.ResolvedContext().Load(_Office365Tenant);
+                Context.Node.ResolvedContext().Load(_Office365Tenant);
 
-                Context.Builder.AddChild(_Office365Tenant, true, string.Format(StringTable.TenantOfFormat(), StringTable.Text44()));
+                Context.Node.AddChild(_Office365Tenant, true, string.Format(StringTable.TenantOfFormat(), StringTable.Text44()));
             }
         }
 
@@ -330,17 +330,17 @@ namespace App.About
 
                 foreach (SiteProperties _siteProperty in SiteProperties)
                 {
-                    Context.Builder.AddChild(_siteProperty);
+                    Context.Node.AddChild(_siteProperty);
                 }
 
                 // The count is taken after loading. If no Tenant ancestor is found, it shows 0.
-                Context.Builder.displayName2 = string.Format(StringTable.SiteCountFormat(), SiteProperties.Count);
+                Context.Node.displayName2 = string.Format(StringTable.SiteCountFormat(), SiteProperties.Count);
             }
 
             public void LoadSiteProperties()
             {
                 // Read the list of site properties over multiple WCF roundtrips
-                var _List = Context.Builder.FindAncestor(typeof(Tenant));
+                var _List = Context.Node.FindAncestor(typeof(Tenant));
 
                 // Without a Tenant ancestor, or if its object is not a Tenant, nothing is fetched
                 // and the list stays empty.
@@ -358,10 +358,10 @@ namespace App.About
                         {
                             // Get the next batch of sites
                             SPOSitePropertiesEnumerable _multipleSite = _Tenant.GetSiteProperties(nextStartIndex, true);
-                            Context.Builder.ResolvedContext().Load(_multipleSite);
+                            Context.Node.ResolvedContext().Load(_multipleSite);
                             // Items are copied out only after the query has run, because the page
                             // is empty until then.
-                            SharePointHelper.TryExecuteQuery(Context.Builder.ResolvedContext());
+                            SharePointHelper.TryExecuteQuery(Context.Node.ResolvedContext());
 
                             foreach (SiteProperties _siteProperty in _multipleSite) SiteProperties.Add(_siteProperty);
 
@@ -384,14 +384,14 @@ namespace App.About
             /// </summary>
             public void LoadSitePage()
             {
-                Context.Builder.ResolvedContext().Load(SitePropertiesPage);
+                Context.Node.ResolvedContext().Load(SitePropertiesPage);
             }
 
             public void WriteSitePropertyItems()
             {
                 foreach (SiteProperties _siteProperty in SitePropertiesPage)
                 {
-                    Context.Builder.AddChild(_siteProperty);
+                    Context.Node.AddChild(_siteProperty);
                 }
             }
         }
@@ -403,16 +403,16 @@ namespace App.About
 
             public void ApplySiteName()
             {
-                Context.Builder.displayName = string.Format(StringTable.Text93(), SiteProperties.Url);
-                if (Context.Caption != null) Context.Builder.displayName = Context.Caption;
-                Context.Builder.displayName2 = Context.Builder.displayName;
-                Context.Builder.path = StringTable.Text44();
+                Context.Node.displayName = string.Format(StringTable.Text93(), SiteProperties.Url);
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.displayName2 = Context.Node.displayName;
+                Context.Node.path = StringTable.Text44();
             }
 
             public void LoadSiteByUrl()
             {
                 // A site is looked up only under a Tenant node. Elsewhere no child is added.
-                var _List = Context.Builder.FindAncestor(typeof(Tenant));
+                var _List = Context.Node.FindAncestor(typeof(Tenant));
 
                 if (_List != null)
                 {
@@ -422,7 +422,7 @@ namespace App.About
                     {
                         // Get the single site
                         Site _single = _Tenant.GetSiteByUrl(SiteProperties.Url);
-                        Context.Builder.AddChild(_single);
+                        Context.Node.AddChild(_single);
                     }
                 }
             }
@@ -435,14 +435,14 @@ namespace App.About
 
             public void LoadDeletedSitePage()
             {
-                Context.Builder.ResolvedContext().Load(DeletedSitePage);
+                Context.Node.ResolvedContext().Load(DeletedSitePage);
             }
 
             public void WriteDeletedSiteItems()
             {
                 foreach (DeletedSiteProperties _deletedSiteProperty in DeletedSitePage)
                 {
-                    Context.Builder.AddChild(_deletedSiteProperty);
+                    Context.Node.AddChild(_deletedSiteProperty);
                 }
             }
         }
@@ -460,17 +460,17 @@ namespace App.About
 
                 foreach (DeletedSiteProperties _deletedSiteProperty in DeletedSites)
                 {
-                    Context.Builder.AddChild(_deletedSiteProperty);
+                    Context.Node.AddChild(_deletedSiteProperty);
                 }
 
                 // If no Tenant ancestor exists, the count reflects an empty list.
-                Context.Builder.displayName2 = string.Format(StringTable.DeletedSiteCountFormat(), DeletedSites.Count);
+                Context.Node.displayName2 = string.Format(StringTable.DeletedSiteCountFormat(), DeletedSites.Count);
             }
 
             public void LoadDeletedSites()
             {
                 // Read the list of deleted site properties over multiple WCF roundtrips
-                var _List = Context.Builder.FindAncestor(typeof(Tenant));
+                var _List = Context.Node.FindAncestor(typeof(Tenant));
 
                 if (_List != null)
                 {
@@ -486,10 +486,10 @@ namespace App.About
                         {
                             // Get the next batch of deleted sites
                             SPODeletedSitePropertiesEnumerable _multipleDeletedSite = _Tenant.GetDeletedSiteProperties(nextStartIndex);
-                            Context.Builder.ResolvedContext().Load(_multipleDeletedSite);
+                            Context.Node.ResolvedContext().Load(_multipleDeletedSite);
                             // Items are read only after the query has run, because an unloaded
                             // page cannot be enumerated.
-                            SharePointHelper.TryExecuteQuery(Context.Builder.ResolvedContext());
+                            SharePointHelper.TryExecuteQuery(Context.Node.ResolvedContext());
 
                             foreach (DeletedSiteProperties _deletedSiteProperty in _multipleDeletedSite) DeletedSites.Add(_deletedSiteProperty);
 
@@ -508,10 +508,10 @@ namespace App.About
 
             public void ApplyDeletedSiteName()
             {
-                Context.Builder.displayName = string.Format(StringTable.Text93(), DeletedSiteProperties.Url);
-                if (Context.Caption != null) Context.Builder.displayName = Context.Caption;
-                Context.Builder.displayName2 = Context.Builder.displayName;
-                Context.Builder.path = StringTable.Text44();
+                Context.Node.displayName = string.Format(StringTable.Text93(), DeletedSiteProperties.Url);
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.displayName2 = Context.Node.displayName;
+                Context.Node.path = StringTable.Text44();
             }
         }
 
@@ -522,14 +522,14 @@ namespace App.About
 
             public void LoadWebTemplates()
             {
-                Context.Builder.ResolvedContext().Load(WebTemplateCollection);
+                Context.Node.ResolvedContext().Load(WebTemplateCollection);
             }
 
             public void WriteWebTemplates()
             {
                 foreach (SPOTenantWebTemplate _WebTemplate in WebTemplateCollection)
                 {
-                    Context.Builder.AddChild(_WebTemplate);
+                    Context.Node.AddChild(_WebTemplate);
                 }
             }
         }
@@ -543,10 +543,10 @@ namespace App.About
             {
                 // The caption combines the template's Title and Name, so templates that share a
                 // Title can still be told apart.
-                Context.Builder.displayName = string.Format(StringTable.Text159(), WebTemplate.Title, WebTemplate.Name);
-                if (Context.Caption != null) Context.Builder.displayName = Context.Caption;
-                Context.Builder.displayName2 = Context.Builder.displayName;
-                Context.Builder.path = StringTable.Text44();
+                Context.Node.displayName = string.Format(StringTable.Text159(), WebTemplate.Title, WebTemplate.Name);
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.displayName2 = Context.Node.displayName;
+                Context.Node.path = StringTable.Text44();
             }
         }
 
@@ -556,7 +556,7 @@ namespace App.About
         private sealed partial class AppInfoHolder
         {
             public NodeContext Context;
-            public ClientObjectList<AppInfo> AppInfoList;
+            public ClientObjectList<Microsoft.Online.SharePoint.TenantAdministration.AppInfo> AppInfoList;
         }
 
         #endregion

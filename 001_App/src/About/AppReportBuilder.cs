@@ -38,21 +38,14 @@ namespace App.About
         public ClientContext Context;
         private DataTable primaryTable;
         private DataTable itemTable;
-        protected List<AppReportBuilder> children;
+        protected internal List<AppReportBuilder> children;
         public Tier State;
 
-        public ClientContext ResolvedContext
+        public ClientContext ResolvedContext()
         {
-            get
-            {
-                // A node without its own context uses the nearest ancestor's context. The result
-                // is null when no node up the tree has one.
-                return (this.clientContext == null && this.parent != null) ? this.parent.ResolvedContext : this.clientContext;
-            }
-            set
-            {
-                this.clientContext = value;
-            }
+            // A node without its own context uses the nearest ancestor's context. The result
+            // is null when no node up the tree has one.
+            return (this.clientContext == null && this.parent != null) ? this.parent.ResolvedContext() : this.clientContext;
         }
 
         public AppReportBuilder Parent
@@ -67,12 +60,9 @@ namespace App.About
             }
         }
 
-        public object SharePointObject
+        public object SharePointObject()
         {
-            get
-            {
-                return this.sharePointObject;
-            }
+            return this.sharePointObject;
         }
 
         public string Title
@@ -169,7 +159,7 @@ namespace App.About
             }
             if ((iterm != null))
             {
-                return iterm.SharePointObject;
+                return iterm.SharePointObject();
             }
             return null;
         }
@@ -183,7 +173,7 @@ namespace App.About
         {
             for (AppReportBuilder iterm = this; iterm != null; iterm = iterm.Parent)
             {
-                if (iterm.SharePointObject.GetType() == type)
+                if (iterm.SharePointObject().GetType() == type)
                 {
                     return iterm;
                 }
@@ -198,9 +188,9 @@ namespace App.About
                 string str = StringTable.Text44();
                 for (AppReportBuilder iterm = this; iterm != null; iterm = iterm.Parent)
                 {
-                    if (iterm.SharePointObject is Site)
+                    if (iterm.SharePointObject() is Site)
                     {
-                        return (iterm.SharePointObject as Site).Url;
+                        return (iterm.SharePointObject() as Site).Url;
                     }
                 }
                 // When no Site is found up the tree, the first Web with a CustomUrl is used
@@ -209,7 +199,7 @@ namespace App.About
                 {
                     for (AppReportBuilder iterm = this; iterm != null; iterm = iterm.Parent)
                     {
-                        if (iterm.SharePointObject is Web && !string.IsNullOrEmpty(iterm.CustomUrl))
+                        if (iterm.SharePointObject() is Web && !string.IsNullOrEmpty(iterm.CustomUrl))
                         {
                             return iterm.CustomUrl;
                         }
@@ -226,36 +216,33 @@ namespace App.About
                 string str = StringTable.Text44();
                 for (AppReportBuilder iterm = this; iterm != null; iterm = iterm.Parent)
                 {
-                    if (iterm.SharePointObject is Site)
+                    if (iterm.SharePointObject() is Site)
                     {
-                        return (iterm.SharePointObject as Site).ServerRelativeUrl;
+                        return (iterm.SharePointObject() as Site).ServerRelativeUrl;
                     }
                 }
                 return str;
             }
         }
 
-        public string ServerRelativeWebUrl
+        public string ServerRelativeWebUrl()
         {
-            get
+            string str = StringTable.Text44();
+            for (AppReportBuilder iterm = this; iterm != null; iterm = iterm.Parent)
             {
-                string str = StringTable.Text44();
-                for (AppReportBuilder iterm = this; iterm != null; iterm = iterm.Parent)
+                if (iterm.SharePointObject() is Web)
                 {
-                    if (iterm.SharePointObject is Web)
-                    {
-                        return (iterm.SharePointObject as Web).ServerRelativeUrl;
-                    }
+                    return (iterm.SharePointObject() as Web).ServerRelativeUrl;
                 }
-                return str;
             }
+            return str;
         }
 
         public string FullUrl
         {
             get
             {
-                string path = this.ServerRelativeWebUrl;
+                string path = this.ServerRelativeWebUrl();
                 // An empty web address falls back to the site address.
                 if (string.IsNullOrEmpty(path))
                 {
@@ -329,7 +316,7 @@ namespace App.About
                 string str = this.fallbackUrl;
                 // Servers at version 14 or below use primaryUrl; later servers use fallbackUrl.
                 // The chosen value must be non-null before ToLower is called.
-                if (this.ServerVersion <= 14)
+                if (this.ServerVersion() <= 14)
                 {
                     str = this.primaryUrl;
                 }
@@ -339,19 +326,19 @@ namespace App.About
                 if (!str.ToLower().StartsWith(StringTable.Text101()) && !str.ToLower().StartsWith(StringTable.Text102()))
                 {
                     string rptName = StringTable.Text44();
-                    if (string.IsNullOrEmpty(this.ServerRelativeWebUrl))
+                    if (string.IsNullOrEmpty(this.ServerRelativeWebUrl()))
                     {
                         rptName = this.AbsoluteSiteUrl;
                     }
                     else
                     {
-                        rptName = this.SchemeAndHost + this.ServerRelativeWebUrl;
+                        rptName = this.SchemeAndHost + this.ServerRelativeWebUrl();
                     }
                     if (!rptName.EndsWith(StringTable.Text99()))
                     {
                         rptName = rptName + StringTable.Text99();
                     }
-                    if (this.ServerVersion <= 14)
+                    if (this.ServerVersion() <= 14)
                     {
                         rptName = rptName + StringTable.Text103();
                     }
@@ -363,7 +350,7 @@ namespace App.About
                     // below, the base address alone is used.
                     if (string.IsNullOrEmpty(str))
                     {
-                        if (this.ServerVersion > 14)
+                        if (this.ServerVersion() > 14)
                         {
                             str = StringTable.Text105();
                         }
@@ -387,31 +374,28 @@ namespace App.About
             {
                 for (AppReportBuilder iterm = this; iterm != null; iterm = iterm.Parent)
                 {
-                    if (iterm.SharePointObject is List)
+                    if (iterm.SharePointObject() is List)
                     {
-                        return iterm.SharePointObject as List;
+                        return iterm.SharePointObject() as List;
                     }
                 }
                 return null;
             }
         }
 
-        public int ServerVersion
+        public int ServerVersion()
         {
-            get
+            // Falls back to 14 when the schema version cannot be read, for example when no
+            // context is found up the tree.
+            int major = 14;
+            try
             {
-                // Falls back to 14 when the schema version cannot be read, for example when no
-                // context is found up the tree.
-                int major = 14;
-                try
-                {
-                    major = this.ResolvedContext.ServerSchemaVersion.Major;
-                }
-                catch
-                {
-                }
-                return major;
+                major = this.ResolvedContext().ServerSchemaVersion.Major;
             }
+            catch
+            {
+            }
+            return major;
         }
 
         public static void NoOp()
@@ -473,17 +457,14 @@ namespace App.About
             }
         }
 
-        public List<object> GetChildObjects
+        public List<object> GetChildObjects()
         {
-            get
+            List<object> list = new List<object>();
+            foreach (AppReportBuilder iterm in this.children)
             {
-                List<object> list = new List<object>();
-                foreach (AppReportBuilder iterm in this.children)
-                {
-                    list.Add(iterm.SharePointObject);
-                }
-                return list;
+                list.Add(iterm.SharePointObject());
             }
+            return list;
         }
 
         public AppReportBuilder AddChild(object item)
@@ -545,7 +526,7 @@ namespace App.About
                 // yet.
                 for (int num = children.Count - 1; num >= 0; num--)
                 {
-                    ClientObject clientObject = children[num].SharePointObject as ClientObject;
+                    ClientObject clientObject = children[num].SharePointObject() as ClientObject;
                     // ServerObjectIsNull is a nullable bool, so only a confirmed true removes the
                     // child. A child whose null state is still unknown is kept.
                     if (clientObject != null && clientObject.ServerObjectIsNull == true)
@@ -618,7 +599,7 @@ namespace App.About
 
         public void RunInExceptionScope()
         {
-            this.ExceptionScope = new ExceptionHandlingScope(this.ResolvedContext);
+            this.ExceptionScope = new ExceptionHandlingScope(this.ResolvedContext());
             // The empty catch block lets a request queued by OnExecuting fail on the server
             // without failing the whole batch. The failure shows up in ExceptionScope.HasException
             // only after the context runs the query, and ApplyOutcome and PruneInvalidChildren
@@ -643,7 +624,7 @@ namespace App.About
             ClientObject iterm = value as ClientObject;
             if (iterm != null)
             {
-                this.ResolvedContext.Load(iterm);
+                this.ResolvedContext().Load(iterm);
             }
         }
 

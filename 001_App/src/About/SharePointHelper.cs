@@ -16,14 +16,14 @@ namespace App.About
 {
     public class SharePointHelper
     {
-        private List<ExplorerObject> objectCollection = new List<ExplorerObject>();
+        private List<AppReportBuilder> objectCollection = new List<AppReportBuilder>();
 
         public SharePointHelper()
         {
             
         }
 
-        public void Enqueue(ExplorerObject p)
+        public void Enqueue(AppReportBuilder p)
         {
             objectCollection.Add(p);
         }
@@ -74,7 +74,7 @@ namespace App.About
             }
         }
 
-        public static ExplorerObject OpenSite(ConnectionSettings settings)
+        public static AppReportBuilder OpenSite(ConnectionSettings settings)
         {
             Cursor.Current = Cursors.WaitCursor;
 
@@ -138,19 +138,19 @@ namespace App.About
                     MessageBox.Show(Program.MainForm, "You are connected to a pre-SharePoint 2010 environment OR you are connected to SharePoint Online. If you believe this information is incorrect, restart SPE using web protocol handler command line and http scheme.");
                 }
 
-                ExplorerObject rootObj = null;
+                AppReportBuilder rootObj = null;
                 if (settings.SiteKind == Mode.One)
                 {
-                    rootObj = new ExplorerObject(web, null);
+                    rootObj = new AppReportBuilder(web, null);
                     // We do not yet know if it's root web or not so check
                     try
                     {
-                        // A failure loading the site URL is ignored and leaves AbsoluteUrl unset.
+                        // A failure loading the site URL is ignored and leaves CustomUrl unset.
                         // Note that this branch assigns ctx.Url while the tenant branch uses
                         // site.Url.
                         ctx.Load(site, a => a.Url);
                         ExecuteQueryInBackground(ctx);
-                        rootObj.AbsoluteUrl = ctx.Url;
+                        rootObj.CustomUrl = ctx.Url;
                     }
                     catch
                     {
@@ -159,13 +159,13 @@ namespace App.About
                 else if (settings.SiteKind == Mode.Two)
                 {
                     var tenant = new Microsoft.Online.SharePoint.TenantAdministration.Tenant(ctx);
-                    rootObj = new ExplorerObject(tenant, null);
+                    rootObj = new AppReportBuilder(tenant, null);
                     // We do not yet know if it's root web or not so check
                     try
                     {
                         ctx.Load(site, a => a.Url);
                         ExecuteQueryInBackground(ctx);
-                        rootObj.AbsoluteUrl = site.Url;
+                        rootObj.CustomUrl = site.Url;
                     }
                     catch
                     {
@@ -173,7 +173,7 @@ namespace App.About
                 }
                 else
                 {
-                    rootObj = new ExplorerObject(site, null);
+                    rootObj = new AppReportBuilder(site, null);
                 }
 
                 // Properties are requested first, and the queue below then executes them together
@@ -184,7 +184,7 @@ namespace App.About
                 model.Enqueue(rootObj);
                 model.ProcessQueue();
 
-                rootObj.SetTreeNodeDefaults();
+                rootObj.ApplyOutcome();
                 return rootObj;
             }
             catch (Exception)
@@ -235,14 +235,14 @@ namespace App.About
         /// <summary>
         /// Load property values
         /// </summary>
-        public void RunAction(ExplorerObject item)
+        public void RunAction(AppReportBuilder item)
         {
             try
             {
                 // PropertyLoad only queues the loads. Nothing reaches the server until the context
                 // is executed, and any failure is shown to the user instead of thrown.
-                item.PropertyLoad.Invoke();
-                ClientContext ctx = item.GetClientContext();
+                item.OnExecuting.Invoke();
+                ClientContext ctx = item.ResolvedContext();
                 ExecuteQueryInBackground(ctx);
             }
             catch(Exception ex)
@@ -254,26 +254,26 @@ namespace App.About
         /// <summary>
         /// Reload an object's state from SharePoint
         /// </summary>
-        public void RefreshItem(ExplorerObject item, bool clearCache)
+        public void RefreshItem(AppReportBuilder item, bool clearCache)
         {
-            ClientContext ctx = item.GetClientContext();
-            ClientObject csom = item.GetClientObject() as ClientObject;
+            ClientContext ctx = item.ResolvedContext();
+            ClientObject csom = item.SharePointObject() as ClientObject;
             if (csom != null)
             {
                 // The refresh runs inside a server-side exception scope, so an error on the server
                 // does not fail the whole batch. The scope is stored on the item, presumably so it
                 // can be inspected afterwards.
-                item.exceptionHandling = new ExceptionHandlingScope(ctx);
-                using (item.exceptionHandling.StartScope())
+                item.ExceptionScope = new ExceptionHandlingScope(ctx);
+                using (item.ExceptionScope.StartScope())
                 {
-                    using (item.exceptionHandling.StartTry())
+                    using (item.ExceptionScope.StartTry())
                     {
                         csom.RefreshLoad();
                     }
-                    using (item.exceptionHandling.StartCatch())
+                    using (item.ExceptionScope.StartCatch())
                     {
                     }
-                    using (item.exceptionHandling.StartFinally())
+                    using (item.ExceptionScope.StartFinally())
                     {
                     }
                 }
@@ -284,15 +284,15 @@ namespace App.About
             {
                 // Clearing the cache is optional so a plain refresh keeps the children that were
                 // already loaded.
-                item.Cache().Clear();
+                item.children.Clear();
             }
-            item.SetTreeNodeDefaults();
+            item.ApplyOutcome();
         }
 
         /// <summary>
         /// Open a stream for a file instance
         /// </summary>
-        public static Stream OpenFile(ExplorerObject item)
+        public static Stream OpenFile(AppReportBuilder item)
         {
             // Three download routes are tried in order: OpenBinaryDirect, the SiteData GetItem
             // SOAP call, then SiteDataWeb. Each failure falls through to the next one, and if all
@@ -305,10 +305,10 @@ namespace App.About
                 {
                     BusyHelper.RunWithWaitCursor(() =>
                     {
-                        if (item.GetClientObject() is File)
+                        if (item.SharePointObject() is File)
                         {
-                            File file = item.GetClientObject() as File;
-                            ClientContext ctx = item.GetClientContext();
+                            File file = item.SharePointObject() as File;
+                            ClientContext ctx = item.ResolvedContext();
 
                             string fileRef = file.ServerRelativeUrl;
 
@@ -330,10 +330,10 @@ namespace App.About
                       <FileRef>{0}</FileRef>
                       <EvaluatedFileRef>{0}</EvaluatedFileRef>
                     </Query>", fileRef));
-                                    WebClient client = CreateWebClient(item.GetClientContext());
+                                    WebClient client = CreateWebClient(item.ResolvedContext());
                                     client.Headers.Add("MS-WWWAuthenticate", "SharePointOnline");
                                     client.Headers.Add("SOAPAction", "http://schemas.microsoft.com/sharepoint/soap/GetItem");
-                                    string response = Encoding.UTF8.GetString(client.UploadData(item.GetSPSiteCollection() + "/_vti_bin/SiteData.asmx", StringTable.CachedText4012(), Encoding.UTF8.GetBytes(reqBody)));
+                                    string response = Encoding.UTF8.GetString(client.UploadData(item.AbsoluteSiteUrl + "/_vti_bin/SiteData.asmx", StringTable.CachedText4012(), Encoding.UTF8.GetBytes(reqBody)));
                                     string xml = ExtractXmlValue(response, "GetItemResult", false);
                                     string search = "<![CDATA[";
                                     int foundPos = xml.IndexOf(search);
@@ -349,7 +349,7 @@ namespace App.About
                                 {
                                     try
                                     {
-                                        var client = CreateWebClient(item.GetClientContext());
+                                        var client = CreateWebClient(item.ResolvedContext());
                                         client.Headers.Add("MS-WWWAuthenticate", StringTable.CachedText4015());
                                         client.Headers.Add(StringTable.CachedText4016(), StringTable.CachedText4015());
                                         var fileData = file.ServerRelativeUrl;
@@ -357,14 +357,14 @@ namespace App.About
                                         // web-relative URL. This assumes the file URL starts with
                                         // GetSPWeb. For example, "/sites/a/Docs/x.txt" with web
                                         // "/sites/a" gives "Docs/x.txt".
-                                        var fileDataDecoded = fileData.Substring(item.GetSPWeb().Length);
+                                        var fileDataDecoded = fileData.Substring(item.ServerRelativeWebUrl().Length);
                                         if (fileDataDecoded.StartsWith("/", StringComparison.OrdinalIgnoreCase) == true)
                                         {
                                             fileDataDecoded = fileDataDecoded.Substring(1);
                                         }
                                         var data = Encoding.UTF8.GetBytes(@"<GetItem xmlns=""http://schemas.microsoft.com/sharepoint/soap/"">
                                           <url>" + Uri.EscapeDataString(fileDataDecoded));
-                                        var xml = Encoding.UTF8.GetString(client.UploadData(item.GetSPSiteCollection() + "/_vti_bin/SiteDataWeb.asmx", StringTable.CachedText4012(), data));
+                                        var xml = Encoding.UTF8.GetString(client.UploadData(item.AbsoluteSiteUrl + "/_vti_bin/SiteDataWeb.asmx", StringTable.CachedText4012(), data));
                                         var search = "<GetItemResult xmlns=\"http://schemas.microsoft.com/sharepoint/soap/\">";
                                         int foundPos = xml.IndexOf(search);
                                         if (foundPos > 0) // sanity
@@ -394,7 +394,7 @@ namespace App.About
             return stream;
         }
 
-        public static Object ReadFileBytes(ExplorerObject item)
+        public static Object ReadFileBytes(AppReportBuilder item)
         {
             try
             {
@@ -431,7 +431,7 @@ namespace App.About
             }
         }
 
-        public static Object ReadFileText(ExplorerObject item)
+        public static Object ReadFileText(AppReportBuilder item)
         {
             try
             {
@@ -454,7 +454,7 @@ namespace App.About
             }
         }
 
-        public static Object FindWebPart(ExplorerObject item)
+        public static Object FindWebPart(AppReportBuilder item)
         {
             try
             {
@@ -464,20 +464,20 @@ namespace App.About
                 {
                     BusyHelper.RunWithWaitCursor(() =>
                     {
-                        WebPart webpart = item.GetClientObject() as WebPart;
+                        WebPart webpart = item.SharePointObject() as WebPart;
                         // Assumes the item has a WebPartDefinitionCollection descendant. If
                         // definitions is null, the exception is swallowed by the catch below.
-                        ExplorerObject definitions = item.DescendantOfType(typeof(WebPartDefinitionCollection));
-                        ExplorerObject fileItem = item.DescendantOfType(typeof(File));
+                        AppReportBuilder definitions = item.FindAncestor(typeof(WebPartDefinitionCollection));
+                        AppReportBuilder fileItem = item.FindAncestor(typeof(File));
 
                         if (fileItem != null)
                         {
-                            File file = fileItem.GetClientObject() as File;
+                            File file = fileItem.SharePointObject() as File;
                             if (file != null)
                             {
                                 // Normal Url concatenation won't work here because item.Url will be absolute, and parent.Url could also be absolute
                                 string relativeFile = file.ServerRelativeUrl;
-                                string relative = item.GetSPWeb();
+                                string relative = item.ServerRelativeWebUrl();
                                 string trimmedFile = relativeFile.Substring(relative.Length);
                                 if (trimmedFile.StartsWith("/", StringComparison.OrdinalIgnoreCase) == true)
                                 {
@@ -487,23 +487,23 @@ namespace App.About
                                 string contents = "views";
                                 // A collection whose name contains "webpart" requests web part
                                 // contents; every other collection requests views.
-                                if (definitions.GetName().ToLower().Contains("webpart"))
+                                if (definitions.DisplayName.ToLower().Contains("webpart"))
                                 {
                                     contents = "webpart";
                                 }
 
                                 string content = EncodeSegment(string.Format(@"<Query SelectAll=""FALSE"" xmlns=""http://schemas.microsoft.com/sharepoint/soap/""><ViewName>{0}</ViewName><Contents>{1}</Contents></Query>", trimmedFile, contents));
 
-                                WebClient client = CreateWebClient(item.GetClientContext());
+                                WebClient client = CreateWebClient(item.ResolvedContext());
                                 client.Headers.Add("MS-WWWAuthenticate", "SharePointOnline");
                                 client.Headers.Add("SOAPAction", "http://schemas.microsoft.com/sharepoint/soap/GetView");
-                                string response = Encoding.UTF8.GetString(client.UploadData(item.GetSPSiteCollection() + "/_vti_bin/SiteData.asmx", StringTable.CachedText4012(), Encoding.UTF8.GetBytes(content)));
+                                string response = Encoding.UTF8.GetString(client.UploadData(item.AbsoluteSiteUrl + "/_vti_bin/SiteData.asmx", StringTable.CachedText4012(), Encoding.UTF8.GetBytes(content)));
 
                                 XmlDocument doc = new XmlDocument();
                                 string xml = ExtractXmlValue(response, "GetViewResult", true);
                                 doc.LoadXml(xml);
 
-                                Guid id = (Guid)item.ObjectId;
+                                Guid id = (Guid)item.Tag;
                                 string idify = id.ToString().ToLower();
 
                                 foreach (XmlNode node in doc.DocumentElement.ChildNodes)
@@ -532,7 +532,7 @@ namespace App.About
             }
         }
 
-        public static string DownloadText(ExplorerObject item, string url, string method)
+        public static string DownloadText(AppReportBuilder item, string url, string method)
         {
             Cursor.Current = Cursors.WaitCursor;
             string result = null;
@@ -542,7 +542,7 @@ namespace App.About
                 {
                     BusyHelper.RunWithWaitCursor(() =>
                     {
-                        WebClient client = CreateWebClient(item.GetClientContext());
+                        WebClient client = CreateWebClient(item.ResolvedContext());
                         if (method.ToLower() == StringTable.CachedText4025())
                         {
                             client.Headers[StringTable.CachedText4026()] = StringTable.CachedText4027();
@@ -639,8 +639,8 @@ namespace App.About
             while (i >= 0)
             {
                 // It's possible our CSOM representation wasn't populated..
-                ExplorerObject item = objectCollection[i];
-                ClientObject csom = item.GetClientObject() as ClientObject;
+                AppReportBuilder item = objectCollection[i];
+                ClientObject csom = item.SharePointObject() as ClientObject;
                 if (csom != null)
                 {
                     bool? isNull = csom.ServerObjectIsNull;
@@ -660,13 +660,13 @@ namespace App.About
             // once this reaches 100 or one context holds 100 pending actions, which keeps each
             // request batch bounded.
             int pendingRequestOrdinal = 0;
-            foreach (ExplorerObject item in objectCollection)
+            foreach (AppReportBuilder item in objectCollection)
             {
-                if (item.isShadowObject == false)
+                if (item.IsPending == false)
                 {
                     pendingRequestOrdinal++;
 
-                    ClientContext ctx = item.GetClientContext();
+                    ClientContext ctx = item.ResolvedContext();
                     if (contexts.Contains(ctx) == false)
                     {
                         contexts.Add(ctx);
@@ -682,7 +682,7 @@ namespace App.About
                         }
                     }
 
-                    ClientObject csom = item.GetClientObject() as ClientObject;
+                    ClientObject csom = item.SharePointObject() as ClientObject;
                     if(csom != null)
                     {
                         bool? isNull = csom.ServerObjectIsNull;
@@ -692,7 +692,7 @@ namespace App.About
                         {
                             // Once again, because of the adopted horrible technique, we need to manually clean up some stuff
                             // Since this operation needs to make sure the node has children to render here..
-                            item.PostAssignmentProcess();
+                            item.RunInExceptionScope();
                         }
                     }
 
@@ -724,11 +724,11 @@ namespace App.About
             }
 
             // Now process any remaining requests
-            foreach (ExplorerObject item in objectCollection)
+            foreach (AppReportBuilder item in objectCollection)
             {
-                if (item.isShadowObject)
+                if (item.IsPending)
                 {
-                    ClientContext ctx = item.GetClientContext();
+                    ClientContext ctx = item.ResolvedContext();
                     try
                     {
                         if (ctx.HasPendingRequest == true)
@@ -738,7 +738,7 @@ namespace App.About
                     }
                     catch { }
 
-                    ClientObject csom = item.GetClientObject() as ClientObject;
+                    ClientObject csom = item.SharePointObject() as ClientObject;
                     if (csom != null)
                     {
                         bool? isNull = csom.ServerObjectIsNull;
@@ -746,7 +746,7 @@ namespace App.About
                         {
                             // Once again, because of the adopted horrible technique, we need to manually clean up some stuff
                             // Since this operation needs to make sure the node has children to render here..
-                            item.PostAssignmentProcess();
+                            item.RunInExceptionScope();
                         }
                     }
                     try
