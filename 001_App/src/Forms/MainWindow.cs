@@ -36,11 +36,12 @@ namespace App.About
             tabs.TabPages.Add(Page("Properties", primaryGrid));
             tabs.TabPages.Add(Page("Items", secondaryGrid));
             tabs.TabPages.Add(Page("Value", valueBox));
-            SplitContainer split = new SplitContainer { Dock = DockStyle.Fill, SplitterDistance = 330 };
+            SplitContainer split = new SplitContainer { Dock = DockStyle.Fill };
             split.Panel1.Controls.Add(tree);
             split.Panel2.Controls.Add(tabs);
             Controls.Add(split);
             Controls.Add(bar);
+            split.SplitterDistance = 330;
 
             tree.BeforeExpand += (s, e) => Run(() => FillChildren(e.Node));
             tree.AfterSelect += (s, e) => Run(() => ShowNode(Selected));
