@@ -39,7 +39,7 @@ namespace App.About
                 // The node's context is replaced with a clone for Web.Url, so later loads on this
                 // node go through the clone.
                 var cctx = SharePointHelper.CloneContext(Session.Node.ResolvedContext(), Web.Url);
-                Session.Node.clientContext = cctx;
+                Session.Node.Context = cctx;
                 var serviceManager = new WorkflowServicesManager(cctx, cctx.Web);
                 var deploymentService = serviceManager.GetWorkflowDeploymentService();
                 var definitions = deploymentService.EnumerateDefinitions(false);
