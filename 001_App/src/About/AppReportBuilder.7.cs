@@ -293,6 +293,7 @@ namespace App.About
                 Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, Files.Count);
                 Model.Node.path = StringTable.Text44();
                 Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.GetString3959();
+                Model.Node.isLoaded = Files.Count > 0;
             }
 
             public void ApplyToEach()

@@ -12,6 +12,8 @@ namespace App.About {
 				WaitDialog dialog = null;
 				Exception error = null;
 				bool formClosed = false;
+				bool finished = false;
+				object sync = new object();
 				// Captured locals are shared with this thread; a failure in the action is stored,
 				// not thrown here, and rethrown on the caller's thread.
 				System.Threading.Thread worker = new System.Threading.Thread(delegate() {
@@ -19,6 +21,11 @@ namespace App.About {
 						action();
 					} catch (Exception exception) {
 						error = exception;
+					}
+					// Under the lock the caller either sees the work finished and shows no dialog,
+					// or has already assigned the dialog, with its window handle, before it is read.
+					lock (sync) {
+						finished = true;
 					}
 					if (dialog != null) {
 						try {
@@ -45,8 +52,14 @@ namespace App.About {
 				}
 
 				stopwatch.Stop();
-				if (worker.IsAlive) {
-					dialog = new WaitDialog();
+				lock (sync) {
+					if (!finished) {
+						dialog = new WaitDialog();
+						// The handle is made on this thread, so the worker's close is marshalled here.
+						IntPtr handle = dialog.Handle;
+					}
+				}
+				if (dialog != null) {
 					// Shows the wait form. Main thread waits here until the operation completes.
 					System.Windows.Forms.DialogResult result = dialog.ShowDialog(owner);
 					// Still running after ShowDialog returned means the dialog was closed before

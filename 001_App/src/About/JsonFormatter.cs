@@ -154,8 +154,12 @@ namespace App.About
                     string jsonValue = StringTable.Text44();
                     string suffix = StringTable.Text44();
 
-                    // Only the first ':' is used, so a colon inside the value stays in the value.
-                    int whitespaceIndex = line.IndexOf(':');
+                    // Only the first ':' after the line's first string is used, so a colon inside
+                    // that string or inside the value stays where it is.
+                    int stringEnd = 1;
+                    while (stringEnd < line.Length && line[stringEnd] != '"')
+                        stringEnd += line[stringEnd] == '\\' ? 2 : 1;
+                    int whitespaceIndex = stringEnd < line.Length ? line.IndexOf(':', stringEnd) : -1;
                     if (whitespaceIndex > 0)
                     {
                         // "<name>": <value>

@@ -234,9 +234,11 @@ namespace App.About
                     else if (currentState == ParseState.Attribute)
                     {
                         // The attribute-name span is closed before the '>' is written, so the
-                        // bracket is not highlighted as part of the name.
+                        // bracket is not highlighted as part of the name; the Tag state beneath
+                        // the attribute is popped with it.
                         FinishLine(buffer);
                         AppendCharacter(buffer, currentChar);
+                        states.Pop();
                         states.Pop();
                         if (states.Peek() == ParseState.Element)
                         {
@@ -260,9 +262,10 @@ namespace App.About
                     }
                     else if (currentState == ParseState.Attribute)
                     {
-                        // Whitespace ends an attribute name that has no '=' after it, returning to
-                        // the Tag state.
+                        // Whitespace ends an attribute name that has no '=' after it, closing its
+                        // span and returning to the Tag state.
                         states.Pop();
+                        FinishLine(buffer);
                         AppendCharacter(buffer, currentChar);
                     }
                     else
@@ -377,11 +380,14 @@ namespace App.About
             }
 
             // Closes every span still open, including the outer one, so the markup stays balanced
-            // even for truncated input; each FinishLine matches one pushed state.
+            // even for truncated input; each FinishLine matches one pushed state, except Tag,
+            // which opens no span.
             while (states.Count > 0)
             {
-                states.Pop();
-                FinishLine(buffer);
+                if (states.Pop() != ParseState.Tag)
+                {
+                    FinishLine(buffer);
+                }
             }
 
             return buffer.ToString();

@@ -296,7 +296,7 @@ namespace App.About
         {
             // Three download routes are tried in order: OpenBinaryDirect, the SiteData GetItem
             // SOAP call, then SiteDataWeb. Each failure falls through to the next one, and if all
-            // fail the result is null.
+            // fail the last route's error is thrown.
             Cursor.Current = Cursors.WaitCursor;
             Stream stream = null;
             try
@@ -329,7 +329,7 @@ namespace App.About
                     <Query SelectAll=""FALSE"" xmlns=""http://schemas.microsoft.com/sharepoint/soap/"">
                       <FileRef>{0}</FileRef>
                       <EvaluatedFileRef>{0}</EvaluatedFileRef>
-                    </Query>", fileRef));
+                    </Query>", SecurityElement.Escape(fileRef)));
                                     WebClient client = CreateWebClient(item.ResolvedContext());
                                     client.Headers.Add("MS-WWWAuthenticate", "SharePointOnline");
                                     client.Headers.Add("SOAPAction", "http://schemas.microsoft.com/sharepoint/soap/GetItem");
@@ -362,8 +362,8 @@ namespace App.About
                                         {
                                             fileDataDecoded = fileDataDecoded.Substring(1);
                                         }
-                                        var data = Encoding.UTF8.GetBytes(@"<GetItem xmlns=""http://schemas.microsoft.com/sharepoint/soap/"">
-                                          <url>" + Uri.EscapeDataString(fileDataDecoded));
+                                        var data = Encoding.UTF8.GetBytes(EncodeSegment(@"<GetItem xmlns=""http://schemas.microsoft.com/sharepoint/soap/"">
+                                          <url>" + Uri.EscapeDataString(fileDataDecoded) + "</url></GetItem>"));
                                         var xml = Encoding.UTF8.GetString(client.UploadData(item.AbsoluteSiteUrl + "/_vti_bin/SiteDataWeb.asmx", StringTable.CachedText4012(), data));
                                         var search = "<GetItemResult xmlns=\"http://schemas.microsoft.com/sharepoint/soap/\">";
                                         int foundPos = xml.IndexOf(search);
@@ -375,6 +375,7 @@ namespace App.About
                                     }
                                     catch
                                     {
+                                        throw;
                                     }
                                 }
                             }
@@ -390,7 +391,7 @@ namespace App.About
             {
                 Cursor.Current = Cursors.Default;
             }
-            // Null is returned when the object is not a File or every route failed.
+            // Null is returned when the object is not a File.
             return stream;
         }
 
@@ -407,9 +408,14 @@ namespace App.About
                     try
                     {
                         bytes = new byte[stream.Length];
-                        // A single Read is expected to fill the buffer. This holds for memory
-                        // streams, but network streams may return fewer bytes.
-                        int readAmount = stream.Read(bytes, 0, (int)stream.Length);
+                        // Reads until the buffer is full, as network streams may return fewer
+                        // bytes on one read.
+                        int readAmount = 0;
+                        int count;
+                        while (readAmount < bytes.Length && (count = stream.Read(bytes, readAmount, bytes.Length - readAmount)) > 0)
+                        {
+                            readAmount += count;
+                        }
                         if (readAmount != (int)stream.Length)
                         {
                             throw new ApplicationException(String.Format("Could not retrieve entire file. Attempted to load {0} bytes, actual length is {1} bytes.", stream.Length, readAmount));
@@ -419,6 +425,7 @@ namespace App.About
                     {
                         MessageBox.Show(Program.MainForm, ex.Message);
                     }
+                    stream.Close();
                 }
 
                 return bytes;
@@ -440,10 +447,12 @@ namespace App.About
 
                 if (stream != null)
                 {
-                    // StreamReader defaults to UTF-8 with BOM detection. The reader and stream are
-                    // not disposed here.
-                    StreamReader reader = new StreamReader(stream);
-                    s = reader.ReadToEnd();
+                    // StreamReader defaults to UTF-8 with BOM detection. Disposing the reader
+                    // also closes the stream.
+                    using (StreamReader reader = new StreamReader(stream))
+                    {
+                        s = reader.ReadToEnd();
+                    }
                 }
 
                 return s;
@@ -492,7 +501,7 @@ namespace App.About
                                     contents = "webpart";
                                 }
 
-                                string content = EncodeSegment(string.Format(@"<Query SelectAll=""FALSE"" xmlns=""http://schemas.microsoft.com/sharepoint/soap/""><ViewName>{0}</ViewName><Contents>{1}</Contents></Query>", trimmedFile, contents));
+                                string content = EncodeSegment(string.Format(@"<Query SelectAll=""FALSE"" xmlns=""http://schemas.microsoft.com/sharepoint/soap/""><ViewName>{0}</ViewName><Contents>{1}</Contents></Query>", SecurityElement.Escape(trimmedFile), contents));
 
                                 WebClient client = CreateWebClient(item.ResolvedContext());
                                 client.Headers.Add("MS-WWWAuthenticate", "SharePointOnline");
