@@ -14,13 +14,13 @@ namespace App.About
         {
             public void Update()
             {
-                Context.Node.displayName2 = string.Format(StringTable.GetString3929(), Web.Count);
+                Context.Node.displayName2 = string.Format(StringTable.Text3929(), Web.Count);
                 // Path and fallbackUrl are only set when the parent node wraps a Web; under any
                 // other parent they keep their previous values.
                 if (Context.Node.parent.SharePointObject() is Microsoft.SharePoint.Client.Web)
                 {
-                    Context.Node.path = Context.Node.ServerRelativeWebUrl() + StringTable.GetString3930();
-                    Context.Node.fallbackUrl = StringTable.GetString3931();
+                    Context.Node.path = Context.Node.ServerRelativeWebUrl() + StringTable.Text3930();
+                    Context.Node.fallbackUrl = StringTable.Text3931();
                 }
                 // The node counts as loaded only when the collection has items: with 0 webs
                 // isLoaded is false although the label still shows the count 0; with 4 webs it is
@@ -51,11 +51,11 @@ namespace App.About
 
             public void Update()
             {
-                Model.Node.displayName2 = string.Format(StringTable.GetString3932(), Lists.Count);
+                Model.Node.displayName2 = string.Format(StringTable.Text3932(), Lists.Count);
                 if (Model.Node.parent.SharePointObject() is Web)
                 {
-                    Model.Node.path = Model.Node.ServerRelativeWebUrl() + StringTable.GetString3930();
-                    Model.Node.fallbackUrl = StringTable.GetString3933();
+                    Model.Node.path = Model.Node.ServerRelativeWebUrl() + StringTable.Text3930();
+                    Model.Node.fallbackUrl = StringTable.Text3933();
                 }
                 Model.Node.isLoaded = Lists.Count > 0;
             }
@@ -78,17 +78,17 @@ namespace App.About
 
             public void Update()
             {
-                Model.Node.displayName = StringTable.GetString3935();
-                Model.Node.displayName2 = string.Format(StringTable.GetString3936(), Views.Count);
+                Model.Node.displayName = StringTable.Text3935();
+                Model.Node.displayName2 = string.Format(StringTable.Text3936(), Views.Count);
                 if (Model.Node.parent.SharePointObject() is List)
                 {
                     List subList = Model.Node.parent.SharePointObject() as List;
                     // Built from the parent list's ParentWebUrl and the list Id, not from this
                     // node's web URL.
-                    Model.Node.path = subList.ParentWebUrl + StringTable.GetString3937() + subList.Id.ToString();
+                    Model.Node.path = subList.ParentWebUrl + StringTable.Text3937() + subList.Id.ToString();
                     // Derived from the parent node's fallbackUrl, so the parent must already be
                     // labeled before this runs.
-                    Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.GetString3938();
+                    Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.Text3938();
                 }
                 Model.Node.isLoaded = Views.Count > 0;
             }
@@ -117,12 +117,12 @@ namespace App.About
             public void Update()
             {
                 Model.Node.displayName = StringTable.Text2114();
-                Model.Node.displayName2 = string.Format(StringTable.GetString3939(), Fields.Count);
+                Model.Node.displayName2 = string.Format(StringTable.Text3939(), Fields.Count);
                 Model.Node.isLoaded = Fields.Count > 0;
                 // Defaults for a field collection that sits under neither a content type nor a
                 // list; the branches below overwrite both path and fallbackUrl.
-                Model.Node.path = Model.Node.ServerRelativeWebUrl() + StringTable.GetString3940();
-                Model.Node.fallbackUrl = StringTable.GetString3941();
+                Model.Node.path = Model.Node.ServerRelativeWebUrl() + StringTable.Text3940();
+                Model.Node.fallbackUrl = StringTable.Text3941();
 
                 // The same ancestor at level 1 is read both as a List and as a ContentType, and
                 // ancestor 3 as a List. A content type at level 1 takes precedence, so the List at
@@ -136,19 +136,19 @@ namespace App.About
                     {
                         // The list id and content type id are URL-encoded for the path, while
                         // fallbackUrl formats the raw values.
-                        Model.Node.path = Model.Node.ServerRelativeWebUrl() + string.Format(StringTable.GetString3942(),
+                        Model.Node.path = Model.Node.ServerRelativeWebUrl() + string.Format(StringTable.Text3942(),
                             Microsoft.SharePoint.Client.Utilities.HttpUtility.UrlKeyValueEncode(rootList.Id),
                             StringTable.Text44(),
                             Microsoft.SharePoint.Client.Utilities.HttpUtility.UrlKeyValueEncode(rootCT.Id.ToString()));
-                        Model.Node.fallbackUrl = string.Format(StringTable.GetString3943(), rootList.Id, rootCT.Id);
+                        Model.Node.fallbackUrl = string.Format(StringTable.Text3943(), rootList.Id, rootCT.Id);
                     }
                     else
                     {
                         // A content type with no List at ancestor 3 gets a path without any list
                         // id.
-                        Model.Node.path = Model.Node.ServerRelativeWebUrl() + string.Format(StringTable.GetString3944(),
+                        Model.Node.path = Model.Node.ServerRelativeWebUrl() + string.Format(StringTable.Text3944(),
                             Microsoft.SharePoint.Client.Utilities.HttpUtility.UrlKeyValueEncode(rootCT.Id.ToString()));
-                        Model.Node.fallbackUrl = string.Format(StringTable.GetString3945(),
+                        Model.Node.fallbackUrl = string.Format(StringTable.Text3945(),
                             StringTable.Text44(),
                             StringTable.Text44(),
                             rootCT.Id);
@@ -158,9 +158,9 @@ namespace App.About
                 {
                     if (list != null)
                     {
-                        Model.Node.path = Model.Node.ServerRelativeWebUrl() + string.Format(StringTable.GetString3946(),
+                        Model.Node.path = Model.Node.ServerRelativeWebUrl() + string.Format(StringTable.Text3946(),
                             Microsoft.SharePoint.Client.Utilities.HttpUtility.UrlKeyValueEncode(list.Id));
-                        Model.Node.fallbackUrl = string.Format(StringTable.GetString3947(), list.Id);
+                        Model.Node.fallbackUrl = string.Format(StringTable.Text3947(), list.Id);
                     }
                 }
             }
@@ -187,23 +187,23 @@ namespace App.About
 
             public void Update()
             {
-                Model.Node.displayName = StringTable.GetString3948();
-                Model.Node.displayName2 = string.Format(StringTable.GetString3949(), ContentTypes.Count);
+                Model.Node.displayName = StringTable.Text3948();
+                Model.Node.displayName2 = string.Format(StringTable.Text3949(), ContentTypes.Count);
                 // A parent that is neither a Web nor a List leaves path unchanged; fallbackUrl is
                 // set for every parent.
                 if (Model.Node.parent.SharePointObject() is Web)
                 {
                     // Uses the parent Web's own ServerRelativeUrl rather than
                     // ServerRelativeWebUrl() of this node.
-                    Model.Node.path = (Model.Node.parent.SharePointObject() as Web).ServerRelativeUrl + StringTable.GetString3950();
+                    Model.Node.path = (Model.Node.parent.SharePointObject() as Web).ServerRelativeUrl + StringTable.Text3950();
                 }
                 else if (Model.Node.parent.SharePointObject() is List)
                 {
                     List list = Model.Node.parent.SharePointObject() as List;
-                    Model.Node.path = Model.Node.ServerRelativeWebUrl() + string.Format(StringTable.GetString3946(),
+                    Model.Node.path = Model.Node.ServerRelativeWebUrl() + string.Format(StringTable.Text3946(),
                         Microsoft.SharePoint.Client.Utilities.HttpUtility.UrlKeyValueEncode(list.Id));
                 }
-                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.GetString3951();
+                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.Text3951();
                 Model.Node.isLoaded = ContentTypes.Count > 0;
             }
 
@@ -224,9 +224,9 @@ namespace App.About
 
             public void Update()
             {
-                Model.Node.displayName = StringTable.GetString3880();
+                Model.Node.displayName = StringTable.Text3880();
                 if (Model.Node.parent != null && Model.Node.parent.SharePointObject() is Site)
-                    Model.Node.displayName = StringTable.GetString3874();
+                    Model.Node.displayName = StringTable.Text3874();
                 // Formatted from displayName, so the Site check above must run first: under a Site
                 // the label is aLa(), under any other parent aLd().
                 Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, Features.Count);
@@ -235,15 +235,15 @@ namespace App.About
                 Model.Node.path = StringTable.Text44();
                 if (Model.Node.parent.SharePointObject() is Web)
                 {
-                    Model.Node.path = (Model.Node.parent.SharePointObject() as Web).ServerRelativeUrl + StringTable.GetString3952();
-                    Model.Node.fallbackUrl = StringTable.GetString3953();
+                    Model.Node.path = (Model.Node.parent.SharePointObject() as Web).ServerRelativeUrl + StringTable.Text3952();
+                    Model.Node.fallbackUrl = StringTable.Text3953();
                 }
                 if (Model.Node.parent.SharePointObject() is Site)
                 {
                     // Under a Site the path starts from the site's Url rather than a
                     // server-relative URL.
-                    Model.Node.path = (Model.Node.parent.SharePointObject() as Site).Url + StringTable.GetString3954();
-                    Model.Node.fallbackUrl = StringTable.GetString3955();
+                    Model.Node.path = (Model.Node.parent.SharePointObject() as Site).Url + StringTable.Text3954();
+                    Model.Node.fallbackUrl = StringTable.Text3955();
                 }
                 Model.Node.isLoaded = Features.Count > 0;
             }
@@ -265,10 +265,10 @@ namespace App.About
 
             public void Update()
             {
-                Model.Node.displayName = StringTable.GetString3956();
+                Model.Node.displayName = StringTable.Text3956();
                 Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, Folders.Count);
                 Model.Node.path = StringTable.Text44();
-                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.GetString3957();
+                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.Text3957();
                 Model.Node.isLoaded = Folders.Count > 0;
             }
 
@@ -289,10 +289,10 @@ namespace App.About
 
             public void Update()
             {
-                Model.Node.displayName = StringTable.GetString3958();
+                Model.Node.displayName = StringTable.Text3958();
                 Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, Files.Count);
                 Model.Node.path = StringTable.Text44();
-                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.GetString3959();
+                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.Text3959();
                 Model.Node.isLoaded = Files.Count > 0;
             }
 
@@ -313,10 +313,10 @@ namespace App.About
 
             public void Update()
             {
-                Model.Node.displayName = StringTable.GetString3960();
+                Model.Node.displayName = StringTable.Text3960();
                 Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, UserCustomActions.Count);
                 Model.Node.path = StringTable.Text44();
-                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.GetString3961();
+                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.Text3961();
                 Model.Node.isLoaded = UserCustomActions.Count > 0;
             }
 
@@ -362,10 +362,10 @@ namespace App.About
 
             public void Update()
             {
-                Model.Node.displayName = StringTable.GetString3962();
+                Model.Node.displayName = StringTable.Text3962();
                 Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, ListTemplates.Count);
                 Model.Node.path = StringTable.Text44();
-                Model.Node.fallbackUrl = StringTable.GetString3963();
+                Model.Node.fallbackUrl = StringTable.Text3963();
                 Model.Node.isLoaded = ListTemplates.Count > 0;
             }
 
@@ -390,7 +390,7 @@ namespace App.About
                 Model.Node.displayName2 = string.Format(StringTable.Text159(), Template.Name, Template.InternalName);
                 // The path uses the site-relative URL, not the web-relative URL used by the
                 // collection nodes above.
-                Model.Node.path = Model.Node.ServerRelativeSiteUrl + StringTable.GetString3964();
+                Model.Node.path = Model.Node.ServerRelativeSiteUrl + StringTable.Text3964();
             }
         }
 
@@ -406,8 +406,8 @@ namespace App.About
             {
                 // Quick launch and top navigation bar are added as two separate children, each
                 // with its own label.
-                Model.Node.AddChild(Navigation.QuickLaunch, StringTable.GetString3965());
-                Model.Node.AddChild(Navigation.TopNavigationBar, StringTable.GetString3966());
+                Model.Node.AddChild(Navigation.QuickLaunch, StringTable.Text3965());
+                Model.Node.AddChild(Navigation.TopNavigationBar, StringTable.Text3966());
             }
         }
 
@@ -421,7 +421,7 @@ namespace App.About
 
             public void Update()
             {
-                Model.Node.displayName = StringTable.GetString3967();
+                Model.Node.displayName = StringTable.Text3967();
                 // A non-null CustomLabel replaces the default label, and displayName2 below is formatted
                 // from whichever label wins.
                 if (Model.CustomLabel != null) Model.Node.displayName = Model.CustomLabel;
@@ -431,7 +431,7 @@ namespace App.About
                 // Built from the final display name, so it must come after the CustomLabel override; every
                 // occurrence of alv() in the name is replaced before it is appended to the
                 // parent's fallbackUrl.
-                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.Text99() + Model.Node.displayName.Replace(StringTable.GetString3968(), StringTable.Text44());
+                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.Text99() + Model.Node.displayName.Replace(StringTable.Text3968(), StringTable.Text44());
             }
 
             public void ApplyToEach()
@@ -457,7 +457,7 @@ namespace App.About
                 // Reads Node.Children, so LoadChildren must have been called and executed first;
                 // with 0 child nodes isLoaded stays false.
                 Model.Node.isLoaded = Node.Children.Count > 0;
-                Model.Node.fallbackUrl = string.Format(StringTable.GetString3969(), Node.Id);
+                Model.Node.fallbackUrl = string.Format(StringTable.Text3969(), Node.Id);
             }
 
             public void ApplyToEach()
@@ -491,11 +491,11 @@ namespace App.About
 
             public void Update()
             {
-                Model.Node.displayName = StringTable.GetString3970();
+                Model.Node.displayName = StringTable.Text3970();
                 if (Model.CustomLabel != null) Model.Node.displayName = Model.CustomLabel;
                 Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, WorkflowAssociations.Count);
                 Model.Node.path = Model.Node.ServerRelativeWebUrl() + StringTable.Text361();
-                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.GetString3971();
+                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.Text3971();
                 Model.Node.isLoaded = WorkflowAssociations.Count > 0;
             }
 
@@ -535,11 +535,11 @@ namespace App.About
 
             public void Update()
             {
-                Model.Node.displayName = StringTable.GetString3972();
+                Model.Node.displayName = StringTable.Text3972();
                 if (Model.CustomLabel != null) Model.Node.displayName = Model.CustomLabel;
                 Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, WorkflowTemplates.Count);
                 Model.Node.path = Model.Node.ServerRelativeWebUrl() + StringTable.Text361();
-                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.GetString3973();
+                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.Text3973();
                 Model.Node.isLoaded = WorkflowTemplates.Count > 0;
             }
 
@@ -579,7 +579,7 @@ namespace App.About
 
             public void Update()
             {
-                Model.Node.displayName = StringTable.GetString3974();
+                Model.Node.displayName = StringTable.Text3974();
                 if (Model.CustomLabel != null) Model.Node.displayName = Model.CustomLabel;
                 Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, ViewFields.Count);
 
@@ -588,8 +588,8 @@ namespace App.About
                 // are set.
                 List list = Model.Node.GetAncestorObject(3) as List;
                 View view = Model.Node.GetAncestorObject(1) as View;
-                Model.Node.path = Model.Node.ServerRelativeWebUrl() + string.Format(StringTable.GetString3975(), list.Id, view.Id);
-                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.GetString3976();
+                Model.Node.path = Model.Node.ServerRelativeWebUrl() + string.Format(StringTable.Text3975(), list.Id, view.Id);
+                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.Text3976();
                 Model.Node.isLoaded = ViewFields.Count > 0;
             }
 
@@ -612,7 +612,7 @@ namespace App.About
 
             public void Update()
             {
-                Model.Node.displayName = StringTable.GetString3977();
+                Model.Node.displayName = StringTable.Text3977();
                 if (Model.CustomLabel != null) Model.Node.displayName = Model.CustomLabel;
                 Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, FieldLinks.Count);
                 // Same list and view lookup as for view fields, but any exception is swallowed.
@@ -623,12 +623,12 @@ namespace App.About
                     List list = Model.Node.GetAncestorObject(3) as List;
                     View view = Model.Node.GetAncestorObject(1) as View;
 
-                    Model.Node.path = Model.Node.ServerRelativeWebUrl() + string.Format(StringTable.GetString3975(), list.Id, view.Id);
+                    Model.Node.path = Model.Node.ServerRelativeWebUrl() + string.Format(StringTable.Text3975(), list.Id, view.Id);
                 }
                 catch
                 {
                 }
-                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.GetString3978();
+                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.Text3978();
                 Model.Node.isLoaded = FieldLinks.Count > 0;
             }
 

@@ -81,19 +81,19 @@ namespace App.About
                 switch (List.BaseType)
                 {
                     case BaseType.DiscussionBoard:
-                        Session.Node.status = StringTable.LookupString1153();
+                        Session.Node.status = StringTable.Text1153();
                         break;
                     case BaseType.DocumentLibrary:
-                        Session.Node.status = StringTable.LookupString1155();
+                        Session.Node.status = StringTable.Text1155();
                         break;
                     case BaseType.GenericList:
                         Session.Node.status = StringTable.Text113();
                         break;
                     case BaseType.Issue:
-                        Session.Node.status = StringTable.LookupString1177();
+                        Session.Node.status = StringTable.Text1177();
                         break;
                     case BaseType.Survey:
-                        Session.Node.status = StringTable.LookupString1192();
+                        Session.Node.status = StringTable.Text1192();
                         break;
                     default:
                         Session.Node.status = StringTable.Text113();

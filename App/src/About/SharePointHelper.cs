@@ -333,7 +333,7 @@ namespace App.About
                                     WebClient client = CreateWebClient(item.ResolvedContext());
                                     client.Headers.Add("MS-WWWAuthenticate", "SharePointOnline");
                                     client.Headers.Add("SOAPAction", "http://schemas.microsoft.com/sharepoint/soap/GetItem");
-                                    string response = Encoding.UTF8.GetString(client.UploadData(item.AbsoluteSiteUrl + "/_vti_bin/SiteData.asmx", StringTable.CachedText4012(), Encoding.UTF8.GetBytes(reqBody)));
+                                    string response = Encoding.UTF8.GetString(client.UploadData(item.AbsoluteSiteUrl + "/_vti_bin/SiteData.asmx", StringTable.Text4012(), Encoding.UTF8.GetBytes(reqBody)));
                                     string xml = ExtractXmlValue(response, "GetItemResult", false);
                                     string search = "<![CDATA[";
                                     int foundPos = xml.IndexOf(search);
@@ -350,8 +350,8 @@ namespace App.About
                                     try
                                     {
                                         var client = CreateWebClient(item.ResolvedContext());
-                                        client.Headers.Add("MS-WWWAuthenticate", StringTable.CachedText4015());
-                                        client.Headers.Add(StringTable.CachedText4016(), StringTable.CachedText4015());
+                                        client.Headers.Add("MS-WWWAuthenticate", StringTable.Text4015());
+                                        client.Headers.Add(StringTable.Text4016(), StringTable.Text4015());
                                         var fileData = file.ServerRelativeUrl;
                                         // The web's server-relative path is removed to leave a
                                         // web-relative URL. This assumes the file URL starts with
@@ -364,7 +364,7 @@ namespace App.About
                                         }
                                         var data = Encoding.UTF8.GetBytes(EncodeSegment(@"<GetItem xmlns=""http://schemas.microsoft.com/sharepoint/soap/"">
                                           <url>" + Uri.EscapeDataString(fileDataDecoded) + "</url></GetItem>"));
-                                        var xml = Encoding.UTF8.GetString(client.UploadData(item.AbsoluteSiteUrl + "/_vti_bin/SiteDataWeb.asmx", StringTable.CachedText4012(), data));
+                                        var xml = Encoding.UTF8.GetString(client.UploadData(item.AbsoluteSiteUrl + "/_vti_bin/SiteDataWeb.asmx", StringTable.Text4012(), data));
                                         var search = "<GetItemResult xmlns=\"http://schemas.microsoft.com/sharepoint/soap/\">";
                                         int foundPos = xml.IndexOf(search);
                                         if (foundPos > 0) // sanity
@@ -506,7 +506,7 @@ namespace App.About
                                 WebClient client = CreateWebClient(item.ResolvedContext());
                                 client.Headers.Add("MS-WWWAuthenticate", "SharePointOnline");
                                 client.Headers.Add("SOAPAction", "http://schemas.microsoft.com/sharepoint/soap/GetView");
-                                string response = Encoding.UTF8.GetString(client.UploadData(item.AbsoluteSiteUrl + "/_vti_bin/SiteData.asmx", StringTable.CachedText4012(), Encoding.UTF8.GetBytes(content)));
+                                string response = Encoding.UTF8.GetString(client.UploadData(item.AbsoluteSiteUrl + "/_vti_bin/SiteData.asmx", StringTable.Text4012(), Encoding.UTF8.GetBytes(content)));
 
                                 XmlDocument doc = new XmlDocument();
                                 string xml = ExtractXmlValue(response, "GetViewResult", true);
@@ -552,14 +552,14 @@ namespace App.About
                     BusyHelper.RunWithWaitCursor(() =>
                     {
                         WebClient client = CreateWebClient(item.ResolvedContext());
-                        if (method.ToLower() == StringTable.CachedText4025())
+                        if (method.ToLower() == StringTable.Text4025())
                         {
-                            client.Headers[StringTable.CachedText4026()] = StringTable.CachedText4027();
-                            client.Headers["MS-WWWAuthenticate"] = StringTable.CachedText4027();
+                            client.Headers[StringTable.Text4026()] = StringTable.Text4027();
+                            client.Headers["MS-WWWAuthenticate"] = StringTable.Text4027();
                         }
                         else
                         {
-                            client.Headers["MS-WWWAuthenticate"] = StringTable.CachedText4028();
+                            client.Headers["MS-WWWAuthenticate"] = StringTable.Text4028();
                         }
                         result = client.DownloadString(url);
                     });
@@ -590,18 +590,18 @@ namespace App.About
             }
             WebClient client = new WebClient();
             client.Credentials = request.Credentials;
-            if (request.Headers[StringTable.GetString3830()] != null)
+            if (request.Headers[StringTable.Text3830()] != null)
             {
-                client.Headers[StringTable.GetString3830()] = request.Headers[StringTable.GetString3830()];
+                client.Headers[StringTable.Text3830()] = request.Headers[StringTable.Text3830()];
             }
             return client;
         }
 
         public static string EncodeSegment(string body)
         {
-            // Wraps the body in the envelope template from GetString3831. The template must
+            // Wraps the body in the envelope template from Text3831. The template must
             // contain a {0} placeholder.
-            string envelope = string.Format(StringTable.GetString3831(), body);
+            string envelope = string.Format(StringTable.Text3831(), body);
             return envelope;
         }
 

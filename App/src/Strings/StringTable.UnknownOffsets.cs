@@ -1,12 +1,12 @@
 // Offsets and lengths of these texts are unknown: each entry points at the end of the known block (105742 = 0x19d0e) with length 0.
 namespace App.Strings {
 	internal partial class StringTable {
-		public static string GetString432() { return StringCache[432] ?? DecodeAndCache(432, 0x19d0e, 0x0); }
-		public static string GetString433() { return StringCache[433] ?? DecodeAndCache(433, 0x19d0e, 0x0); }
-		public static string LookupString1153() { return StringCache[1153] ?? DecodeAndCache(1153, 0x19d0e, 0x0); }
-		public static string LookupString1155() { return StringCache[1155] ?? DecodeAndCache(1155, 0x19d0e, 0x0); }
-		public static string LookupString1177() { return StringCache[1177] ?? DecodeAndCache(1177, 0x19d0e, 0x0); }
-		public static string LookupString1192() { return StringCache[1192] ?? DecodeAndCache(1192, 0x19d0e, 0x0); }
+		public static string Text432() { return StringCache[432] ?? DecodeAndCache(432, 0x19d0e, 0x0); }
+		public static string Text433() { return StringCache[433] ?? DecodeAndCache(433, 0x19d0e, 0x0); }
+		public static string Text1153() { return StringCache[1153] ?? DecodeAndCache(1153, 0x19d0e, 0x0); }
+		public static string Text1155() { return StringCache[1155] ?? DecodeAndCache(1155, 0x19d0e, 0x0); }
+		public static string Text1177() { return StringCache[1177] ?? DecodeAndCache(1177, 0x19d0e, 0x0); }
+		public static string Text1192() { return StringCache[1192] ?? DecodeAndCache(1192, 0x19d0e, 0x0); }
 		public static string Text1883() { return StringCache[1883] ?? DecodeAndCache(1883, 0x19d0e, 0x0); }
 		public static string Text1884() { return StringCache[1884] ?? DecodeAndCache(1884, 0x19d0e, 0x0); }
 		public static string Text1885() { return StringCache[1885] ?? DecodeAndCache(1885, 0x19d0e, 0x0); }
