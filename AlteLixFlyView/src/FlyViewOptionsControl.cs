@@ -91,8 +91,7 @@ namespace AlteLix.FlyView
 
         private Control FindPageControl(string id)
         {
-            Control page = this.Page;
-            return FindPageControl(page, id);
+            return FindPageControl(this.Page, id);
         }
 
         private Control FindPageControl(Control parent, string id)

@@ -1062,7 +1062,7 @@ namespace Registry {
             Add(StringTable.Text3602(), StringTable.Text3603(), StringTable.Text3604(), StringTable.Text432(), StringTable.Text3605());
             Add(StringTable.Text3606(), StringTable.Text3607(), StringTable.Text3608(), StringTable.Text433(), StringTable.Text3608());
             Add(StringTable.Text2333(), StringTable.Text2334(), StringTable.Text2335(), StringTable.Text432(), StringTable.Text3019());
-            // This repeat of the ac and aD runs matches the earlier block argument for argument.
+            // This repeat of the Text3020 to Text3133 runs matches the earlier block argument for argument.
             Add(StringTable.Text3020(), StringTable.Text3021(), StringTable.Text3022(), StringTable.Text432(), StringTable.Text3023());
             Add(StringTable.Text3024(), StringTable.Text3025(), StringTable.Text3026(), StringTable.Text432(), StringTable.Text3027());
             Add(StringTable.Text3028(), StringTable.Text3029(), StringTable.Text3030(), StringTable.Text432(), StringTable.Text3031());

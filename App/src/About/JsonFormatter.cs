@@ -23,10 +23,10 @@ namespace App.About
             JsonTokenizer reader = new JsonTokenizer(json);
             // Capacity is twice the input length to leave room for the added indentation and line
             // breaks; a null input throws.
-            IndentWriter writter = new IndentWriter(json.Length * 2);
-            StringBuilder str = new StringBuilder();
+            IndentWriter writer = new IndentWriter(json.Length * 2);
+            StringBuilder buffer = new StringBuilder();
             bool inString = false;
-            str.Length = 0;
+            buffer.Length = 0;
 
             while (reader.MoveNext())
             {
@@ -41,34 +41,34 @@ namespace App.About
                 {
                     // Flushes any pending text so the bracket stands on its own line, then indents
                     // the lines after it.
-                    FlushLine(str, writter);
-                    str.Append(reader.GetCurrent());
-                    FlushLine(str, writter);
-                    writter.Indent();
+                    FlushLine(buffer, writer);
+                    buffer.Append(reader.GetCurrent());
+                    FlushLine(buffer, writer);
+                    writer.Indent();
                 }
                 else if (!inString && reader.IsCloseBracket())
                 {
                     // Outdents before the closing bracket is buffered, so it lines up with its
                     // opening bracket; it is written by a later flush, together with a following
                     // comma.
-                    FlushLine(str, writter);
-                    writter.Outdent();
-                    str.Append(reader.GetCurrent());
+                    FlushLine(buffer, writer);
+                    writer.Outdent();
+                    buffer.Append(reader.GetCurrent());
                 }
                 else if (!inString && reader.IsComma())
                 {
-                    str.Append(reader.GetCurrent());
-                    FlushLine(str, writter);
+                    buffer.Append(reader.GetCurrent());
+                    FlushLine(buffer, writer);
                 }
                 else
                 {
-                    str.Append(reader.GetCurrent());
+                    buffer.Append(reader.GetCurrent());
                 }
             }
             // Writes whatever is left after the last token.
-            FlushLine(str, writter);
+            FlushLine(buffer, writer);
 
-            return writter.ToString();
+            return writer.ToString();
         }
 
         /// <summary>
@@ -79,14 +79,14 @@ namespace App.About
         public static string FormatWithFrame(string json)
         {
             JsonTokenizer reader = new JsonTokenizer(json);
-            IndentWriter writter = new IndentWriter(json.Length * 2);
-            StringBuilder str = new StringBuilder();
+            IndentWriter writer = new IndentWriter(json.Length * 2);
+            StringBuilder buffer = new StringBuilder();
             bool inString = false;
 
             // Opens the outer frame; the matching close is written after the last line.
-            writter.Write(StringTable.Text66());
-            writter.Write(StringTable.Text67());
-            str.Length = 0;
+            writer.Write(StringTable.Text66());
+            writer.Write(StringTable.Text67());
+            buffer.Length = 0;
 
             while (reader.MoveNext())
             {
@@ -99,32 +99,32 @@ namespace App.About
                 {
                     // Same line-splitting rules as Format, but each finished line is colourized by
                     // FinishLine and characters are HTML-escaped as they are buffered.
-                    FinishLine(str, writter);
-                    AppendCharacter(str, reader.GetCurrent());
-                    FinishLine(str, writter);
-                    writter.Indent();
+                    FinishLine(buffer, writer);
+                    AppendCharacter(buffer, reader.GetCurrent());
+                    FinishLine(buffer, writer);
+                    writer.Indent();
                 }
                 else if (!inString && reader.IsCloseBracket())
                 {
-                    FinishLine(str, writter);
-                    writter.Outdent();
-                    AppendCharacter(str, reader.GetCurrent());
+                    FinishLine(buffer, writer);
+                    writer.Outdent();
+                    AppendCharacter(buffer, reader.GetCurrent());
                 }
                 else if (!inString && reader.IsComma())
                 {
-                    AppendCharacter(str, reader.GetCurrent());
-                    FinishLine(str, writter);
+                    AppendCharacter(buffer, reader.GetCurrent());
+                    FinishLine(buffer, writer);
                 }
                 else
                 {
-                    AppendCharacter(str, reader.GetCurrent());
+                    AppendCharacter(buffer, reader.GetCurrent());
                 }
             }
-            FinishLine(str, writter);
+            FinishLine(buffer, writer);
 
-            writter.Write(StringTable.Text50());
+            writer.Write(StringTable.Text50());
 
-            return writter.ToString();
+            return writer.ToString();
         }
 
         #endregion
@@ -151,7 +151,7 @@ namespace App.About
                 {
                     string name = StringTable.Text44();
                     string value = StringTable.Text44();
-                    string jsonValue = StringTable.Text44();
+                    string separator = StringTable.Text44();
                     string suffix = StringTable.Text44();
 
                     // Only the first ':' after the line's first string is used, so a colon inside
@@ -159,29 +159,29 @@ namespace App.About
                     int stringEnd = 1;
                     while (stringEnd < line.Length && line[stringEnd] != '"')
                         stringEnd += line[stringEnd] == '\\' ? 2 : 1;
-                    int whitespaceIndex = stringEnd < line.Length ? line.IndexOf(':', stringEnd) : -1;
-                    if (whitespaceIndex > 0)
+                    int separatorIndex = stringEnd < line.Length ? line.IndexOf(':', stringEnd) : -1;
+                    if (separatorIndex > 0)
                     {
                         // "<name>": <value>
-                        name = line.Substring(0, whitespaceIndex);
+                        name = line.Substring(0, separatorIndex);
 
-                        jsonValue = StringTable.Text69();
+                        separator = StringTable.Text69();
                         // Whitespace after the ':' is moved into the separator so the value starts
                         // at its first significant character.
-                        whitespaceIndex++;
-                        while (whitespaceIndex < line.Length && Char.IsWhiteSpace(line[whitespaceIndex]))
-                            jsonValue += line[whitespaceIndex++];
+                        separatorIndex++;
+                        while (separatorIndex < line.Length && Char.IsWhiteSpace(line[separatorIndex]))
+                            separator += line[separatorIndex++];
 
                         if (line.EndsWith(StringTable.Text70()))
                         {
                             // A trailing Text70 is kept out of the value and re-appended after the
                             // coloured span.
-                            value = line.Substring(whitespaceIndex, line.Length - whitespaceIndex - 1);
+                            value = line.Substring(separatorIndex, line.Length - separatorIndex - 1);
                             suffix = StringTable.Text70();
                         }
                         else
                         {
-                            value = line.Substring(whitespaceIndex);
+                            value = line.Substring(separatorIndex);
                         }
                     }
                     else
@@ -200,11 +200,11 @@ namespace App.About
 
                     StringBuilder sb = new StringBuilder(line.Length * 2);
 
-                    Append(sb, StringTable.Text71());
+                    OpenSpan(sb, StringTable.Text71());
                     sb.Append(name);
-                    Append(sb);
+                    CloseSpan(sb);
 
-                    sb.Append(jsonValue);
+                    sb.Append(separator);
 
                     // Colorize
                     if (value.Length > 0)
@@ -241,16 +241,15 @@ namespace App.About
                             }
                             else if (ch0 == '-' && value.Length > 1)
                             {
-                                char ch1 = value[1];
-                                if (Char.IsDigit(ch1))
+                                if (Char.IsDigit(value[1]))
                                 {
                                     key = StringTable.Text83();
                                 }
                             }
                         }
-                        Append(sb, key);
+                        OpenSpan(sb, key);
                         sb.Append(value);
-                        Append(sb);
+                        CloseSpan(sb);
                     }
 
                     sb.Append(suffix);
@@ -296,15 +295,15 @@ namespace App.About
         /// <summary>
         /// Opens a span using the given key as the format argument.
         /// </summary>
-        private static void Append(StringBuilder sb, string format)
+        private static void OpenSpan(StringBuilder sb, string key)
         {
-            sb.AppendFormat(StringTable.Text63(), format);
+            sb.AppendFormat(StringTable.Text63(), key);
         }
 
         /// <summary>
-        /// Closes the span opened by Append(sb, key).
+        /// Closes the span opened by OpenSpan(sb, key).
         /// </summary>
-        private static void Append(StringBuilder sb)
+        private static void CloseSpan(StringBuilder sb)
         {
             sb.AppendFormat(StringTable.Text50());
         }
@@ -423,7 +422,7 @@ namespace App.About
         {
             #region Fields
 
-            private StringBuilder str;
+            private StringBuilder output;
             private int tabLevel;
 
             #endregion
@@ -432,7 +431,7 @@ namespace App.About
 
             public IndentWriter(int capacity)
             {
-                str = new StringBuilder(capacity);
+                output = new StringBuilder(capacity);
             }
 
             #endregion
@@ -457,12 +456,12 @@ namespace App.About
             /// </summary>
             public void WriteLine(string line)
             {
-                str.AppendLine(GetTab() + line);
+                output.AppendLine(GetTab() + line);
             }
 
             public void Write(string line)
             {
-                str.Append(line);
+                output.Append(line);
             }
 
             private string GetTab()
@@ -475,7 +474,7 @@ namespace App.About
 
             public override string ToString()
             {
-                return str.ToString();
+                return output.ToString();
             }
 
             public void FlushBuilder(StringBuilder builder)

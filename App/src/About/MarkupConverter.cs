@@ -8,8 +8,8 @@ namespace App.About
 {
     /// <summary>
     /// Single-pass highlighter driven by a stack of parse states; the top of the stack decides how
-    /// each character is classified, and every span opened with AppendLine is expected to be closed
-    /// by a matching FinishLine.
+    /// each character is classified, and every span opened with OpenSpan is expected to be closed
+    /// by a matching CloseSpan.
     /// </summary>
     internal class MarkupConverter
     {
@@ -22,7 +22,7 @@ namespace App.About
         {
             char nextCharacter = '\0';
 
-            if (position < (source.Length - 1))
+            if (position < source.Length - 1)
             {
                 nextCharacter = source[position];
             }
@@ -57,15 +57,15 @@ namespace App.About
         /// <summary>
         /// Opens a highlighted span by formatting the state's label into the StringTable template.
         /// </summary>
-        private static void AppendLine(StringBuilder buffer, string line)
+        private static void OpenSpan(StringBuilder buffer, string label)
         {
-            buffer.AppendFormat(StringTable.Text63(), line);
+            buffer.AppendFormat(StringTable.Text63(), label);
         }
 
         /// <summary>
-        /// Closes the span most recently opened by AppendLine.
+        /// Closes the span most recently opened by OpenSpan.
         /// </summary>
-        private static void FinishLine(StringBuilder buffer)
+        private static void CloseSpan(StringBuilder buffer)
         {
             buffer.AppendFormat(StringTable.Text50());
         }
@@ -102,13 +102,12 @@ namespace App.About
             // outer span opened just below.
             states.Push(ParseState.Text);
 
-            AppendLine(buffer, StringTable.Text53());
+            OpenSpan(buffer, StringTable.Text53());
 
             // core parsing loop
-            int length = xml.Length;
             // Used to decide whether a look-ahead character exists; for a one-character input it
             // is 0, so nextChar stays '\0'.
-            int lengthLess1 = length - 1;
+            int lengthLess1 = xml.Length - 1;
             int position = 0;
 
             while (position < xml.Length)
@@ -139,7 +138,7 @@ namespace App.About
                     if (nextChar == '%' && currentState != ParseState.ServerBlock)
                     {
                         states.Push(ParseState.ServerBlock);
-                        AppendLine(buffer, StringTable.Text54());
+                        OpenSpan(buffer, StringTable.Text54());
                         AppendCharacter(buffer, currentChar);
                         AppendCharacter(buffer, nextChar);
                         // Skips the '%' already written; together with the shared increment at the
@@ -151,7 +150,7 @@ namespace App.About
                         if (nextChar == '!' && ch3 == '-' && ch4 == '-')
                         {
                             states.Push(ParseState.Comment);
-                            AppendLine(buffer, StringTable.Text55());
+                            OpenSpan(buffer, StringTable.Text55());
                             AppendCharacter(buffer, currentChar);
                             AppendCharacter(buffer, nextChar);
                             AppendCharacter(buffer, ch3);
@@ -166,7 +165,7 @@ namespace App.About
                             && ch6 == 'A' && ch7 == 'T' && ch8 == 'A' && ch9 == '[')
                         {
                             states.Push(ParseState.CData);
-                            AppendLine(buffer, StringTable.Text56());
+                            OpenSpan(buffer, StringTable.Text56());
                             AppendCharacter(buffer, currentChar);
                             AppendCharacter(buffer, nextChar);
                             AppendCharacter(buffer, ch3);
@@ -192,7 +191,7 @@ namespace App.About
                             // Any other '<' in text starts an element; its name is written inside
                             // the element span until whitespace or '>'.
                             states.Push(ParseState.Element);
-                            AppendLine(buffer, StringTable.Text57());
+                            OpenSpan(buffer, StringTable.Text57());
                             AppendCharacter(buffer, currentChar);
                         }
                     }
@@ -209,7 +208,7 @@ namespace App.About
                     AppendCharacter(buffer, nextChar);
                     position++;
                     states.Pop();
-                    FinishLine(buffer);
+                    CloseSpan(buffer);
                 }
                 else if (currentChar == '>')
                 {
@@ -217,7 +216,7 @@ namespace App.About
                     {
                         AppendCharacter(buffer, currentChar);
                         states.Pop();
-                        FinishLine(buffer);
+                        CloseSpan(buffer);
                     }
                     else if (currentState == ParseState.Tag)
                     {
@@ -229,14 +228,14 @@ namespace App.About
                         {
                             states.Pop();
                         }
-                        FinishLine(buffer);
+                        CloseSpan(buffer);
                     }
                     else if (currentState == ParseState.Attribute)
                     {
                         // The attribute-name span is closed before the '>' is written, so the
                         // bracket is not highlighted as part of the name; the Tag state beneath
                         // the attribute is popped with it.
-                        FinishLine(buffer);
+                        CloseSpan(buffer);
                         AppendCharacter(buffer, currentChar);
                         states.Pop();
                         states.Pop();
@@ -244,7 +243,7 @@ namespace App.About
                         {
                             states.Pop();
                         }
-                        FinishLine(buffer);
+                        CloseSpan(buffer);
                     }
                     else
                     {
@@ -265,7 +264,7 @@ namespace App.About
                         // Whitespace ends an attribute name that has no '=' after it, closing its
                         // span and returning to the Tag state.
                         states.Pop();
-                        FinishLine(buffer);
+                        CloseSpan(buffer);
                         AppendCharacter(buffer, currentChar);
                     }
                     else
@@ -280,7 +279,7 @@ namespace App.About
                         // Ends the attribute-name span before writing '='; the quoted value that
                         // follows is handled from the Tag state.
                         states.Pop();
-                        FinishLine(buffer);
+                        CloseSpan(buffer);
                         AppendCharacter(buffer, currentChar);
                     }
                     else
@@ -296,12 +295,12 @@ namespace App.About
                         // quote after the span is closed, so only the value text is highlighted.
                         AppendCharacter(buffer, currentChar);
                         states.Push(ParseState.DoubleQuote);
-                        AppendLine(buffer, StringTable.Text58());
+                        OpenSpan(buffer, StringTable.Text58());
                     }
                     else if (currentState == ParseState.DoubleQuote)
                     {
                         states.Pop();
-                        FinishLine(buffer);
+                        CloseSpan(buffer);
                         AppendCharacter(buffer, currentChar);
                     }
                     else
@@ -315,12 +314,12 @@ namespace App.About
                     {
                         AppendCharacter(buffer, currentChar);
                         states.Push(ParseState.SingleQuote);
-                        AppendLine(buffer, StringTable.Text58());
+                        OpenSpan(buffer, StringTable.Text58());
                     }
                     else if (currentState == ParseState.SingleQuote)
                     {
                         states.Pop();
-                        FinishLine(buffer);
+                        CloseSpan(buffer);
                         AppendCharacter(buffer, currentChar);
                     }
                     else
@@ -335,7 +334,7 @@ namespace App.About
                         // In the Tag state the first name character starts a new attribute span;
                         // the following characters fall to the else branch.
                         states.Push(ParseState.Attribute);
-                        AppendLine(buffer, StringTable.Text59());
+                        OpenSpan(buffer, StringTable.Text59());
                         AppendCharacter(buffer, currentChar);
                     }
                     else
@@ -345,18 +344,18 @@ namespace App.About
                 }
                 else if (currentState == ParseState.Comment && currentChar == '-' && nextChar == '-')
                 {
-                    char ch16 = Peek(xml, position + 2);
+                    char ch3 = Peek(xml, position + 2);
                     // A lone "--" inside a comment that is not followed by '>' is written one
                     // character at a time and keeps the comment open.
-                    if (ch16 == '>')
+                    if (ch3 == '>')
                     {
                         AppendCharacter(buffer, currentChar);
                         AppendCharacter(buffer, nextChar);
-                        AppendCharacter(buffer, ch16);
+                        AppendCharacter(buffer, ch3);
                         position++;
                         position++;
                         states.Pop();
-                        FinishLine(buffer);
+                        CloseSpan(buffer);
                     }
                     else
                     {
@@ -369,7 +368,7 @@ namespace App.About
                     AppendCharacter(buffer, nextChar);
                     position++;
                     states.Pop();
-                    FinishLine(buffer);
+                    CloseSpan(buffer);
                 }
                 else
                 {
@@ -380,13 +379,13 @@ namespace App.About
             }
 
             // Closes every span still open, including the outer one, so the markup stays balanced
-            // even for truncated input; each FinishLine matches one pushed state, except Tag,
+            // even for truncated input; each CloseSpan matches one pushed state, except Tag,
             // which opens no span.
             while (states.Count > 0)
             {
                 if (states.Pop() != ParseState.Tag)
                 {
-                    FinishLine(buffer);
+                    CloseSpan(buffer);
                 }
             }
 
