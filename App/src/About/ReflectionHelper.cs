@@ -342,7 +342,7 @@ namespace App.About
         public static string LocateAssembly(string assembly)
         {
             // Check for file location
-            Assembly sys = null;
+            Assembly loaded = null;
             // An existing file path wins: it is loaded to confirm it is an assembly, and the path
             // itself is returned.
             System.IO.FileInfo f = new System.IO.FileInfo(assembly);
@@ -350,7 +350,7 @@ namespace App.About
             {
                 try
                 {
-                    sys = Assembly.LoadFile(assembly);
+                    loaded = Assembly.LoadFile(assembly);
                 }
                 catch (Exception ex)
                 {
@@ -374,7 +374,7 @@ namespace App.About
 
             try
             {
-                sys = Assembly.Load(assemblyName);
+                loaded = Assembly.Load(assemblyName);
             }
             catch (Exception)
             {
@@ -382,17 +382,17 @@ namespace App.About
                 // simple name.
                 try
                 {
-                    sys = Assembly.LoadWithPartialName(assemblyName.Name);
+                    loaded = Assembly.LoadWithPartialName(assemblyName.Name);
                 }
-                catch (Exception ex2)
+                catch (Exception ex)
                 {
-                    throw new ApplicationException(String.Format(StringTable.Text96(), assembly, ex2.Message));
+                    throw new ApplicationException(String.Format(StringTable.Text96(), assembly, ex.Message));
                 }
             }
 
             // The partial-name load can return null instead of throwing, so null is returned when
             // nothing was found.
-            if (sys != null) return sys.Location;
+            if (loaded != null) return loaded.Location;
 
             return null;
         }

@@ -50,7 +50,7 @@ namespace App.About
         /// <summary>
         /// The level is not written, so every level produces the same console line.
         /// </summary>
-        private static void Write(LogLevel type, string message)
+        private static void Write(LogLevel level, string message)
         {
             Console.WriteLine(message);
         }

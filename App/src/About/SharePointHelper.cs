@@ -23,9 +23,9 @@ namespace App.About
             
         }
 
-        public void Enqueue(AppReportBuilder p)
+        public void Enqueue(AppReportBuilder item)
         {
-            objectCollection.Add(p);
+            objectCollection.Add(item);
         }
 
         #region SharePoint functions
@@ -239,7 +239,7 @@ namespace App.About
         {
             try
             {
-                // PropertyLoad only queues the loads. Nothing reaches the server until the context
+                // OnExecuting only queues the loads. Nothing reaches the server until the context
                 // is executed, and any failure is shown to the user instead of thrown.
                 item.OnExecuting.Invoke();
                 ClientContext ctx = item.ResolvedContext();
@@ -325,7 +325,7 @@ namespace App.About
                             {
                                 try
                                 {
-                                    string reqBody = EncodeSegment(string.Format(@"
+                                    string reqBody = WrapInEnvelope(string.Format(@"
                     <Query SelectAll=""FALSE"" xmlns=""http://schemas.microsoft.com/sharepoint/soap/"">
                       <FileRef>{0}</FileRef>
                       <EvaluatedFileRef>{0}</EvaluatedFileRef>
@@ -352,18 +352,18 @@ namespace App.About
                                         var client = CreateWebClient(item.ResolvedContext());
                                         client.Headers.Add("MS-WWWAuthenticate", StringTable.Text4015());
                                         client.Headers.Add(StringTable.Text4016(), StringTable.Text4015());
-                                        var fileData = file.ServerRelativeUrl;
+                                        var fileUrl = file.ServerRelativeUrl;
                                         // The web's server-relative path is removed to leave a
                                         // web-relative URL. This assumes the file URL starts with
-                                        // GetSPWeb. For example, "/sites/a/Docs/x.txt" with web
+                                        // ServerRelativeWebUrl. For example, "/sites/a/Docs/x.txt" with web
                                         // "/sites/a" gives "Docs/x.txt".
-                                        var fileDataDecoded = fileData.Substring(item.ServerRelativeWebUrl().Length);
-                                        if (fileDataDecoded.StartsWith("/", StringComparison.OrdinalIgnoreCase) == true)
+                                        var webRelativeUrl = fileUrl.Substring(item.ServerRelativeWebUrl().Length);
+                                        if (webRelativeUrl.StartsWith("/", StringComparison.OrdinalIgnoreCase) == true)
                                         {
-                                            fileDataDecoded = fileDataDecoded.Substring(1);
+                                            webRelativeUrl = webRelativeUrl.Substring(1);
                                         }
-                                        var data = Encoding.UTF8.GetBytes(EncodeSegment(@"<GetItem xmlns=""http://schemas.microsoft.com/sharepoint/soap/"">
-                                          <url>" + Uri.EscapeDataString(fileDataDecoded) + "</url></GetItem>"));
+                                        var data = Encoding.UTF8.GetBytes(WrapInEnvelope(@"<GetItem xmlns=""http://schemas.microsoft.com/sharepoint/soap/"">
+                                          <url>" + Uri.EscapeDataString(webRelativeUrl) + "</url></GetItem>"));
                                         var xml = Encoding.UTF8.GetString(client.UploadData(item.AbsoluteSiteUrl + "/_vti_bin/SiteDataWeb.asmx", StringTable.Text4012(), data));
                                         var search = "<GetItemResult xmlns=\"http://schemas.microsoft.com/sharepoint/soap/\">";
                                         int foundPos = xml.IndexOf(search);
@@ -467,7 +467,7 @@ namespace App.About
         {
             try
             {
-                string binary = null;
+                string webPartXml = null;
 
                 try
                 {
@@ -501,7 +501,7 @@ namespace App.About
                                     contents = "webpart";
                                 }
 
-                                string content = EncodeSegment(string.Format(@"<Query SelectAll=""FALSE"" xmlns=""http://schemas.microsoft.com/sharepoint/soap/""><ViewName>{0}</ViewName><Contents>{1}</Contents></Query>", SecurityElement.Escape(trimmedFile), contents));
+                                string content = WrapInEnvelope(string.Format(@"<Query SelectAll=""FALSE"" xmlns=""http://schemas.microsoft.com/sharepoint/soap/""><ViewName>{0}</ViewName><Contents>{1}</Contents></Query>", SecurityElement.Escape(trimmedFile), contents));
 
                                 WebClient client = CreateWebClient(item.ResolvedContext());
                                 client.Headers.Add("MS-WWWAuthenticate", "SharePointOnline");
@@ -513,16 +513,16 @@ namespace App.About
                                 doc.LoadXml(xml);
 
                                 Guid id = (Guid)item.Tag;
-                                string idify = id.ToString().ToLower();
+                                string idText = id.ToString().ToLower();
 
                                 foreach (XmlNode node in doc.DocumentElement.ChildNodes)
                                 {
-                                    string ID = node.Attributes["ID"].Value;
+                                    string nodeId = node.Attributes["ID"].Value;
                                     // The last matching ID wins. A node without an ID attribute
                                     // throws, and that is swallowed by the empty catch.
-                                    if (ID.ToLower() == idify.ToLower())
+                                    if (nodeId.ToLower() == idText.ToLower())
                                     {
-                                        binary = node.OuterXml;
+                                        webPartXml = node.OuterXml;
                                     }
                                 }
                             }
@@ -533,7 +533,7 @@ namespace App.About
                 {
                 }
 
-                return binary;
+                return webPartXml;
             }
             catch (Exception ex)
             {
@@ -597,12 +597,11 @@ namespace App.About
             return client;
         }
 
-        public static string EncodeSegment(string body)
+        public static string WrapInEnvelope(string body)
         {
             // Wraps the body in the envelope template from Text3831. The template must
             // contain a {0} placeholder.
-            string envelope = string.Format(StringTable.Text3831(), body);
-            return envelope;
+            return string.Format(StringTable.Text3831(), body);
         }
 
         public static string ExtractXmlValue(string response, string resultName, bool hasInnerXml)
@@ -708,8 +707,8 @@ namespace App.About
                     // Actions is read by reflection from the pending request, so this depends on
                     // that non-public member existing. A null result only disables the per-context
                     // action limit.
-                    var requests = (List<ClientAction>)ReflectionHelper.GetPropertyValue(ctx.PendingRequest, "Actions");
-                    if (((pendingRequestOrdinal >= 100)) || (requests != null && requests.Count >= 100))
+                    var actions = (List<ClientAction>)ReflectionHelper.GetPropertyValue(ctx.PendingRequest, "Actions");
+                    if (pendingRequestOrdinal >= 100 || (actions != null && actions.Count >= 100))
                     {
                         foreach (ClientContext context in contexts)
                         {
@@ -760,7 +759,7 @@ namespace App.About
                     }
                     try
                     {
-                        // A second execution picks up any requests queued by PostAssignmentProcess
+                        // A second execution picks up any requests queued by RunInExceptionScope
                         // for this item.
                         ctx.ExecuteQuery();
                     }
