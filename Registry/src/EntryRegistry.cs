@@ -32,16 +32,16 @@ namespace Registry {
             TextRecord entry = new TextRecord();
             // Identifier holds the key, so an entry always reports the same Guid it is stored under.
             entry.Identifier = key;
-            // The description goes into SecondText, not the name. Find's fallback also writes into SecondText, so
+            // The description goes into Description, not the name. Find's fallback also writes into Description, so
             // both paths fill the same field set.
-            entry.SecondText = description;
-            // The display name goes into FirstText.
-            entry.FirstText = name;
-            // The scope value goes into ThirdText. Only a few distinct scope values occur in the calls
+            entry.Description = description;
+            // The display name goes into Name.
+            entry.Name = name;
+            // The scope value goes into Scope. Only a few distinct scope values occur in the calls
             // below.
-            entry.ThirdText = scope;
-            // The extra detail goes into FourthText.
-            entry.FourthText = detail;
+            entry.Scope = scope;
+            // The extra detail goes into Detail.
+            entry.Detail = detail;
             // The indexer assigns rather than calling Dictionary.Add, so a repeated id overwrites
             // silently instead of throwing ArgumentException. The static constructor relies on
             // this. Many identifiers are registered more than once, and the last call for a given
@@ -70,16 +70,16 @@ namespace Registry {
                 // Description and name both become the Guid's default "D" text: 32 lowercase hex
                 // digits in groups of 8-4-4-4-12 separated by hyphens. Whatever casing the
                 // caller's source text had, the shown identifier comes out lowercase.
-                entry.SecondText = id.ToString();
+                entry.Description = id.ToString();
                 // Name and description carry the same string here. Registered entries usually have
                 // different values in these two fields.
-                entry.FirstText = id.ToString();
+                entry.Name = id.ToString();
                 // Scope and detail for an unknown id both come from the same StringTable call.
                 // Several registered entries below also use it for their detail or description, so
                 // that value alone does not mark an entry as unknown. Compare the name with the id
                 // text to detect the fallback instead.
-                entry.ThirdText = StringTable.Text44();
-                entry.FourthText = StringTable.Text44();
+                entry.Scope = StringTable.Text44();
+                entry.Detail = StringTable.Text44();
             }
 
             return entry;

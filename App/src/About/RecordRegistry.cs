@@ -25,7 +25,7 @@ namespace App.About
         /// Guid. Calling this again with an id that is already present silently replaces the
         /// earlier record instead of throwing.
         /// </summary>
-        public static void Register(string id, string firstText, string secondText, string thirdText, string fourthText)
+        public static void Register(string id, string name, string description, string scope, string detail)
         {
             // new Guid(string) throws ArgumentNullException for null and FormatException for text
             // that is not a Guid. Inside the static constructor, either exception becomes a
@@ -38,10 +38,10 @@ namespace App.About
             // with the one it replaces.
             TextRecord record = new TextRecord();
             record.Identifier = key;
-            record.SecondText = secondText;
-            record.FirstText = firstText;
-            record.ThirdText = thirdText;
-            record.FourthText = fourthText;
+            record.Description = description;
+            record.Name = name;
+            record.Scope = scope;
+            record.Detail = detail;
 
             // The indexer assignment is what makes a duplicate id overwrite. Switching to Add
             // would throw ArgumentException on the first repeated id in the static constructor,
@@ -76,15 +76,15 @@ namespace App.About
                 record = new TextRecord();
 
                 record.Identifier = id;
-                // ToString is called twice, but each call yields the same text, so SecondText and
-                // FirstText are always equal on a placeholder.
-                record.SecondText = id.ToString();
-                record.FirstText = id.ToString();
+                // ToString is called twice, but each call yields the same text, so Description and
+                // Name are always equal on a placeholder.
+                record.Description = id.ToString();
+                record.Name = id.ToString();
                 // The third and fourth texts both take the same shared entry, so a placeholder
                 // cannot be told apart from a registered record by these two fields alone. It can
-                // be told apart by FirstText equalling the Guid string.
-                record.ThirdText = StringTable.Text44();
-                record.FourthText = StringTable.Text44();
+                // be told apart by Name equalling the Guid string.
+                record.Scope = StringTable.Text44();
+                record.Detail = StringTable.Text44();
             }
             return record;
         }
@@ -98,8 +98,8 @@ namespace App.About
         /// </summary>
         static RecordRegistry()
         {
-            // Arguments are, in order: the Guid text, then FirstText, SecondText, ThirdText and
-            // FourthText. Across these early lines the fourth argument cycles through a few shared
+            // Arguments are, in order: the Guid text, then Name, Description, Scope and
+            // Detail. Across these early lines the fourth argument cycles through a few shared
             // entries. Many of these ids are registered again further down with a different fourth
             // or third text, and that later value is the one kept.
             Register(StringTable.Text1883(), StringTable.Text1884(), StringTable.Text1885(), StringTable.Text1886(), StringTable.Text1887());
@@ -374,7 +374,7 @@ namespace App.About
             Register(StringTable.Text1918(), StringTable.Text1919(), StringTable.Text1920(), StringTable.Text433(), StringTable.Text2622());
             Register(StringTable.Text2586(), StringTable.Text2587(), StringTable.Text2588(), StringTable.Text433(), StringTable.Text2623());
             // The fourth text here is the shared placeholder entry. A record registered this way
-            // has the same FourthText as an unknown-id placeholder.
+            // has the same Detail as an unknown-id placeholder.
             Register(StringTable.Text2000(), StringTable.Text2001(), StringTable.Text2002(), StringTable.Text433(), StringTable.Text44());
             Register(StringTable.Text1997(), StringTable.Text1998(), StringTable.Text1999(), StringTable.Text433(), StringTable.Text2624());
             Register(StringTable.Text2021(), StringTable.Text2022(), StringTable.Text2023(), StringTable.Text433(), StringTable.Text2625());
@@ -386,8 +386,8 @@ namespace App.About
             Register(StringTable.Text2382(), StringTable.Text2383(), StringTable.Text2384(), StringTable.Text432(), StringTable.Text2631());
             Register(StringTable.Text2217(), StringTable.Text2218(), StringTable.Text2210(), StringTable.Text433(), StringTable.Text2632());
             Register(StringTable.Text2633(), StringTable.Text2634(), StringTable.Text2635(), StringTable.Text432(), StringTable.Text2636());
-            // The third and fourth arguments are the same entry, so for this id FourthText equals
-            // ThirdText. Several later lines follow the same pattern.
+            // The third and fourth arguments are the same entry, so for this id Detail equals
+            // Scope. Several later lines follow the same pattern.
             Register(StringTable.Text2292(), StringTable.Text2293(), StringTable.Text2294(), StringTable.Text432(), StringTable.Text2294());
             Register(StringTable.Text2166(), StringTable.Text2167(), StringTable.Text2168(), StringTable.Text432(), StringTable.Text2637());
             Register(StringTable.Text1958(), StringTable.Text1959(), StringTable.Text1960(), StringTable.Text433(), StringTable.Text1960());
@@ -814,8 +814,8 @@ namespace App.About
             Register(StringTable.Text3288(), StringTable.Text3289(), StringTable.Text3290(), StringTable.Text433(), StringTable.Text3291());
             Register(StringTable.Text2345(), StringTable.Text2346(), StringTable.Text2347(), StringTable.Text1936(), StringTable.Text2786());
             Register(StringTable.Text2328(), StringTable.Text2329(), StringTable.Text2329(), StringTable.Text433(), StringTable.Text2787());
-            // Both the third and the fourth text are the shared placeholder entry. Only FirstText
-            // and SecondText distinguish this record from the one GetOrCreate builds for an
+            // Both the third and the fourth text are the shared placeholder entry. Only Name
+            // and Description distinguish this record from the one GetOrCreate builds for an
             // unknown id.
             Register(StringTable.Text3292(), StringTable.Text3293(), StringTable.Text44(), StringTable.Text433(), StringTable.Text44());
             Register(StringTable.Text1970(), StringTable.Text1971(), StringTable.Text1972(), StringTable.Text433(), StringTable.Text2788());
@@ -1196,7 +1196,7 @@ namespace App.About
             Register(StringTable.Text2424(), StringTable.Text2425(), StringTable.Text2426(), StringTable.Text1886(), StringTable.Text3205());
             Register(StringTable.Text1988(), StringTable.Text1989(), StringTable.Text1990(), StringTable.Text1886(), StringTable.Text3206());
             Register(StringTable.Text1909(), StringTable.Text1910(), StringTable.Text1911(), StringTable.Text433(), StringTable.Text3207());
-            // SecondText, ThirdText and FourthText all take the same entry for this id.
+            // Description, Scope and Detail all take the same entry for this id.
             Register(StringTable.Text3815(), StringTable.Text3816(), StringTable.Text3816(), StringTable.Text433(), StringTable.Text3816());
             // This is the last registration, so its fourth text replaces the one given for the
             // same id earlier in the constructor.

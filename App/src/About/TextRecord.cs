@@ -5,10 +5,10 @@ namespace App.About {
 	/// Plain holder of four texts and an identifier; no field is validated.
 	/// </summary>
 	public class TextRecord {
-		public string FirstText;
-		public string SecondText;
-		public string ThirdText;
-		public string FourthText;
+		public string Name;
+		public string Description;
+		public string Scope;
+		public string Detail;
 		public Guid Identifier;
 	}
 }
