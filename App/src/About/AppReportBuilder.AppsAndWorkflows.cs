@@ -11,7 +11,7 @@ namespace App.About
 
     public partial class AppReportBuilder
     {
-        private static Comparison<AppReportBuilder> childComparisonThree;
+        private static Comparison<AppReportBuilder> versionIdComparison;
 
         /// <summary>
         /// Gives a root node its context and queues the load of its object; the queue that runs the
@@ -43,55 +43,55 @@ namespace App.About
 
         private sealed class AppNameStatus
         {
-            public NodeContext reportState;
+            public NodeContext Context;
             public Microsoft.Online.SharePoint.TenantAdministration.AppInfo appInfo;
 
             public void SetAppNameStatus()
             {
-                reportState.Node.displayName = appInfo.Name;
-                if (reportState.CustomLabel != null) reportState.Node.displayName = reportState.CustomLabel;
-                reportState.Node.displayName2 = string.Format(StringTable.Text159(), reportState.Node.displayName, appInfo.ProductId);
-                reportState.Node.path = StringTable.Text44();
+                Context.Node.displayName = appInfo.Name;
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, appInfo.ProductId);
+                Context.Node.path = StringTable.Text44();
             }
         }
 
         private sealed class AppErrorCountStatus
         {
-            public NodeContext reportState;
+            public NodeContext Context;
             public ClientObjectList<AppErrorEntry> appErrors;
 
             public void SetErrorCountStatus()
             {
-                if (reportState.CustomLabel != null) reportState.Node.displayName = reportState.CustomLabel;
-                reportState.Node.displayName2 = string.Format(StringTable.Text159(), reportState.Node.displayName, appErrors.Count);
-                reportState.Node.path = StringTable.Text44();
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, appErrors.Count);
+                Context.Node.path = StringTable.Text44();
             }
 
             public void LoadErrors()
             {
-                reportState.Node.ResolvedContext().Load(appErrors);
+                Context.Node.ResolvedContext().Load(appErrors);
             }
 
             public void CollectErrors()
             {
                 foreach (AppErrorEntry _appError in appErrors)
                 {
-                    reportState.Node.AddChild(_appError);
+                    Context.Node.AddChild(_appError);
                 }
             }
         }
 
         private sealed class AppErrorStatus
         {
-            public NodeContext reportState;
+            public NodeContext Context;
             public AppErrorEntry appError;
 
             public void SetErrorStatus()
             {
-                reportState.Node.displayName = appError.ErrorDetail;
-                if (reportState.CustomLabel != null) reportState.Node.displayName = reportState.CustomLabel;
-                reportState.Node.displayName2 = string.Format(StringTable.Text159(), appError.TimestampUtc, reportState.Node.displayName);
-                reportState.Node.path = StringTable.Text44();
+                Context.Node.displayName = appError.ErrorDetail;
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = string.Format(StringTable.Text159(), appError.TimestampUtc, Context.Node.displayName);
+                Context.Node.path = StringTable.Text44();
             }
         }
 
@@ -100,62 +100,62 @@ namespace App.About
 
         private sealed class TenantLogLoader
         {
-            public NodeContext reportState;
+            public NodeContext Context;
             public TenantLog tenantLog;
 
             public void LoadTenantLog()
             {
-                reportState.Node.ResolvedContext().Load(tenantLog);
+                Context.Node.ResolvedContext().Load(tenantLog);
             }
 
             public void LoadTenantLogEntries()
             {
                 // The entries of the last day, read now because their count makes the caption.
                 ClientObjectList<TenantLogEntry> _entries = tenantLog.GetEntries(DateTime.UtcNow.AddDays(-1), DateTime.UtcNow, 100);
-                reportState.Node.ResolvedContext().Load(_entries);
-                SharePointHelper.TryExecuteQuery(reportState.Node.ResolvedContext());
+                Context.Node.ResolvedContext().Load(_entries);
+                SharePointHelper.TryExecuteQuery(Context.Node.ResolvedContext());
 
-                reportState.Node.AddChild(_entries, true, string.Format(StringTable.Text159(), reportState.Node.displayName, _entries.Count));
+                Context.Node.AddChild(_entries, true, string.Format(StringTable.Text159(), Context.Node.displayName, _entries.Count));
             }
         }
 
         private sealed class TenantLogEntryCountStatus
         {
-            public NodeContext reportState;
+            public NodeContext Context;
             public ClientObjectList<TenantLogEntry> tenantLogEntries;
 
             public void SetEntryCountStatus()
             {
-                if (reportState.CustomLabel != null) reportState.Node.displayName = reportState.CustomLabel;
-                reportState.Node.displayName2 = string.Format(StringTable.Text159(), reportState.Node.displayName, tenantLogEntries.Count);
-                reportState.Node.path = StringTable.Text44();
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, tenantLogEntries.Count);
+                Context.Node.path = StringTable.Text44();
             }
 
             public void LoadEntries()
             {
-                reportState.Node.ResolvedContext().Load(tenantLogEntries);
+                Context.Node.ResolvedContext().Load(tenantLogEntries);
             }
 
             public void CollectEntries()
             {
                 foreach (TenantLogEntry _entry in tenantLogEntries)
                 {
-                    reportState.Node.AddChild(_entry);
+                    Context.Node.AddChild(_entry);
                 }
             }
         }
 
         private sealed class TenantLogTimestampStatus
         {
-            public NodeContext reportState;
+            public NodeContext Context;
             public TenantLogEntry tenantLogEntry;
 
             public void SetTimestampStatus()
             {
-                reportState.Node.displayName = tenantLogEntry.TimestampUtc.ToString();
-                if (reportState.CustomLabel != null) reportState.Node.displayName = reportState.CustomLabel;
-                reportState.Node.displayName2 = string.Format(StringTable.Text159(), reportState.Node.displayName, tenantLogEntry.Message);
-                reportState.Node.path = StringTable.Text44();
+                Context.Node.displayName = tenantLogEntry.TimestampUtc.ToString();
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, tenantLogEntry.Message);
+                Context.Node.path = StringTable.Text44();
             }
         }
 
@@ -164,45 +164,45 @@ namespace App.About
 
         private sealed class ExternalUsersLoader
         {
-            public NodeContext reportState;
+            public NodeContext Context;
             public Office365Tenant tenant;
 
             public void LoadExternalUsers()
             {
                 // The first page of external users, read now because its count makes the caption.
                 GetExternalUsersResults _results = tenant.GetExternalUsers(0, 50, StringTable.Text44(), SortOrder.Ascending);
-                reportState.Node.ResolvedContext().Load(_results);
-                SharePointHelper.TryExecuteQuery(reportState.Node.ResolvedContext());
+                Context.Node.ResolvedContext().Load(_results);
+                SharePointHelper.TryExecuteQuery(Context.Node.ResolvedContext());
 
-                reportState.Node.AddChild(_results, true, string.Format(StringTable.Text159(), reportState.Node.displayName, _results.TotalUserCount));
+                Context.Node.AddChild(_results, true, string.Format(StringTable.Text159(), Context.Node.displayName, _results.TotalUserCount));
             }
         }
 
         private sealed class ExternalUserEnumerator
         {
-            public NodeContext reportState;
+            public NodeContext Context;
             public GetExternalUsersResults externalUserResults;
 
             public void CollectExternalUsers()
             {
                 foreach (ExternalUser _externalUser in externalUserResults.ExternalUserCollection)
                 {
-                    reportState.Node.AddChild(_externalUser);
+                    Context.Node.AddChild(_externalUser);
                 }
             }
         }
 
         private sealed class ExternalUserStatus
         {
-            public NodeContext reportState;
+            public NodeContext Context;
             public ExternalUser externalUser;
 
             public void SetExternalUserStatus()
             {
-                reportState.Node.displayName = externalUser.DisplayName;
-                if (reportState.CustomLabel != null) reportState.Node.displayName = reportState.CustomLabel;
-                reportState.Node.displayName2 = string.Format(StringTable.Text159(), reportState.Node.displayName, externalUser.InvitedAs);
-                reportState.Node.path = StringTable.Text44();
+                Context.Node.displayName = externalUser.DisplayName;
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, externalUser.InvitedAs);
+                Context.Node.path = StringTable.Text44();
             }
         }
 
@@ -211,148 +211,148 @@ namespace App.About
 
         private sealed class WorkflowDefinitionsLoader
         {
-            public NodeContext reportState;
+            public NodeContext Context;
             public WorkflowDefinitionCollection workflowDefinitions;
 
             public void SetDefinitionCountStatus()
             {
-                if (reportState.CustomLabel != null) reportState.Node.displayName = reportState.CustomLabel;
-                reportState.Node.displayName2 = string.Format(StringTable.Text159(), reportState.Node.displayName, workflowDefinitions.Count);
-                reportState.Node.path = StringTable.Text44();
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, workflowDefinitions.Count);
+                Context.Node.path = StringTable.Text44();
             }
 
             public void LoadDefinitions()
             {
-                reportState.Node.ResolvedContext().Load(workflowDefinitions);
+                Context.Node.ResolvedContext().Load(workflowDefinitions);
             }
 
             public void CollectDefinitions()
             {
                 foreach (WorkflowDefinition _definition in workflowDefinitions)
                 {
-                    reportState.Node.AddChild(_definition);
+                    Context.Node.AddChild(_definition);
                 }
             }
         }
 
         private sealed class WorkflowDefinitionStatus
         {
-            public NodeContext reportState;
+            public NodeContext Context;
             public WorkflowDefinition workflowDefinition;
 
             public void SetDefinitionStatus()
             {
-                reportState.Node.displayName = workflowDefinition.DisplayName;
-                if (reportState.CustomLabel != null) reportState.Node.displayName = reportState.CustomLabel;
-                reportState.Node.displayName2 = string.Format(StringTable.Text159(), reportState.Node.displayName, workflowDefinition.Id);
-                reportState.Node.path = StringTable.Text44();
+                Context.Node.displayName = workflowDefinition.DisplayName;
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, workflowDefinition.Id);
+                Context.Node.path = StringTable.Text44();
             }
 
             public void LoadSubscriptions()
             {
-                ClientContext _ctx = reportState.Node.ResolvedContext();
+                ClientContext _ctx = Context.Node.ResolvedContext();
                 WorkflowSubscriptionCollection _subscriptions = new WorkflowServicesManager(_ctx, _ctx.Web).GetWorkflowSubscriptionService().EnumerateSubscriptionsByDefinition(workflowDefinition.Id);
                 _ctx.Load(_subscriptions);
                 // Subscriptions must be fetched before AddChild reads them.
                 _ctx.ExecuteQuery();
-                reportState.Node.AddChild(_subscriptions, true);
+                Context.Node.AddChild(_subscriptions, true);
             }
         }
 
         private sealed class WorkflowSubscriptionsLoader
         {
-            public NodeContext reportState;
+            public NodeContext Context;
             public WorkflowSubscriptionCollection workflowSubscriptions;
 
             public void SetSubscriptionCountStatus()
             {
-                if (reportState.CustomLabel != null) reportState.Node.displayName = reportState.CustomLabel;
-                reportState.Node.displayName2 = string.Format(StringTable.Text159(), reportState.Node.displayName, workflowSubscriptions.Count);
-                reportState.Node.path = StringTable.Text44();
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, workflowSubscriptions.Count);
+                Context.Node.path = StringTable.Text44();
             }
 
             public void LoadSubscriptionList()
             {
-                reportState.Node.ResolvedContext().Load(workflowSubscriptions);
+                Context.Node.ResolvedContext().Load(workflowSubscriptions);
             }
 
             public void CollectSubscriptions()
             {
                 foreach (WorkflowSubscription _subscription in workflowSubscriptions)
                 {
-                    reportState.Node.AddChild(_subscription);
+                    Context.Node.AddChild(_subscription);
                 }
             }
         }
 
         private sealed class WorkflowSubscriptionStatus
         {
-            public NodeContext reportState;
+            public NodeContext Context;
             public WorkflowSubscription workflowSubscription;
 
             public void SetSubscriptionStatus()
             {
-                reportState.Node.displayName = workflowSubscription.Name;
-                if (reportState.CustomLabel != null) reportState.Node.displayName = reportState.CustomLabel;
-                reportState.Node.displayName2 = string.Format(StringTable.Text159(), reportState.Node.displayName, workflowSubscription.Id);
-                reportState.Node.path = StringTable.Text44();
+                Context.Node.displayName = workflowSubscription.Name;
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, workflowSubscription.Id);
+                Context.Node.path = StringTable.Text44();
             }
 
             public void LoadInstances()
             {
-                ClientContext _ctx = reportState.Node.ResolvedContext();
+                ClientContext _ctx = Context.Node.ResolvedContext();
                 WorkflowInstanceCollection _instances = new WorkflowServicesManager(_ctx, _ctx.Web).GetWorkflowInstanceService().Enumerate(workflowSubscription);
                 _ctx.Load(_instances);
                 // Instances must be fetched before AddChild reads them.
                 _ctx.ExecuteQuery();
-                reportState.Node.AddChild(_instances, true);
+                Context.Node.AddChild(_instances, true);
             }
         }
 
         private sealed class WorkflowInstancesLoader
         {
-            public NodeContext reportState;
+            public NodeContext Context;
             public WorkflowInstanceCollection workflowInstances;
 
             public void SetInstanceCountStatus()
             {
-                if (reportState.CustomLabel != null) reportState.Node.displayName = reportState.CustomLabel;
-                reportState.Node.displayName2 = string.Format(StringTable.Text159(), reportState.Node.displayName, workflowInstances.Count);
-                reportState.Node.path = StringTable.Text44();
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, workflowInstances.Count);
+                Context.Node.path = StringTable.Text44();
             }
 
             public void LoadInstanceList()
             {
-                reportState.Node.ResolvedContext().Load(workflowInstances);
+                Context.Node.ResolvedContext().Load(workflowInstances);
             }
 
             public void CollectInstances()
             {
                 foreach (WorkflowInstance _instance in workflowInstances)
                 {
-                    reportState.Node.AddChild(_instance);
+                    Context.Node.AddChild(_instance);
                 }
             }
         }
 
         private sealed class WorkflowInstanceStatus
         {
-            public NodeContext reportState;
+            public NodeContext Context;
             public WorkflowInstance workflowInstance;
 
             public void SetInstanceStatus()
             {
-                reportState.Node.displayName = workflowInstance.Id.ToString();
-                if (reportState.CustomLabel != null) reportState.Node.displayName = reportState.CustomLabel;
-                reportState.Node.displayName2 = string.Format(StringTable.Text159(), reportState.Node.displayName, workflowInstance.Status);
-                reportState.Node.path = StringTable.Text44();
+                Context.Node.displayName = workflowInstance.Id.ToString();
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, workflowInstance.Status);
+                Context.Node.path = StringTable.Text44();
             }
 
             public void LoadInstanceProperties()
             {
                 foreach (System.Collections.Generic.KeyValuePair<string, object> _property in workflowInstance.Properties)
                 {
-                    reportState.Node.AddChild(_property);
+                    Context.Node.AddChild(_property);
                 }
             }
         }

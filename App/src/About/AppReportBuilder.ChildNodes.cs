@@ -8,10 +8,10 @@ namespace App.About {
     public partial class AppReportBuilder {
         private sealed partial class FieldLinkInfo {
             public void Populate() {
-                Model.Node.displayName = FieldLink.Name;
-                Model.Node.displayName2 = Model.Node.displayName;
-                Model.Node.path = StringTable.Text44();
-                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + string.Format(StringTable.Text160(), FieldLink.Id);
+                Context.Node.displayName = FieldLink.Name;
+                Context.Node.caption = Context.Node.displayName;
+                Context.Node.path = StringTable.Text44();
+                Context.Node.fallbackUrl = Context.Node.Parent.fallbackUrl + string.Format(StringTable.Text160(), FieldLink.Id);
             }
         }
 
@@ -20,34 +20,34 @@ namespace App.About {
         /// user.
         /// </summary>
         private sealed class UsersNode {
-            public NodeContext Owner;
+            public NodeContext Context;
             public UserCollection Users;
 
             public void Populate() {
-                Owner.Node.displayName = StringTable.UsersLabel();
-                // The override replaces only the label. displayName2 below is built from the
+                Context.Node.displayName = StringTable.UsersLabel();
+                // The override replaces only the label. caption below is built from the
                 // overridden name and still carries the count.
-                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
-                Owner.Node.displayName2 = string.Format(StringTable.Text159(), Owner.Node.displayName, Users.Count);
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, Users.Count);
                 // A node with zero users is marked not loaded. The same rule applies to each
                 // collection node below.
-                Owner.Node.isLoaded = Users.Count > 0;
+                Context.Node.isLoaded = Users.Count > 0;
 
                 // When the parent's fallbackUrl equals Text105, a fixed users URL is used instead
                 // of appending the suffix to the parent's URL.
-                if (Owner.ParentNode.fallbackUrl == StringTable.Text105()) {
-                    Owner.Node.fallbackUrl = StringTable.UsersRootUrl();
+                if (Context.ParentNode.fallbackUrl == StringTable.Text105()) {
+                    Context.Node.fallbackUrl = StringTable.UsersRootUrl();
                 }
                 else {
                     // Otherwise the users URL is relative to the parent, for example the parent
                     // URL followed by the users suffix.
-                    Owner.Node.fallbackUrl = Owner.ParentNode.fallbackUrl + StringTable.UsersUrlSuffix();
+                    Context.Node.fallbackUrl = Context.ParentNode.fallbackUrl + StringTable.UsersUrlSuffix();
                 }
             }
 
             public void AddUsers() {
                 foreach (User user in Users) {
-                    Owner.Node.AddChild(user);
+                    Context.Node.AddChild(user);
                 }
             }
         }
@@ -56,24 +56,24 @@ namespace App.About {
         /// Tree node for a group collection; the group's path is relative to the current web.
         /// </summary>
         private sealed class GroupsNode {
-            public NodeContext Owner;
+            public NodeContext Context;
             public GroupCollection Groups;
 
             public void Populate() {
-                Owner.Node.displayName = StringTable.GroupsLabel();
-                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
-                Owner.Node.displayName2 = string.Format(StringTable.Text159(), Owner.Node.displayName, Groups.Count);
+                Context.Node.displayName = StringTable.GroupsLabel();
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, Groups.Count);
                 // The path is built from ServerRelativeWebUrl. The recycle bin below uses
                 // ServerRelativeSiteUrl instead.
-                Owner.Node.path = Owner.Node.ServerRelativeWebUrl() + StringTable.GroupsPathSuffix();
+                Context.Node.path = Context.Node.ServerRelativeWebUrl() + StringTable.GroupsPathSuffix();
                 // This fallbackUrl is a fixed value and does not depend on the parent.
-                Owner.Node.fallbackUrl = StringTable.GroupsUrl();
-                Owner.Node.isLoaded = Groups.Count > 0;
+                Context.Node.fallbackUrl = StringTable.GroupsUrl();
+                Context.Node.isLoaded = Groups.Count > 0;
             }
 
             public void AddGroups() {
                 foreach (Microsoft.SharePoint.Client.Group group in Groups) {
-                    Owner.Node.AddChild(group);
+                    Context.Node.AddChild(group);
                 }
             }
         }
@@ -82,52 +82,52 @@ namespace App.About {
         /// Tree node for the recycle bin, with one child per deleted item.
         /// </summary>
         private sealed class RecycleBinNode {
-            public NodeContext Owner;
+            public NodeContext Context;
             public RecycleBinItemCollection RecycleBinItems;
 
             public void LoadDetails() {
-                Owner.Node.ResolvedContext().Load(RecycleBinItems);
+                Context.Node.ResolvedContext().Load(RecycleBinItems);
             }
 
             public void Populate() {
-                Owner.Node.displayName = StringTable.RecycleBinLabel();
-                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
-                Owner.Node.displayName2 = string.Format(StringTable.Text159(), Owner.Node.displayName, RecycleBinItems.Count);
-                Owner.Node.path = Owner.Node.ServerRelativeSiteUrl + StringTable.RecycleBinPathSuffix();
+                Context.Node.displayName = StringTable.RecycleBinLabel();
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, RecycleBinItems.Count);
+                Context.Node.path = Context.Node.ServerRelativeSiteUrl + StringTable.RecycleBinPathSuffix();
                 // This fallbackUrl is a fixed value and does not depend on the parent.
-                Owner.Node.fallbackUrl = StringTable.RecycleBinUrl();
-                Owner.Node.isLoaded = RecycleBinItems.Count > 0;
+                Context.Node.fallbackUrl = StringTable.RecycleBinUrl();
+                Context.Node.isLoaded = RecycleBinItems.Count > 0;
             }
 
             public void AddRecycleBinItems() {
                 foreach (RecycleBinItem recycleBinItem in RecycleBinItems) {
-                    Owner.Node.AddChild(recycleBinItem);
+                    Context.Node.AddChild(recycleBinItem);
                 }
             }
         }
 
         private sealed class RecycleBinItemNode {
-            public NodeContext Owner;
+            public NodeContext Context;
             public RecycleBinItem RecycleBinItem;
 
             public void Populate() {
-                Owner.Node.displayName = RecycleBinItem.Title;
+                Context.Node.displayName = RecycleBinItem.Title;
                 // An empty or null Title falls back to LeafName. If both are empty, the display
                 // name stays empty.
-                if (string.IsNullOrEmpty(Owner.Node.displayName)) Owner.Node.displayName = RecycleBinItem.LeafName;
-                Owner.Node.displayName2 = Owner.Node.displayName;
-                Owner.Node.path = StringTable.Text44();
+                if (string.IsNullOrEmpty(Context.Node.displayName)) Context.Node.displayName = RecycleBinItem.LeafName;
+                Context.Node.caption = Context.Node.displayName;
+                Context.Node.path = StringTable.Text44();
                 // The child URL is the parent's fallbackUrl with the item Id formatted by Text160
                 // appended. Field links, role definitions and role assignments follow the same
                 // pattern.
-                Owner.Node.fallbackUrl = Owner.ParentNode.fallbackUrl + string.Format(StringTable.Text160(), RecycleBinItem.Id);
+                Context.Node.fallbackUrl = Context.ParentNode.fallbackUrl + string.Format(StringTable.Text160(), RecycleBinItem.Id);
             }
 
             public void AddPeople() {
                 // Both people are added under fixed labels, so each child reads as Author or
                 // DeletedBy and not as its own name.
-                Owner.Node.AddChild(RecycleBinItem.Author, StringTable.AuthorLabel());
-                Owner.Node.AddChild(RecycleBinItem.DeletedBy, StringTable.DeletedByLabel());
+                Context.Node.AddChild(RecycleBinItem.Author, StringTable.AuthorLabel());
+                Context.Node.AddChild(RecycleBinItem.DeletedBy, StringTable.DeletedByLabel());
             }
         }
 
@@ -135,19 +135,19 @@ namespace App.About {
         /// Tree node listing the web part definitions of a page.
         /// </summary>
         private sealed class WebPartsNode {
-            public NodeContext Owner;
+            public NodeContext Context;
             public Microsoft.SharePoint.Client.WebParts.WebPartDefinitionCollection WebParts;
 
             public void LoadDetails() {
-                Owner.Node.ResolvedContext().Load(WebParts);
+                Context.Node.ResolvedContext().Load(WebParts);
             }
 
             public void Populate() {
-                Owner.Node.displayName = StringTable.WebPartsLabel();
-                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
-                Owner.Node.displayName2 = string.Format(StringTable.Text159(), Owner.Node.displayName, WebParts.Count);
-                Owner.Node.path = StringTable.Text44();
-                Owner.Node.isLoaded = WebParts.Count > 0;
+                Context.Node.displayName = StringTable.WebPartsLabel();
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, WebParts.Count);
+                Context.Node.path = StringTable.Text44();
+                Context.Node.isLoaded = WebParts.Count > 0;
             }
 
             public void AddWebParts() {
@@ -158,7 +158,7 @@ namespace App.About {
                     // get distinct labels, for example two untitled parts that differ only by Id.
                     title += string.Format(StringTable.IdSuffixFormat(), item.Id);
 
-                    var node = Owner.Node.AddChild(item.WebPart, true, title);
+                    var node = Context.Node.AddChild(item.WebPart, true, title);
                     // The definition Id goes on the child node's Tag, so the node can be matched
                     // back to its definition.
                     node.Tag = item.Id;
@@ -167,15 +167,15 @@ namespace App.About {
         }
 
         private sealed class WebPartDefinitionNode {
-            public NodeContext Owner;
+            public NodeContext Context;
             public Microsoft.SharePoint.Client.WebParts.WebPartDefinition WebPartDefinition;
 
             public void Populate() {
                 // The definition node is labelled by its Id in GuidFormat, not by the web part
                 // title. The title appears on the child added in AddWebPart.
-                Owner.Node.displayName = WebPartDefinition.Id.ToString(StringTable.GuidFormat());
-                Owner.Node.displayName2 = Owner.Node.displayName;
-                Owner.Node.path = StringTable.Text44();
+                Context.Node.displayName = WebPartDefinition.Id.ToString(StringTable.GuidFormat());
+                Context.Node.caption = Context.Node.displayName;
+                Context.Node.path = StringTable.Text44();
             }
 
             public void AddWebPart() {
@@ -183,7 +183,7 @@ namespace App.About {
                 if (string.IsNullOrEmpty(title)) title = StringTable.Text158();
                 title += string.Format(StringTable.IdSuffixFormat(), WebPartDefinition.Id);
 
-                Owner.Node.AddChild(WebPartDefinition.WebPart, true, title);
+                Context.Node.AddChild(WebPartDefinition.WebPart, true, title);
             }
 
             /// <summary>
@@ -191,26 +191,26 @@ namespace App.About {
             /// query. AddWebPart reads WebPart.Title, so this load and that query must come first.
             /// </summary>
             public void LoadWebPartDefinition() {
-                Owner.Node.ResolvedContext().Load(WebPartDefinition);
+                Context.Node.ResolvedContext().Load(WebPartDefinition);
 
                 // The second Load adds the WebPart to the request; the first Load alone does not
                 // include it.
-                Owner.Node.ResolvedContext().Load(WebPartDefinition, t => t.WebPart);
+                Context.Node.ResolvedContext().Load(WebPartDefinition, t => t.WebPart);
             }
         }
 
         private sealed class WebPartNode {
-            public NodeContext Owner;
+            public NodeContext Context;
             public Microsoft.SharePoint.Client.WebParts.WebPart WebPart;
 
             public void Populate() {
-                Owner.Node.displayName = WebPart.Title;
+                Context.Node.displayName = WebPart.Title;
                 // The placeholder text is used only for an empty title. CustomLabel below is
                 // applied after it and replaces both.
-                if (string.IsNullOrEmpty(Owner.Node.displayName)) Owner.Node.displayName = StringTable.Text158();
-                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
-                Owner.Node.displayName2 = Owner.Node.displayName;
-                Owner.Node.path = StringTable.Text44();
+                if (string.IsNullOrEmpty(Context.Node.displayName)) Context.Node.displayName = StringTable.Text158();
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = Context.Node.displayName;
+                Context.Node.path = StringTable.Text44();
             }
         }
 
@@ -219,110 +219,110 @@ namespace App.About {
         /// tabular display.
         /// </summary>
         private sealed class PropertyValuesNode {
-            public NodeContext Owner;
+            public NodeContext Context;
             public PropertyValues PropertyValues;
 
             public void PopulateProperties() {
-                Owner.Node.displayName = StringTable.PropertiesLabel();
-                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
-                Owner.Node.displayName2 = string.Format(StringTable.Text159(), Owner.Node.displayName, PropertyValues.FieldValues.Count);
-                Owner.Node.path = StringTable.Text44();
+                Context.Node.displayName = StringTable.PropertiesLabel();
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, PropertyValues.FieldValues.Count);
+                Context.Node.path = StringTable.Text44();
                 // A Web's property bag gets a different URL suffix from the property bag of any
                 // other object.
-                if (Owner.Node.Parent.SharePointObject() is Microsoft.SharePoint.Client.Web) {
-                    Owner.Node.fallbackUrl = Owner.ParentNode.fallbackUrl + StringTable.WebPropertiesUrlSuffix();
+                if (Context.Node.Parent.SharePointObject() is Microsoft.SharePoint.Client.Web) {
+                    Context.Node.fallbackUrl = Context.ParentNode.fallbackUrl + StringTable.WebPropertiesUrlSuffix();
                 }
                 else {
-                    Owner.Node.fallbackUrl = Owner.ParentNode.fallbackUrl + StringTable.PropertiesUrlSuffix();
+                    Context.Node.fallbackUrl = Context.ParentNode.fallbackUrl + StringTable.PropertiesUrlSuffix();
                 }
 
                 // A fresh table replaces any earlier one each time this runs, with one row per
                 // property bag entry. It is empty when there are no entries.
-                Owner.Node.primaryTable = new System.Data.DataTable();
-                Owner.Node.primaryTable.Columns.Add(StringTable.Text153());
-                Owner.Node.primaryTable.Columns.Add(StringTable.Text154());
+                Context.Node.primaryTable = new System.Data.DataTable();
+                Context.Node.primaryTable.Columns.Add(StringTable.Text153());
+                Context.Node.primaryTable.Columns.Add(StringTable.Text154());
 
                 foreach (var item in PropertyValues.FieldValues) {
-                    var row = Owner.Node.primaryTable.NewRow();
+                    var row = Context.Node.primaryTable.NewRow();
                     // The row is added to the table before its cells are filled; the values
                     // written afterwards still end up in that added row.
-                    Owner.Node.primaryTable.Rows.Add(row);
+                    Context.Node.primaryTable.Rows.Add(row);
                     row[StringTable.Text153()] = item.Key;
                     row[StringTable.Text154()] = item.Value;
                 }
 
                 // Only the default view is sorted by key; the Rows collection keeps the order of
                 // FieldValues.
-                Owner.Node.primaryTable.DefaultView.Sort = StringTable.Text153();
+                Context.Node.primaryTable.DefaultView.Sort = StringTable.Text153();
             }
 
             public void AddProperties() {
                 foreach (var item in PropertyValues.FieldValues) {
-                    Owner.Node.AddChild(item, true);
+                    Context.Node.AddChild(item, true);
                 }
             }
         }
 
         private sealed class PropertyValueNode {
-            public NodeContext Owner;
+            public NodeContext Context;
             public KeyValuePair<string, object> Property;
 
             public void Populate() {
-                Owner.Node.displayName = Property.Key;
-                Owner.Node.displayName2 = Owner.Node.displayName;
-                Owner.Node.path = StringTable.Text44();
+                Context.Node.displayName = Property.Key;
+                Context.Node.caption = Context.Node.displayName;
+                Context.Node.path = StringTable.Text44();
             }
         }
 
         private sealed class RoleAssignmentsNode {
-            public NodeContext Owner;
+            public NodeContext Context;
             public RoleAssignmentCollection RoleAssignments;
 
             public void AddAssignments() {
                 foreach (var item in RoleAssignments) {
-                    Owner.Node.AddChild(item);
+                    Context.Node.AddChild(item);
                 }
             }
         }
 
         private sealed class RoleDefinitionsNode {
-            public NodeContext Owner;
+            public NodeContext Context;
             public RoleDefinitionCollection RoleDefinitions;
 
             public void AddDefinitions() {
                 foreach (var item in RoleDefinitions) {
-                    Owner.Node.AddChild(item);
+                    Context.Node.AddChild(item);
                 }
             }
         }
 
         private sealed class RoleDefinitionNode {
-            public NodeContext Owner;
+            public NodeContext Context;
             public RoleDefinition RoleDefinition;
 
             public void Populate() {
-                Owner.Node.displayName = RoleDefinition.Name;
-                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
-                Owner.Node.displayName2 = Owner.Node.displayName;
-                Owner.Node.path = StringTable.Text44();
-                Owner.Node.fallbackUrl = Owner.ParentNode.fallbackUrl + string.Format(StringTable.Text160(), RoleDefinition.Id);
+                Context.Node.displayName = RoleDefinition.Name;
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = Context.Node.displayName;
+                Context.Node.path = StringTable.Text44();
+                Context.Node.fallbackUrl = Context.ParentNode.fallbackUrl + string.Format(StringTable.Text160(), RoleDefinition.Id);
             }
         }
 
         private sealed class RoleAssignmentNode {
-            public NodeContext Owner;
+            public NodeContext Context;
             public RoleAssignment RoleAssignment;
 
             public void Populate() {
                 // Precondition: Member.Title has been loaded through LoadMemberTitle and the query
                 // has run.
-                Owner.Node.displayName = RoleAssignment.Member.Title;
-                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
-                Owner.Node.displayName2 = Owner.Node.displayName;
-                Owner.Node.path = StringTable.Text44();
+                Context.Node.displayName = RoleAssignment.Member.Title;
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = Context.Node.displayName;
+                Context.Node.path = StringTable.Text44();
                 // PrincipalId is used here rather than the assignment itself, so the URL
                 // identifies the member.
-                Owner.Node.fallbackUrl = Owner.ParentNode.fallbackUrl + string.Format(StringTable.Text160(), RoleAssignment.PrincipalId);
+                Context.Node.fallbackUrl = Context.ParentNode.fallbackUrl + string.Format(StringTable.Text160(), RoleAssignment.PrincipalId);
             }
 
             /// <summary>
@@ -330,19 +330,19 @@ namespace App.About {
             /// query run before Populate.
             /// </summary>
             public void LoadMemberTitle() {
-                Owner.Node.ResolvedContext().Load(RoleAssignment);
-                Owner.Node.ResolvedContext().Load(RoleAssignment, t => t.Member.Title);
+                Context.Node.ResolvedContext().Load(RoleAssignment);
+                Context.Node.ResolvedContext().Load(RoleAssignment, t => t.Member.Title);
             }
 
             public void AddBindings() {
                 // Bindings are added before the member, so they appear first under the assignment.
-                Owner.Node.AddChild(RoleAssignment.RoleDefinitionBindings);
-                Owner.Node.AddChild(RoleAssignment.Member);
+                Context.Node.AddChild(RoleAssignment.RoleDefinitionBindings);
+                Context.Node.AddChild(RoleAssignment.Member);
             }
         }
 
         private sealed class PrincipalNode {
-            public NodeContext Owner;
+            public NodeContext Context;
             public Principal Principal;
 
             public void Populate() {
@@ -350,32 +350,32 @@ namespace App.About {
                 // through default, gets Text122.
                 switch (Principal.PrincipalType) {
                     case Microsoft.SharePoint.Client.Utilities.PrincipalType.User:
-                        Owner.Node.status = StringTable.Text122();
+                        Context.Node.status = StringTable.Text122();
                         break;
                     case Microsoft.SharePoint.Client.Utilities.PrincipalType.DistributionList:
                     case Microsoft.SharePoint.Client.Utilities.PrincipalType.SecurityGroup:
                     case Microsoft.SharePoint.Client.Utilities.PrincipalType.SharePointGroup:
-                        Owner.Node.status = StringTable.Text124();
+                        Context.Node.status = StringTable.Text124();
                         break;
                     default:
-                        Owner.Node.status = StringTable.Text122();
+                        Context.Node.status = StringTable.Text122();
                         break;
                 }
 
-                Owner.Node.displayName = Principal.LoginName;
-                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
-                Owner.Node.displayName2 = Owner.Node.displayName;
-                Owner.Node.path = StringTable.Text44();
+                Context.Node.displayName = Principal.LoginName;
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = Context.Node.displayName;
+                Context.Node.path = StringTable.Text44();
             }
         }
 
         private sealed class RoleDefinitionBindingsNode {
-            public NodeContext Owner;
+            public NodeContext Context;
             public RoleDefinitionBindingCollection RoleDefinitionBindings;
 
             public void AddDefinitions() {
                 foreach (var item in RoleDefinitionBindings) {
-                    Owner.Node.AddChild(item);
+                    Context.Node.AddChild(item);
                 }
             }
         }
@@ -384,125 +384,125 @@ namespace App.About {
         /// Versions node of a file. It expects its parent node to hold a File.
         /// </summary>
         private sealed class FileVersionsNode {
-            public NodeContext Owner;
+            public NodeContext Context;
             public FileVersionCollection FileVersions;
 
             public void Populate() {
-                Owner.Node.displayName = StringTable.VersionsLabel();
-                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
-                Owner.Node.displayName2 = string.Format(StringTable.Text159(), Owner.Node.displayName, FileVersions.Count);
+                Context.Node.displayName = StringTable.VersionsLabel();
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, FileVersions.Count);
                 // Any exception here leaves path with whatever value it already had, and the rest
                 // of Populate still runs. That happens when the parent object is not a File (the
                 // `as` cast yields null), or when its ListItemAllFields, ParentList.Id or Id can't
                 // be read.
                 try {
-                    var item = (Owner.Node.Parent.SharePointObject() as File).ListItemAllFields;
-                    Owner.Node.path = string.Format(StringTable.VersionsPathFormat(), item.ParentList.Id, item.Id);
+                    var item = (Context.Node.Parent.SharePointObject() as File).ListItemAllFields;
+                    Context.Node.path = string.Format(StringTable.VersionsPathFormat(), item.ParentList.Id, item.Id);
                 }
                 catch { }
                 // This runs whether or not the path lookup above succeeded, so fallbackUrl is
                 // always set.
-                Owner.Node.fallbackUrl = Owner.ParentNode.fallbackUrl + StringTable.VersionsUrlSuffix();
-                Owner.Node.isLoaded = FileVersions.Count > 0;
+                Context.Node.fallbackUrl = Context.ParentNode.fallbackUrl + StringTable.VersionsUrlSuffix();
+                Context.Node.isLoaded = FileVersions.Count > 0;
             }
 
             public void AddFileVersions() {
                 foreach (var item in FileVersions) {
-                    Owner.Node.AddChild(item);
+                    Context.Node.AddChild(item);
                 }
             }
         }
 
         private sealed class FileVersionNode {
-            public NodeContext Owner;
+            public NodeContext Context;
             public FileVersion FileVersion;
 
             public void Populate() {
-                Owner.Node.displayName = FileVersion.VersionLabel;
-                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
-                Owner.Node.displayName2 = Owner.Node.displayName;
-                Owner.Node.path = StringTable.Text44();
+                Context.Node.displayName = FileVersion.VersionLabel;
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = Context.Node.displayName;
+                Context.Node.path = StringTable.Text44();
                 // A version URL uses its own format (VersionIdFormat) rather than Text160.
-                Owner.Node.fallbackUrl = Owner.ParentNode.fallbackUrl + string.Format(StringTable.VersionIdFormat(), FileVersion.ID);
+                Context.Node.fallbackUrl = Context.ParentNode.fallbackUrl + string.Format(StringTable.VersionIdFormat(), FileVersion.ID);
             }
 
             public void AddCreator() {
-                Owner.Node.AddChild(FileVersion.CreatedBy, StringTable.AuthorLabel());
+                Context.Node.AddChild(FileVersion.CreatedBy, StringTable.AuthorLabel());
             }
         }
 
         private sealed class AttachmentsNode {
-            public NodeContext Owner;
+            public NodeContext Context;
             public AttachmentCollection Attachments;
 
             public void Populate() {
-                Owner.Node.displayName = StringTable.AttachmentsLabel();
-                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
-                Owner.Node.displayName2 = string.Format(StringTable.Text159(), Owner.Node.displayName, Attachments.Count);
-                Owner.Node.path = StringTable.Text44();
-                Owner.Node.fallbackUrl = Owner.ParentNode.fallbackUrl + StringTable.AttachmentsUrlSuffix();
-                Owner.Node.isLoaded = Attachments.Count > 0;
+                Context.Node.displayName = StringTable.AttachmentsLabel();
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, Attachments.Count);
+                Context.Node.path = StringTable.Text44();
+                Context.Node.fallbackUrl = Context.ParentNode.fallbackUrl + StringTable.AttachmentsUrlSuffix();
+                Context.Node.isLoaded = Attachments.Count > 0;
             }
 
             public void AddAttachments() {
                 foreach (Attachment item in Attachments) {
-                    Owner.Node.AddChild(item);
+                    Context.Node.AddChild(item);
                 }
             }
         }
 
         private sealed class AttachmentNode {
-            public NodeContext Owner;
+            public NodeContext Context;
             public Microsoft.SharePoint.Client.Attachment Attachment;
 
             public void Populate() {
-                Owner.Node.displayName = Attachment.FileName;
-                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
-                Owner.Node.displayName2 = Owner.Node.displayName;
+                Context.Node.displayName = Attachment.FileName;
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = Context.Node.displayName;
                 // The path is an absolute URL made of scheme and host followed by the
                 // server-relative attachment URL. fallbackUrl below formats the same
                 // server-relative URL.
-                Owner.Node.path = Owner.Node.SchemeAndHost + Attachment.ServerRelativeUrl;
-                Owner.Node.fallbackUrl = string.Format(StringTable.FileUrlFormat(), Attachment.ServerRelativeUrl);
+                Context.Node.path = Context.Node.SchemeAndHost + Attachment.ServerRelativeUrl;
+                Context.Node.fallbackUrl = string.Format(StringTable.FileUrlFormat(), Attachment.ServerRelativeUrl);
             }
         }
 
         private sealed class EventReceiversNode {
-            public NodeContext Owner;
+            public NodeContext Context;
             public EventReceiverDefinitionCollection EventReceivers;
 
             public void Populate() {
-                Owner.Node.displayName = StringTable.EventReceiversLabel();
-                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
-                Owner.Node.displayName2 = string.Format(StringTable.Text159(), Owner.Node.displayName, EventReceivers.Count);
-                Owner.Node.path = StringTable.Text44();
-                Owner.Node.fallbackUrl = Owner.ParentNode.fallbackUrl + StringTable.EventReceiversUrlSuffix();
-                Owner.Node.isLoaded = EventReceivers.Count > 0;
+                Context.Node.displayName = StringTable.EventReceiversLabel();
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, EventReceivers.Count);
+                Context.Node.path = StringTable.Text44();
+                Context.Node.fallbackUrl = Context.ParentNode.fallbackUrl + StringTable.EventReceiversUrlSuffix();
+                Context.Node.isLoaded = EventReceivers.Count > 0;
             }
 
             public void AddEventReceivers() {
                 foreach (EventReceiverDefinition item in EventReceivers) {
-                    Owner.Node.AddChild(item);
+                    Context.Node.AddChild(item);
                 }
             }
         }
 
         private sealed class FormsNode {
-            public NodeContext Owner;
+            public NodeContext Context;
             public FormCollection Forms;
 
             public void Populate() {
-                Owner.Node.displayName = StringTable.FormsLabel();
-                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
-                Owner.Node.displayName2 = string.Format(StringTable.Text159(), Owner.Node.displayName, Forms.Count);
-                Owner.Node.path = StringTable.Text44();
-                Owner.Node.fallbackUrl = Owner.ParentNode.fallbackUrl + StringTable.FormsUrlSuffix();
-                Owner.Node.isLoaded = Forms.Count > 0;
+                Context.Node.displayName = StringTable.FormsLabel();
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, Forms.Count);
+                Context.Node.path = StringTable.Text44();
+                Context.Node.fallbackUrl = Context.ParentNode.fallbackUrl + StringTable.FormsUrlSuffix();
+                Context.Node.isLoaded = Forms.Count > 0;
             }
 
             public void AddForms() {
                 foreach (Form item in Forms) {
-                    Owner.Node.AddChild(item);
+                    Context.Node.AddChild(item);
                 }
             }
         }
@@ -511,37 +511,37 @@ namespace App.About {
         /// Adds the time zone children of regional settings; it sets no label or URL of its own.
         /// </summary>
         private sealed class RegionalSettingsNode {
-            public NodeContext Owner;
+            public NodeContext Context;
             public RegionalSettings RegionalSettings;
 
             public void Populate() {
                 // The current time zone is added with an explicit label, and the full time zone
                 // list is added after it as a separate child.
-                Owner.Node.AddChild(RegionalSettings.TimeZone, StringTable.TimeZoneLabel());
-                Owner.Node.AddChild(RegionalSettings.TimeZones);
+                Context.Node.AddChild(RegionalSettings.TimeZone, StringTable.TimeZoneLabel());
+                Context.Node.AddChild(RegionalSettings.TimeZones);
             }
         }
 
         private sealed class TimeZonesNode {
-            public NodeContext Owner;
+            public NodeContext Context;
             public Microsoft.SharePoint.Client.TimeZoneCollection TimeZones;
 
             public void LoadDetails() {
-                Owner.Node.ResolvedContext().Load(TimeZones);
+                Context.Node.ResolvedContext().Load(TimeZones);
             }
 
             public void Populate() {
-                Owner.Node.displayName = StringTable.TimeZonesLabel();
-                if (Owner.CustomLabel != null) Owner.Node.displayName = Owner.CustomLabel;
-                Owner.Node.displayName2 = string.Format(StringTable.Text159(), Owner.Node.displayName, TimeZones.Count);
-                Owner.Node.path = StringTable.Text44();
-                Owner.Node.fallbackUrl = Owner.ParentNode.fallbackUrl + StringTable.TimeZonesUrlSuffix();
-                Owner.Node.isLoaded = TimeZones.Count > 0;
+                Context.Node.displayName = StringTable.TimeZonesLabel();
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, TimeZones.Count);
+                Context.Node.path = StringTable.Text44();
+                Context.Node.fallbackUrl = Context.ParentNode.fallbackUrl + StringTable.TimeZonesUrlSuffix();
+                Context.Node.isLoaded = TimeZones.Count > 0;
             }
 
             public void AddTimeZones() {
                 foreach (Microsoft.SharePoint.Client.TimeZone item in TimeZones) {
-                    Owner.Node.AddChild(item, true);
+                    Context.Node.AddChild(item, true);
                 }
             }
         }
@@ -553,7 +553,7 @@ namespace App.About {
             public void Populate() {
                 Context.Node.displayName = TimeZone.Description;
                 if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
-                Context.Node.displayName2 = Context.Node.displayName;
+                Context.Node.caption = Context.Node.displayName;
                 Context.Node.path = StringTable.Text44();
             }
         }

@@ -65,21 +65,21 @@ namespace App.About
             status = StringTable.Text44();
             displayName = title ?? StringTable.Text44();
             // A name from the caller wins over the type name, and null keeps the type name.
-            // displayName2 copies the label as it stands here; branches that change the label set
+            // caption copies the label as it stands here; branches that change the label set
             // it again themselves.
             if (name != null) displayName = name;
-            displayName2 = displayName;
+            caption = displayName;
             path = StringTable.Text44();
             primaryUrl = StringTable.Text44();
             fallbackUrl = StringTable.Text44();
             loadedValue = null;
             // Default handler set. Each branch reassigns only the handlers it names, and the rest
             // stay as set here. A View node, for example, keeps ProcessSourceObject,
-            // SortChildrenByKind and BuildTitleTable.
+            // SortChildrenByCaption and BuildCaptionTable.
             OnExecuting = ProcessSourceObject;
             OnInitializing = NoOpStep1;
-            OnCleaning = SortChildrenByKind;
-            OnLoaded = BuildTitleTable;
+            OnCleaning = SortChildrenByCaption;
+            OnLoaded = BuildCaptionTable;
             OnFailure = NoOpStep2;
 
             // The order of these tests matters because the first match wins. User and Group derive
@@ -88,22 +88,22 @@ namespace App.About
             if (sharePointObject is Site)
             {
                 SiteLoadQuery siteQuery = new SiteLoadQuery();
-                siteQuery.Session = nodeContext;
+                siteQuery.Context = nodeContext;
                 siteQuery.Site = (Site)sharePointObject;
                 status = StringTable.Text110();
                 OnAdding = NoOpStep3;
                 OnFailure = siteQuery.ApplySiteUrlLabels;
                 OnExecuting = siteQuery.LoadSiteUsageProperties;
                 OnLoading = siteQuery.LoadSiteRelatedObjects;
-                // NoOp replaces the default SortChildrenByKind cleanup, so a site's children are
-                // not passed through the kind sort. Web, List, File, navigation and several tenant
+                // NoOp replaces the default SortChildrenByCaption cleanup, so a site's children are
+                // not passed through the caption sort. Web, List, File, navigation and several tenant
                 // branches do the same.
                 OnCleaning = NoOp;
             }
             else if (sharePointObject is Web)
             {
                 WebLoadQuery webQuery = new WebLoadQuery();
-                webQuery.Session = nodeContext;
+                webQuery.Context = nodeContext;
                 webQuery.Web = (Web)sharePointObject;
                 status = StringTable.Text111();
                 OnAdding = webQuery.UpdateWeb;
@@ -115,7 +115,7 @@ namespace App.About
             else if (sharePointObject is List)
             {
                 ListSnapshotJob listJob = new ListSnapshotJob();
-                listJob.Session = nodeContext;
+                listJob.Context = nodeContext;
                 // This fixed label replaces the type-name title. The Site and Web branches above
                 // keep the type name instead.
                 title = StringTable.Text112();
@@ -131,7 +131,7 @@ namespace App.About
             else if (sharePointObject is View)
             {
                 ViewSnapshotJob viewJob = new ViewSnapshotJob();
-                viewJob.Session = nodeContext;
+                viewJob.Context = nodeContext;
                 title = StringTable.Text114();
                 viewJob.View = (View)sharePointObject;
                 status = StringTable.Text115();
@@ -210,7 +210,7 @@ namespace App.About
                 status = StringTable.Text126();
                 OnAdding = listItemLoader.Commit;
                 OnFailure = listItemLoader.FillFromListItem;
-                OnExecuting = listItemLoader.LoadPermissionFlags;
+                OnExecuting = listItemLoader.LoadItemProperties;
                 OnLoading = listItemLoader.LoadAttachmentsAndRoles;
             }
             else if (sharePointObject is File)
@@ -235,8 +235,8 @@ namespace App.About
                 OnFailure = folderLoader.FillFromFolder;
                 OnLoading = folderLoader.LoadChildren;
                 OnExecuting = folderLoader.LoadCounts;
-                // Folders use SortChildrenByTitle instead of the default kind sort, and
-                // LoadFolderContents replaces BuildTitleTable.
+                // Folders use SortChildrenByTitle instead of the default caption sort, and
+                // LoadFolderContents replaces BuildCaptionTable.
                 OnCleaning = SortChildrenByTitle;
                 OnLoaded = LoadFolderContents;
             }
@@ -244,10 +244,10 @@ namespace App.About
             {
                 WebCollectionLoader webCollectionLoader = new WebCollectionLoader();
                 webCollectionLoader.Context = nodeContext;
-                webCollectionLoader.Web = (WebCollection)sharePointObject;
+                webCollectionLoader.Webs = (WebCollection)sharePointObject;
                 status = StringTable.Text130();
                 // This fixed label overwrites any name passed in, because the name was applied
-                // before the branch ran and is not applied again here. displayName2 keeps the
+                // before the branch ran and is not applied again here. caption keeps the
                 // value copied before the branch.
                 displayName = StringTable.Text131();
                 OnAdding = NoOpStep4;
@@ -258,7 +258,7 @@ namespace App.About
             else if (sharePointObject is ListCollection)
             {
                 ListsInfoUpdater listsUpdater = new ListsInfoUpdater();
-                listsUpdater.Model = nodeContext;
+                listsUpdater.Context = nodeContext;
                 listsUpdater.Lists = (ListCollection)sharePointObject;
                 status = StringTable.Text132();
                 // As with web collections, this label overwrites a passed name.
@@ -272,7 +272,7 @@ namespace App.About
             else if (sharePointObject is ViewCollection)
             {
                 ViewsInfoUpdater viewsUpdater = new ViewsInfoUpdater();
-                viewsUpdater.Model = nodeContext;
+                viewsUpdater.Context = nodeContext;
                 viewsUpdater.Views = (ViewCollection)sharePointObject;
                 status = StringTable.Text134();
                 OnAdding = NoOpStep6;
@@ -283,7 +283,7 @@ namespace App.About
             else if (sharePointObject is FieldCollection)
             {
                 FieldsInfoUpdater fieldsUpdater = new FieldsInfoUpdater();
-                fieldsUpdater.Model = nodeContext;
+                fieldsUpdater.Context = nodeContext;
                 fieldsUpdater.Fields = (FieldCollection)sharePointObject;
                 status = StringTable.Text135();
                 OnAdding = NoOpStep7;
@@ -295,7 +295,7 @@ namespace App.About
             else if (sharePointObject is ContentTypeCollection)
             {
                 ContentTypesInfoUpdater contentTypesUpdater = new ContentTypesInfoUpdater();
-                contentTypesUpdater.Model = nodeContext;
+                contentTypesUpdater.Context = nodeContext;
                 contentTypesUpdater.ContentTypes = (ContentTypeCollection)sharePointObject;
                 OnAdding = NoOpStep8;
                 status = StringTable.Text136();
@@ -307,7 +307,7 @@ namespace App.About
             else if (sharePointObject is FeatureCollection)
             {
                 FeaturesInfoUpdater featuresUpdater = new FeaturesInfoUpdater();
-                featuresUpdater.Model = nodeContext;
+                featuresUpdater.Context = nodeContext;
                 featuresUpdater.Features = (FeatureCollection)sharePointObject;
                 status = StringTable.Text137();
                 OnAdding = NoOpStep9;
@@ -318,7 +318,7 @@ namespace App.About
             else if (sharePointObject is FolderCollection)
             {
                 FoldersInfoUpdater foldersUpdater = new FoldersInfoUpdater();
-                foldersUpdater.Model = nodeContext;
+                foldersUpdater.Context = nodeContext;
                 foldersUpdater.Folders = (FolderCollection)sharePointObject;
                 status = StringTable.Text138();
                 OnAdding = NoOpStep10;
@@ -328,7 +328,7 @@ namespace App.About
             else if (sharePointObject is FileCollection)
             {
                 FilesInfoUpdater filesUpdater = new FilesInfoUpdater();
-                filesUpdater.Model = nodeContext;
+                filesUpdater.Context = nodeContext;
                 filesUpdater.Files = (FileCollection)sharePointObject;
                 status = StringTable.Text139();
                 OnAdding = NoOpStep11;
@@ -338,7 +338,7 @@ namespace App.About
             else if (sharePointObject is UserCustomActionCollection)
             {
                 UserCustomActionsInfoUpdater customActionsUpdater = new UserCustomActionsInfoUpdater();
-                customActionsUpdater.Model = nodeContext;
+                customActionsUpdater.Context = nodeContext;
                 customActionsUpdater.UserCustomActions = (UserCustomActionCollection)sharePointObject;
                 status = StringTable.Text140();
                 OnAdding = NoOpStep12;
@@ -349,7 +349,7 @@ namespace App.About
             else if (sharePointObject is UserCustomAction)
             {
                 UserCustomActionInfoUpdater customActionUpdater = new UserCustomActionInfoUpdater();
-                customActionUpdater.Model = nodeContext;
+                customActionUpdater.Context = nodeContext;
                 customActionUpdater.CustomAction = (UserCustomAction)sharePointObject;
                 status = StringTable.Text141();
                 OnAdding = NoOpStep13;
@@ -358,7 +358,7 @@ namespace App.About
             else if (sharePointObject is ListTemplateCollection)
             {
                 ListTemplatesInfoUpdater listTemplatesUpdater = new ListTemplatesInfoUpdater();
-                listTemplatesUpdater.Model = nodeContext;
+                listTemplatesUpdater.Context = nodeContext;
                 listTemplatesUpdater.ListTemplates = (ListTemplateCollection)sharePointObject;
                 status = StringTable.Text142();
                 OnAdding = NoOpStep14;
@@ -369,7 +369,7 @@ namespace App.About
             else if (sharePointObject is ListTemplate)
             {
                 ListTemplateInfoUpdater listTemplateUpdater = new ListTemplateInfoUpdater();
-                listTemplateUpdater.Model = nodeContext;
+                listTemplateUpdater.Context = nodeContext;
                 listTemplateUpdater.Template = (ListTemplate)sharePointObject;
                 status = StringTable.Text141();
                 OnAdding = NoOpStep15;
@@ -379,7 +379,7 @@ namespace App.About
             else if (sharePointObject is Navigation)
             {
                 NavigationInfoUpdater navigationUpdater = new NavigationInfoUpdater();
-                navigationUpdater.Model = nodeContext;
+                navigationUpdater.Context = nodeContext;
                 navigationUpdater.Navigation = (Navigation)sharePointObject;
                 status = StringTable.Text143();
                 OnAdding = NoOpStep16;
@@ -392,7 +392,7 @@ namespace App.About
             else if (sharePointObject is NavigationNodeCollection)
             {
                 NavigationNodesInfoUpdater navigationNodesUpdater = new NavigationNodesInfoUpdater();
-                navigationNodesUpdater.Model = nodeContext;
+                navigationNodesUpdater.Context = nodeContext;
                 navigationNodesUpdater.NavigationNodes = (NavigationNodeCollection)sharePointObject;
                 status = StringTable.Text141();
                 OnAdding = NoOpStep17;
@@ -404,7 +404,7 @@ namespace App.About
             else if (sharePointObject is NavigationNode)
             {
                 NavigationNodeInfoUpdater navigationNodeUpdater = new NavigationNodeInfoUpdater();
-                navigationNodeUpdater.Model = nodeContext;
+                navigationNodeUpdater.Context = nodeContext;
                 navigationNodeUpdater.Node = (NavigationNode)sharePointObject;
                 status = StringTable.Text141();
                 OnAdding = NoOpStep18;
@@ -416,7 +416,7 @@ namespace App.About
             else if (sharePointObject is Workflow.WorkflowAssociationCollection)
             {
                 WorkflowAssociationsInfoUpdater associationsUpdater = new WorkflowAssociationsInfoUpdater();
-                associationsUpdater.Model = nodeContext;
+                associationsUpdater.Context = nodeContext;
                 associationsUpdater.WorkflowAssociations = (Workflow.WorkflowAssociationCollection)sharePointObject;
                 status = StringTable.Text144();
                 OnAdding = NoOpStep19;
@@ -427,7 +427,7 @@ namespace App.About
             else if (sharePointObject is Workflow.WorkflowAssociation)
             {
                 WorkflowAssociationInfoUpdater associationUpdater = new WorkflowAssociationInfoUpdater();
-                associationUpdater.Model = nodeContext;
+                associationUpdater.Context = nodeContext;
                 associationUpdater.WorkflowAssociation = (Workflow.WorkflowAssociation)sharePointObject;
                 status = StringTable.Text141();
                 OnAdding = NoOpStep20;
@@ -437,7 +437,7 @@ namespace App.About
             else if (sharePointObject is Workflow.WorkflowTemplateCollection)
             {
                 WorkflowTemplatesInfoUpdater templatesUpdater = new WorkflowTemplatesInfoUpdater();
-                templatesUpdater.Model = nodeContext;
+                templatesUpdater.Context = nodeContext;
                 templatesUpdater.WorkflowTemplates = (Workflow.WorkflowTemplateCollection)sharePointObject;
                 status = StringTable.Text144();
                 OnAdding = NoOpStep22;
@@ -448,7 +448,7 @@ namespace App.About
             else if (sharePointObject is Workflow.WorkflowTemplate)
             {
                 WorkflowTemplateInfoUpdater templateUpdater = new WorkflowTemplateInfoUpdater();
-                templateUpdater.Model = nodeContext;
+                templateUpdater.Context = nodeContext;
                 templateUpdater.WorkflowTemplate = (Workflow.WorkflowTemplate)sharePointObject;
                 status = StringTable.Text141();
                 OnAdding = NoOpStep23;
@@ -457,7 +457,7 @@ namespace App.About
             else if (sharePointObject is ViewFieldCollection)
             {
                 ViewFieldsInfoUpdater viewFieldsUpdater = new ViewFieldsInfoUpdater();
-                viewFieldsUpdater.Model = nodeContext;
+                viewFieldsUpdater.Context = nodeContext;
                 viewFieldsUpdater.ViewFields = (ViewFieldCollection)sharePointObject;
                 status = StringTable.Text141();
                 OnAdding = NoOpStep24;
@@ -468,7 +468,7 @@ namespace App.About
             else if (sharePointObject is FieldLinkCollection)
             {
                 FieldLinksInfoUpdater fieldLinksUpdater = new FieldLinksInfoUpdater();
-                fieldLinksUpdater.Model = nodeContext;
+                fieldLinksUpdater.Context = nodeContext;
                 fieldLinksUpdater.FieldLinks = (FieldLinkCollection)sharePointObject;
                 status = StringTable.Text141();
                 OnCleaning = NoOp;
@@ -480,7 +480,7 @@ namespace App.About
             else if (sharePointObject is FieldLink)
             {
                 FieldLinkInfo fieldLinkInfo = new FieldLinkInfo();
-                fieldLinkInfo.Model = nodeContext;
+                fieldLinkInfo.Context = nodeContext;
                 fieldLinkInfo.FieldLink = (FieldLink)sharePointObject;
                 status = StringTable.Text141();
                 isLoaded = false;
@@ -491,7 +491,7 @@ namespace App.About
             else if (sharePointObject is UserCollection)
             {
                 UsersNode usersNode = new UsersNode();
-                usersNode.Owner = nodeContext;
+                usersNode.Context = nodeContext;
                 usersNode.Users = (UserCollection)sharePointObject;
                 status = StringTable.Text145();
                 OnAdding = NoOpStep28;
@@ -502,7 +502,7 @@ namespace App.About
             else if (sharePointObject is GroupCollection)
             {
                 GroupsNode groupsNode = new GroupsNode();
-                groupsNode.Owner = nodeContext;
+                groupsNode.Context = nodeContext;
                 groupsNode.Groups = (GroupCollection)sharePointObject;
                 status = StringTable.Text146();
                 OnAdding = NoOpStep29;
@@ -513,7 +513,7 @@ namespace App.About
             else if (sharePointObject is RecycleBinItemCollection)
             {
                 RecycleBinNode recycleBinNode = new RecycleBinNode();
-                recycleBinNode.Owner = nodeContext;
+                recycleBinNode.Context = nodeContext;
                 recycleBinNode.RecycleBinItems = (RecycleBinItemCollection)sharePointObject;
                 status = StringTable.Text147();
                 OnAdding = NoOpStep30;
@@ -525,7 +525,7 @@ namespace App.About
             else if (sharePointObject is RecycleBinItem)
             {
                 RecycleBinItemNode recycleBinItemNode = new RecycleBinItemNode();
-                recycleBinItemNode.Owner = nodeContext;
+                recycleBinItemNode.Context = nodeContext;
                 recycleBinItemNode.RecycleBinItem = (RecycleBinItem)sharePointObject;
                 status = StringTable.Text141();
                 OnAdding = NoOpStep31;
@@ -535,7 +535,7 @@ namespace App.About
             else if (sharePointObject is WebParts.WebPartDefinitionCollection)
             {
                 WebPartsNode webPartsNode = new WebPartsNode();
-                webPartsNode.Owner = nodeContext;
+                webPartsNode.Context = nodeContext;
                 webPartsNode.WebParts = (WebParts.WebPartDefinitionCollection)sharePointObject;
                 status = StringTable.Text148();
                 OnAdding = NoOpStep32;
@@ -547,7 +547,7 @@ namespace App.About
             else if (sharePointObject is WebParts.WebPartDefinition)
             {
                 WebPartDefinitionNode webPartDefinitionNode = new WebPartDefinitionNode();
-                webPartDefinitionNode.Owner = nodeContext;
+                webPartDefinitionNode.Context = nodeContext;
                 webPartDefinitionNode.WebPartDefinition = (WebParts.WebPartDefinition)sharePointObject;
                 status = StringTable.Text141();
                 OnAdding = NoOpStep33;
@@ -558,17 +558,17 @@ namespace App.About
             else if (sharePointObject is WebParts.WebPart)
             {
                 WebPartNode webPartNode = new WebPartNode();
-                webPartNode.Owner = nodeContext;
+                webPartNode.Context = nodeContext;
                 webPartNode.WebPart = (WebParts.WebPart)sharePointObject;
                 status = StringTable.Text141();
                 OnAdding = NoOpStep34;
                 OnFailure = webPartNode.Populate;
-                OnInitializing = InitializeKeyAndKind;
+                OnInitializing = LoadWebPartXml;
             }
             else if (sharePointObject is PropertyValues)
             {
                 PropertyValuesNode propertyValuesNode = new PropertyValuesNode();
-                propertyValuesNode.Owner = nodeContext;
+                propertyValuesNode.Context = nodeContext;
                 propertyValuesNode.PropertyValues = (PropertyValues)sharePointObject;
                 status = StringTable.Text149();
                 OnAdding = NoOpStep35;
@@ -580,7 +580,7 @@ namespace App.About
                 // The pair arrives boxed, so this test matches only KeyValuePair<string, object>.
                 // Pairs with other type arguments fall through to the later tests.
                 PropertyValueNode propertyValueNode = new PropertyValueNode();
-                propertyValueNode.Owner = nodeContext;
+                propertyValueNode.Context = nodeContext;
                 propertyValueNode.Property = (KeyValuePair<string, object>)sharePointObject;
                 status = StringTable.Text141();
                 OnAdding = NoOpStep36;
@@ -598,7 +598,7 @@ namespace App.About
             else if (sharePointObject is RoleAssignmentCollection)
             {
                 RoleAssignmentsNode roleAssignmentsNode = new RoleAssignmentsNode();
-                roleAssignmentsNode.Owner = nodeContext;
+                roleAssignmentsNode.Context = nodeContext;
                 roleAssignmentsNode.RoleAssignments = (RoleAssignmentCollection)sharePointObject;
                 status = StringTable.Text151();
                 OnAdding = NoOpStep38;
@@ -610,7 +610,7 @@ namespace App.About
             else if (sharePointObject is RoleDefinitionCollection)
             {
                 RoleDefinitionsNode roleDefinitionsNode = new RoleDefinitionsNode();
-                roleDefinitionsNode.Owner = nodeContext;
+                roleDefinitionsNode.Context = nodeContext;
                 roleDefinitionsNode.RoleDefinitions = (RoleDefinitionCollection)sharePointObject;
                 status = StringTable.Text152();
                 OnAdding = NoOpStep39;
@@ -621,7 +621,7 @@ namespace App.About
             else if (sharePointObject is RoleDefinition)
             {
                 RoleDefinitionNode roleDefinitionNode = new RoleDefinitionNode();
-                roleDefinitionNode.Owner = nodeContext;
+                roleDefinitionNode.Context = nodeContext;
                 roleDefinitionNode.RoleDefinition = (RoleDefinition)sharePointObject;
                 OnAdding = NoOpStep40;
                 OnFailure = roleDefinitionNode.Populate;
@@ -629,7 +629,7 @@ namespace App.About
             else if (sharePointObject is RoleAssignment)
             {
                 RoleAssignmentNode roleAssignmentNode = new RoleAssignmentNode();
-                roleAssignmentNode.Owner = nodeContext;
+                roleAssignmentNode.Context = nodeContext;
                 roleAssignmentNode.RoleAssignment = (RoleAssignment)sharePointObject;
                 OnAdding = NoOpStep41;
                 OnFailure = roleAssignmentNode.Populate;
@@ -642,7 +642,7 @@ namespace App.About
                 // This branch is reached only by principals that are neither User nor Group, since
                 // those match the earlier tests.
                 PrincipalNode principalNode = new PrincipalNode();
-                principalNode.Owner = nodeContext;
+                principalNode.Context = nodeContext;
                 principalNode.Principal = (Principal)sharePointObject;
                 OnAdding = NoOpStep42;
                 status = StringTable.Text122();
@@ -651,7 +651,7 @@ namespace App.About
             else if (sharePointObject is RoleDefinitionBindingCollection)
             {
                 RoleDefinitionBindingsNode bindingsNode = new RoleDefinitionBindingsNode();
-                bindingsNode.Owner = nodeContext;
+                bindingsNode.Context = nodeContext;
                 bindingsNode.RoleDefinitionBindings = (RoleDefinitionBindingCollection)sharePointObject;
                 OnAdding = NoOpStep43;
                 OnFailure = nodeContext.ApplyFolderLabels;
@@ -661,11 +661,11 @@ namespace App.About
             else if (sharePointObject is FileVersionCollection)
             {
                 FileVersionsNode fileVersionsNode = new FileVersionsNode();
-                fileVersionsNode.Owner = nodeContext;
+                fileVersionsNode.Context = nodeContext;
                 fileVersionsNode.FileVersions = (FileVersionCollection)sharePointObject;
                 OnAdding = NoOpStep44;
                 OnFailure = fileVersionsNode.Populate;
-                // File versions use SortChildren as cleanup instead of the default kind sort.
+                // File versions use SortChildren as cleanup instead of the default caption sort.
                 OnCleaning = SortChildren;
                 OnLoading = fileVersionsNode.AddFileVersions;
                 OnLoaded = LoadFileVersionItems;
@@ -673,7 +673,7 @@ namespace App.About
             else if (sharePointObject is FileVersion)
             {
                 FileVersionNode fileVersionNode = new FileVersionNode();
-                fileVersionNode.Owner = nodeContext;
+                fileVersionNode.Context = nodeContext;
                 fileVersionNode.FileVersion = (FileVersion)sharePointObject;
                 OnAdding = NoOpStep45;
                 OnFailure = fileVersionNode.Populate;
@@ -689,7 +689,7 @@ namespace App.About
                 OnAdding = NoOpStep46;
                 displayName = dictionary.ToString();
                 if (name != null) displayName = name;
-                displayName2 = displayName;
+                caption = displayName;
                 path = StringTable.Text44();
                 isLoaded = false;
                 primaryTable = new DataTable();
@@ -720,7 +720,7 @@ namespace App.About
                 OnAdding = NoOpStep47;
                 displayName = values.ToString();
                 if (name != null) displayName = name;
-                displayName2 = displayName;
+                caption = displayName;
                 path = StringTable.Text44();
                 isLoaded = false;
                 primaryTable = new DataTable();
@@ -743,7 +743,7 @@ namespace App.About
                 // The string itself becomes the label unless a name is given.
                 displayName = text;
                 if (name != null) displayName = name;
-                displayName2 = displayName;
+                caption = displayName;
                 path = StringTable.Text44();
                 isLoaded = false;
             }
@@ -755,13 +755,13 @@ namespace App.About
                 OnAdding = NoOpStep49;
                 displayName = StringTable.Text156();
                 if (name != null) displayName = name;
-                displayName2 = displayName;
+                caption = displayName;
                 path = StringTable.Text44();
             }
             else if (sharePointObject is AttachmentCollection)
             {
                 AttachmentsNode attachmentsNode = new AttachmentsNode();
-                attachmentsNode.Owner = nodeContext;
+                attachmentsNode.Context = nodeContext;
                 attachmentsNode.Attachments = (AttachmentCollection)sharePointObject;
                 OnAdding = NoOpStep50;
                 OnFailure = attachmentsNode.Populate;
@@ -771,7 +771,7 @@ namespace App.About
             else if (sharePointObject is Attachment)
             {
                 AttachmentNode attachmentNode = new AttachmentNode();
-                attachmentNode.Owner = nodeContext;
+                attachmentNode.Context = nodeContext;
                 attachmentNode.Attachment = (Attachment)sharePointObject;
                 OnAdding = NoOpStep51;
                 OnFailure = attachmentNode.Populate;
@@ -779,7 +779,7 @@ namespace App.About
             else if (sharePointObject is EventReceiverDefinitionCollection)
             {
                 EventReceiversNode eventReceiversNode = new EventReceiversNode();
-                eventReceiversNode.Owner = nodeContext;
+                eventReceiversNode.Context = nodeContext;
                 eventReceiversNode.EventReceivers = (EventReceiverDefinitionCollection)sharePointObject;
                 status = StringTable.Text157();
                 OnAdding = NoOpStep52;
@@ -798,7 +798,7 @@ namespace App.About
                 if (name != null) displayName = name;
                 // The second label is formatted from the chosen label and the receiver's event
                 // type.
-                displayName2 = string.Format(StringTable.Text159(), displayName, receiver.EventType);
+                caption = string.Format(StringTable.Text159(), displayName, receiver.EventType);
                 path = StringTable.Text44();
                 // The parent's fallbackUrl is extended with the receiver id, which throws a
                 // NullReferenceException when owner is null.
@@ -807,7 +807,7 @@ namespace App.About
             else if (sharePointObject is FormCollection)
             {
                 FormsNode formsNode = new FormsNode();
-                formsNode.Owner = nodeContext;
+                formsNode.Context = nodeContext;
                 formsNode.Forms = (FormCollection)sharePointObject;
                 status = StringTable.Text161();
                 OnAdding = NoOpStep54;
@@ -822,7 +822,7 @@ namespace App.About
                 displayName = form.FormType.ToString();
                 if (string.IsNullOrEmpty(displayName)) displayName = StringTable.Text158();
                 if (name != null) displayName = name;
-                displayName2 = displayName;
+                caption = displayName;
                 path = StringTable.Text44();
                 // As with event receivers, owner must not be null, because its fallbackUrl is
                 // extended with the form id.
@@ -831,13 +831,13 @@ namespace App.About
             else if (sharePointObject is RegionalSettings)
             {
                 RegionalSettingsNode regionalSettingsNode = new RegionalSettingsNode();
-                regionalSettingsNode.Owner = nodeContext;
+                regionalSettingsNode.Context = nodeContext;
                 regionalSettingsNode.RegionalSettings = (RegionalSettings)sharePointObject;
                 status = StringTable.Text162();
                 OnAdding = NoOpStep56;
                 displayName = StringTable.Text163();
                 if (name != null) displayName = name;
-                displayName2 = displayName;
+                caption = displayName;
                 // This is the only branch that builds path from ServerRelativeSiteUrl(). The other
                 // branches that set path assign StringTable.Text44().
                 path = ServerRelativeSiteUrl + StringTable.Text164();
@@ -847,7 +847,7 @@ namespace App.About
             else if (sharePointObject is TimeZoneCollection)
             {
                 TimeZonesNode timeZonesNode = new TimeZonesNode();
-                timeZonesNode.Owner = nodeContext;
+                timeZonesNode.Context = nodeContext;
                 timeZonesNode.TimeZones = (TimeZoneCollection)sharePointObject;
                 OnAdding = NoOpStep57;
                 OnFailure = timeZonesNode.Populate;
@@ -871,7 +871,7 @@ namespace App.About
                 OnAdding = NoOpStep59;
                 displayName = StringTable.Text167();
                 if (name != null) displayName = name;
-                displayName2 = displayName;
+                caption = displayName;
                 path = StringTable.Text44();
                 // The rights management node extends the parent's fallbackUrl, so owner must not
                 // be null here.
@@ -883,7 +883,7 @@ namespace App.About
                 OnAdding = NoOpStep60;
                 displayName = StringTable.Text170();
                 if (name != null) displayName = name;
-                displayName2 = displayName;
+                caption = displayName;
                 path = StringTable.Text44();
                 fallbackUrl = StringTable.Text171();
             }
@@ -1087,7 +1087,7 @@ namespace App.About
             else if (sharePointObject is TenantAdministration.AppInfo)
             {
                 AppNameStatus appNameStatus = new AppNameStatus();
-                appNameStatus.reportState = nodeContext;
+                appNameStatus.Context = nodeContext;
                 appNameStatus.appInfo = (TenantAdministration.AppInfo)sharePointObject;
                 status = StringTable.Text182();
                 OnAdding = NoOpStep83;
@@ -1097,7 +1097,7 @@ namespace App.About
             else if (sharePointObject is ClientObjectList<TenantAdministration.AppErrorEntry>)
             {
                 AppErrorCountStatus appErrorCountStatus = new AppErrorCountStatus();
-                appErrorCountStatus.reportState = nodeContext;
+                appErrorCountStatus.Context = nodeContext;
                 appErrorCountStatus.appErrors = (ClientObjectList<TenantAdministration.AppErrorEntry>)sharePointObject;
                 status = StringTable.Text183();
                 OnAdding = NoOpStep85;
@@ -1108,7 +1108,7 @@ namespace App.About
             else if (sharePointObject is TenantAdministration.AppErrorEntry)
             {
                 AppErrorStatus appErrorStatus = new AppErrorStatus();
-                appErrorStatus.reportState = nodeContext;
+                appErrorStatus.Context = nodeContext;
                 appErrorStatus.appError = (TenantAdministration.AppErrorEntry)sharePointObject;
                 status = StringTable.Text184();
                 OnAdding = NoOpStep86;
@@ -1119,7 +1119,7 @@ namespace App.About
             else if (sharePointObject is TenantAdministration.TenantLog)
             {
                 TenantLogLoader tenantLogLoader = new TenantLogLoader();
-                tenantLogLoader.reportState = nodeContext;
+                tenantLogLoader.Context = nodeContext;
                 tenantLogLoader.tenantLog = (TenantAdministration.TenantLog)sharePointObject;
                 status = StringTable.Text183();
                 OnAdding = NoOpStep88;
@@ -1130,7 +1130,7 @@ namespace App.About
             else if (sharePointObject is ClientObjectList<TenantAdministration.TenantLogEntry>)
             {
                 TenantLogEntryCountStatus entryCountStatus = new TenantLogEntryCountStatus();
-                entryCountStatus.reportState = nodeContext;
+                entryCountStatus.Context = nodeContext;
                 entryCountStatus.tenantLogEntries = (ClientObjectList<TenantAdministration.TenantLogEntry>)sharePointObject;
                 status = StringTable.Text183();
                 OnAdding = NoOpStep89;
@@ -1141,7 +1141,7 @@ namespace App.About
             else if (sharePointObject is TenantAdministration.TenantLogEntry)
             {
                 TenantLogTimestampStatus timestampStatus = new TenantLogTimestampStatus();
-                timestampStatus.reportState = nodeContext;
+                timestampStatus.Context = nodeContext;
                 timestampStatus.tenantLogEntry = (TenantAdministration.TenantLogEntry)sharePointObject;
                 status = StringTable.Text184();
                 OnAdding = NoOpStep90;
@@ -1152,7 +1152,7 @@ namespace App.About
             else if (sharePointObject is TenantManagement.Office365Tenant)
             {
                 ExternalUsersLoader externalUsersLoader = new ExternalUsersLoader();
-                externalUsersLoader.reportState = nodeContext;
+                externalUsersLoader.Context = nodeContext;
                 // Office365Tenant is a separate type in the tenant management namespace. It does
                 // not match the Tenant test above and gets its own handlers.
                 externalUsersLoader.tenant = (TenantManagement.Office365Tenant)sharePointObject;
@@ -1166,7 +1166,7 @@ namespace App.About
             else if (sharePointObject is TenantManagement.GetExternalUsersResults)
             {
                 ExternalUserEnumerator externalUserEnumerator = new ExternalUserEnumerator();
-                externalUserEnumerator.reportState = nodeContext;
+                externalUserEnumerator.Context = nodeContext;
                 externalUserEnumerator.externalUserResults = (TenantManagement.GetExternalUsersResults)sharePointObject;
                 status = StringTable.Text145();
                 OnAdding = NoOpStep94;
@@ -1178,7 +1178,7 @@ namespace App.About
             else if (sharePointObject is TenantManagement.ExternalUser)
             {
                 ExternalUserStatus externalUserStatus = new ExternalUserStatus();
-                externalUserStatus.reportState = nodeContext;
+                externalUserStatus.Context = nodeContext;
                 externalUserStatus.externalUser = (TenantManagement.ExternalUser)sharePointObject;
                 status = StringTable.Text122();
                 OnAdding = NoOpStep96;
@@ -1189,7 +1189,7 @@ namespace App.About
             else if (sharePointObject is WorkflowServices.WorkflowDefinitionCollection)
             {
                 WorkflowDefinitionsLoader definitionsLoader = new WorkflowDefinitionsLoader();
-                definitionsLoader.reportState = nodeContext;
+                definitionsLoader.Context = nodeContext;
                 definitionsLoader.workflowDefinitions = (WorkflowServices.WorkflowDefinitionCollection)sharePointObject;
                 status = StringTable.Text144();
                 OnAdding = NoOpStep98;
@@ -1201,7 +1201,7 @@ namespace App.About
             else if (sharePointObject is WorkflowServices.WorkflowDefinition)
             {
                 WorkflowDefinitionStatus definitionStatus = new WorkflowDefinitionStatus();
-                definitionStatus.reportState = nodeContext;
+                definitionStatus.Context = nodeContext;
                 definitionStatus.workflowDefinition = (WorkflowServices.WorkflowDefinition)sharePointObject;
                 status = StringTable.Text144();
                 OnAdding = NoOpStep99;
@@ -1211,7 +1211,7 @@ namespace App.About
             else if (sharePointObject is WorkflowServices.WorkflowSubscriptionCollection)
             {
                 WorkflowSubscriptionsLoader subscriptionsLoader = new WorkflowSubscriptionsLoader();
-                subscriptionsLoader.reportState = nodeContext;
+                subscriptionsLoader.Context = nodeContext;
                 subscriptionsLoader.workflowSubscriptions = (WorkflowServices.WorkflowSubscriptionCollection)sharePointObject;
                 status = StringTable.Text144();
                 OnAdding = NoOpStep100;
@@ -1223,7 +1223,7 @@ namespace App.About
             else if (sharePointObject is WorkflowServices.WorkflowSubscription)
             {
                 WorkflowSubscriptionStatus subscriptionStatus = new WorkflowSubscriptionStatus();
-                subscriptionStatus.reportState = nodeContext;
+                subscriptionStatus.Context = nodeContext;
                 subscriptionStatus.workflowSubscription = (WorkflowServices.WorkflowSubscription)sharePointObject;
                 status = StringTable.Text144();
                 OnAdding = NoOpStep101;
@@ -1233,7 +1233,7 @@ namespace App.About
             else if (sharePointObject is WorkflowServices.WorkflowInstanceCollection)
             {
                 WorkflowInstancesLoader instancesLoader = new WorkflowInstancesLoader();
-                instancesLoader.reportState = nodeContext;
+                instancesLoader.Context = nodeContext;
                 instancesLoader.workflowInstances = (WorkflowServices.WorkflowInstanceCollection)sharePointObject;
                 status = StringTable.Text144();
                 OnAdding = NoOpStep102;
@@ -1245,7 +1245,7 @@ namespace App.About
             else if (sharePointObject is WorkflowServices.WorkflowInstance)
             {
                 WorkflowInstanceStatus instanceStatus = new WorkflowInstanceStatus();
-                instanceStatus.reportState = nodeContext;
+                instanceStatus.Context = nodeContext;
                 instanceStatus.workflowInstance = (WorkflowServices.WorkflowInstance)sharePointObject;
                 status = StringTable.Text144();
                 OnAdding = NoOpStep103;

@@ -140,23 +140,23 @@ namespace App.About
         public static string GetContentType(Microsoft.SharePoint.Client.File fileInstance)
         {
             //Get extension
-            String extension = fileInstance.Name.ToLower();
+            String fileName = fileInstance.Name.ToLower();
             // The last piece after splitting on dots is the key. "report.final.docx" gives "docx",
             // a name without a dot uses the whole lowercased name, and a trailing dot gives an
             // empty piece.
-            string[] fileParts = extension.Split(new char[] { '.' });
+            string[] fileParts = fileName.Split(new char[] { '.' });
             string fileType = fileParts[fileParts.Length - 1];
 
             //Get type
-            string type;
+            string contentType;
             // The lookup uses the default case-sensitive comparer, which is why the name was
             // lowercased; keys in the map must be lowercase to match.
-            if (!GetContentTypeMap().TryGetValue(fileType, out type))
+            if (!GetContentTypeMap().TryGetValue(fileType, out contentType))
             {
                 // Extensions not in the map fall back to a single default text.
-                type = StringTable.Text269();
+                contentType = StringTable.Text269();
             }
-            return type;
+            return contentType;
         }
 
         /// <summary>
@@ -235,8 +235,7 @@ namespace App.About
         public static AppReportBuilder CreateEmptyNode(AppReportBuilder parent)
         {
             // The node wraps a new, empty collection rather than null.
-            AppReportBuilder node = new AppReportBuilder(new List<Microsoft.SharePoint.Client.ListItem>(), parent);
-            return node;
+            return new AppReportBuilder(new List<Microsoft.SharePoint.Client.ListItem>(), parent);
         }
 
         /// <summary>
@@ -296,7 +295,7 @@ namespace App.About
             string[] pieces = System.Text.RegularExpressions.Regex.Split(name, StringTable.Text270(), System.Text.RegularExpressions.RegexOptions.Compiled);
             for (int i = 0; i < pieces.Length; i++)
             {
-                if (!(string.IsNullOrEmpty(pieces[i])) && char.IsLower(pieces[i], 0))
+                if (!string.IsNullOrEmpty(pieces[i]) && char.IsLower(pieces[i], 0))
                 {
                     // The length test is always true here because empty pieces were skipped above.
                     pieces[i] = char.ToUpper(pieces[i][0], System.Globalization.CultureInfo.InvariantCulture) +
@@ -414,24 +413,24 @@ namespace App.About
         internal static DataTable ToDataTableByReflection(System.Collections.IEnumerable source)
         {
             DataTable dataTable = new DataTable();
-            object firstField = null;
+            object firstItem = null;
             //Get first source to start building
-            foreach (object object1 in source)
+            foreach (object item in source)
             {
                 // Only the first element decides the columns. Later elements are read by name
                 // against their own runtime types, so those lacking a property get empty cells. If
                 // the first element is null, the table comes back with no columns, even when later
                 // elements are not null.
-                firstField = object1;
+                firstItem = item;
                 break;
             }
 
             //Check object
-            if (firstField == null)
+            if (firstItem == null)
                 return dataTable;
 
             //Get the type
-            Type type = firstField.GetType();
+            Type type = firstItem.GetType();
             List<string> propertyNames = new List<string>();
             //Get properties
             PropertyInfo[] propertyList = type.GetProperties();
@@ -476,12 +475,12 @@ namespace App.About
             // column type.
             foreach (Type root in roots)
             {
-                PropertyInfo value = null;
+                PropertyInfo property = null;
                 try
                 {
                     // GetProperty throws AmbiguousMatchException when more than one property
                     // matches the name; that case is treated as not found.
-                    value = root.GetProperty(propertyName);
+                    property = root.GetProperty(propertyName);
                 }
                 catch
                 {
@@ -489,9 +488,9 @@ namespace App.About
                 // When a root lacks the property, the pseudo-property name is typed as string to
                 // match GetPropertyValue, which returns the type name. That answer comes from the
                 // first root lacking it, so later roots are not consulted.
-                if (value != null)
+                if (property != null)
                 {
-                    return value.PropertyType;
+                    return property.PropertyType;
                 }
                 else if (propertyName == StringTable.Text275())
                 {
@@ -527,8 +526,7 @@ namespace App.About
                     // instance on a client object whose value was never loaded from the server.
                     // The catch turns either case into null, which the table then stores as
                     // DBNull.
-                    object value = property.GetValue(source, null);
-                    return value;
+                    return property.GetValue(source, null);
                 }
                 catch
                 {
@@ -549,17 +547,17 @@ namespace App.About
         /// <summary>
         /// Sort the children
         /// </summary>
-        private void SortChildrenByKind()
+        private void SortChildrenByCaption()
         {
             // List.Sort is not stable, so children that compare equal may change places. This sort
-            // uses CompareByTitle.
-            children.Sort(CompareByTitle);
+            // uses CompareByCaption.
+            children.Sort(CompareByCaption);
         }
 
         /// <summary>
         /// Update the name table
         /// </summary>
-        private void BuildTitleTable()
+        private void BuildCaptionTable()
         {
             //Create datatable
             DataTable result = new DataTable();
@@ -570,11 +568,11 @@ namespace App.About
             {
                 //Create row
                 DataRow dataRow = result.NewRow();
-                // One row per child, in the current order of children, holding displayName2 in the
+                // One row per child, in the current order of children, holding caption in the
                 // single column.
                 result.Rows.Add(dataRow);
                 //Add row
-                dataRow[0] = child.displayName2;
+                dataRow[0] = child.caption;
             }
 
             //Set result
@@ -586,9 +584,9 @@ namespace App.About
         /// </summary>
         private void SortChildrenByTitle()
         {
-            // Compares by title, then by date; ties on both may still reorder because the sort is
+            // Compares by title, then by caption; ties on both may still reorder because the sort is
             // not stable.
-            children.Sort(CompareByTitleThenDate);
+            children.Sort(CompareByTitleThenCaption);
         }
 
         /// <summary>
@@ -777,8 +775,8 @@ namespace App.About
         private void InitializeNames()
         {
             displayName = StringTable.Text360();
-            // displayName2 starts as a copy of the display name.
-            displayName2 = displayName;
+            // caption starts as a copy of the display name.
+            caption = displayName;
             path = ServerRelativeWebUrl() + StringTable.Text361();
             // Requires a parent; the fallback URL extends the parent's.
             fallbackUrl = Parent.fallbackUrl + StringTable.Text362();

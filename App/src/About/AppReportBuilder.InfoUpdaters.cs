@@ -14,7 +14,7 @@ namespace App.About
         {
             public void Update()
             {
-                Context.Node.displayName2 = string.Format(StringTable.Text3929(), Web.Count);
+                Context.Node.caption = string.Format(StringTable.Text3929(), Webs.Count);
                 // Path and fallbackUrl are only set when the parent node wraps a Web; under any
                 // other parent they keep their previous values.
                 if (Context.Node.parent.SharePointObject() is Microsoft.SharePoint.Client.Web)
@@ -25,13 +25,13 @@ namespace App.About
                 // The node counts as loaded only when the collection has items: with 0 webs
                 // isLoaded is false although the label still shows the count 0; with 4 webs it is
                 // true.
-                Context.Node.isLoaded = Web.Count > 0;
+                Context.Node.isLoaded = Webs.Count > 0;
             }
 
             public void ApplyToEach()
             {
                 // Add sub webs.
-                foreach (Microsoft.SharePoint.Client.Web web in Web)
+                foreach (Microsoft.SharePoint.Client.Web web in Webs)
                     Context.Node.AddChild(web);
             }
         }
@@ -41,30 +41,30 @@ namespace App.About
         /// </summary>
         private sealed class ListsInfoUpdater
         {
-            public NodeContext Model;
+            public NodeContext Context;
             public ListCollection Lists;
 
             public void LoadDetails()
             {
-                Model.Node.ResolvedContext().Load(Lists);
+                Context.Node.ResolvedContext().Load(Lists);
             }
 
             public void Update()
             {
-                Model.Node.displayName2 = string.Format(StringTable.Text3932(), Lists.Count);
-                if (Model.Node.parent.SharePointObject() is Web)
+                Context.Node.caption = string.Format(StringTable.Text3932(), Lists.Count);
+                if (Context.Node.parent.SharePointObject() is Web)
                 {
-                    Model.Node.path = Model.Node.ServerRelativeWebUrl() + StringTable.Text3930();
-                    Model.Node.fallbackUrl = StringTable.Text3933();
+                    Context.Node.path = Context.Node.ServerRelativeWebUrl() + StringTable.Text3930();
+                    Context.Node.fallbackUrl = StringTable.Text3933();
                 }
-                Model.Node.isLoaded = Lists.Count > 0;
+                Context.Node.isLoaded = Lists.Count > 0;
             }
 
             public void ApplyToEach()
             {
                 // Add sub lists.
                 foreach (List subList in Lists)
-                    Model.Node.AddChild(subList);
+                    Context.Node.AddChild(subList);
             }
         }
 
@@ -73,31 +73,31 @@ namespace App.About
         /// </summary>
         private sealed class ViewsInfoUpdater
         {
-            public NodeContext Model;
+            public NodeContext Context;
             public ViewCollection Views;
 
             public void Update()
             {
-                Model.Node.displayName = StringTable.Text3935();
-                Model.Node.displayName2 = string.Format(StringTable.Text3936(), Views.Count);
-                if (Model.Node.parent.SharePointObject() is List)
+                Context.Node.displayName = StringTable.Text3935();
+                Context.Node.caption = string.Format(StringTable.Text3936(), Views.Count);
+                if (Context.Node.parent.SharePointObject() is List)
                 {
-                    List subList = Model.Node.parent.SharePointObject() as List;
+                    List parentList = Context.Node.parent.SharePointObject() as List;
                     // Built from the parent list's ParentWebUrl and the list Id, not from this
                     // node's web URL.
-                    Model.Node.path = subList.ParentWebUrl + StringTable.Text3937() + subList.Id.ToString();
+                    Context.Node.path = parentList.ParentWebUrl + StringTable.Text3937() + parentList.Id.ToString();
                     // Derived from the parent node's fallbackUrl, so the parent must already be
                     // labeled before this runs.
-                    Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.Text3938();
+                    Context.Node.fallbackUrl = Context.Node.Parent.fallbackUrl + StringTable.Text3938();
                 }
-                Model.Node.isLoaded = Views.Count > 0;
+                Context.Node.isLoaded = Views.Count > 0;
             }
 
             public void ApplyToEach()
             {
                 // Add sub views.
                 foreach (View view in Views)
-                    Model.Node.AddChild(view);
+                    Context.Node.AddChild(view);
             }
         }
 
@@ -106,61 +106,61 @@ namespace App.About
         /// </summary>
         private sealed class FieldsInfoUpdater
         {
-            public NodeContext Model;
+            public NodeContext Context;
             public FieldCollection Fields;
 
             public void LoadDetails()
             {
-                Model.Node.ResolvedContext().Load(Fields);
+                Context.Node.ResolvedContext().Load(Fields);
             }
 
             public void Update()
             {
-                Model.Node.displayName = StringTable.Text2114();
-                Model.Node.displayName2 = string.Format(StringTable.Text3939(), Fields.Count);
-                Model.Node.isLoaded = Fields.Count > 0;
+                Context.Node.displayName = StringTable.Text2114();
+                Context.Node.caption = string.Format(StringTable.Text3939(), Fields.Count);
+                Context.Node.isLoaded = Fields.Count > 0;
                 // Defaults for a field collection that sits under neither a content type nor a
                 // list; the branches below overwrite both path and fallbackUrl.
-                Model.Node.path = Model.Node.ServerRelativeWebUrl() + StringTable.Text3940();
-                Model.Node.fallbackUrl = StringTable.Text3941();
+                Context.Node.path = Context.Node.ServerRelativeWebUrl() + StringTable.Text3940();
+                Context.Node.fallbackUrl = StringTable.Text3941();
 
                 // The same ancestor at level 1 is read both as a List and as a ContentType, and
                 // ancestor 3 as a List. A content type at level 1 takes precedence, so the List at
                 // level 1 is only used when no content type is found there.
-                List list = Model.Node.GetAncestorObject(1) as List;
-                List rootList = Model.Node.GetAncestorObject(3) as List;
-                ContentType rootCT = Model.Node.GetAncestorObject(1) as ContentType;
-                if (rootCT != null)
+                List list = Context.Node.GetAncestorObject(1) as List;
+                List contentTypeList = Context.Node.GetAncestorObject(3) as List;
+                ContentType contentType = Context.Node.GetAncestorObject(1) as ContentType;
+                if (contentType != null)
                 {
-                    if (rootList != null)
+                    if (contentTypeList != null)
                     {
                         // The list id and content type id are URL-encoded for the path, while
                         // fallbackUrl formats the raw values.
-                        Model.Node.path = Model.Node.ServerRelativeWebUrl() + string.Format(StringTable.Text3942(),
-                            Microsoft.SharePoint.Client.Utilities.HttpUtility.UrlKeyValueEncode(rootList.Id),
+                        Context.Node.path = Context.Node.ServerRelativeWebUrl() + string.Format(StringTable.Text3942(),
+                            Microsoft.SharePoint.Client.Utilities.HttpUtility.UrlKeyValueEncode(contentTypeList.Id),
                             StringTable.Text44(),
-                            Microsoft.SharePoint.Client.Utilities.HttpUtility.UrlKeyValueEncode(rootCT.Id.ToString()));
-                        Model.Node.fallbackUrl = string.Format(StringTable.Text3943(), rootList.Id, rootCT.Id);
+                            Microsoft.SharePoint.Client.Utilities.HttpUtility.UrlKeyValueEncode(contentType.Id.ToString()));
+                        Context.Node.fallbackUrl = string.Format(StringTable.Text3943(), contentTypeList.Id, contentType.Id);
                     }
                     else
                     {
                         // A content type with no List at ancestor 3 gets a path without any list
                         // id.
-                        Model.Node.path = Model.Node.ServerRelativeWebUrl() + string.Format(StringTable.Text3944(),
-                            Microsoft.SharePoint.Client.Utilities.HttpUtility.UrlKeyValueEncode(rootCT.Id.ToString()));
-                        Model.Node.fallbackUrl = string.Format(StringTable.Text3945(),
+                        Context.Node.path = Context.Node.ServerRelativeWebUrl() + string.Format(StringTable.Text3944(),
+                            Microsoft.SharePoint.Client.Utilities.HttpUtility.UrlKeyValueEncode(contentType.Id.ToString()));
+                        Context.Node.fallbackUrl = string.Format(StringTable.Text3945(),
                             StringTable.Text44(),
                             StringTable.Text44(),
-                            rootCT.Id);
+                            contentType.Id);
                     }
                 }
                 else
                 {
                     if (list != null)
                     {
-                        Model.Node.path = Model.Node.ServerRelativeWebUrl() + string.Format(StringTable.Text3946(),
+                        Context.Node.path = Context.Node.ServerRelativeWebUrl() + string.Format(StringTable.Text3946(),
                             Microsoft.SharePoint.Client.Utilities.HttpUtility.UrlKeyValueEncode(list.Id));
-                        Model.Node.fallbackUrl = string.Format(StringTable.Text3947(), list.Id);
+                        Context.Node.fallbackUrl = string.Format(StringTable.Text3947(), list.Id);
                     }
                 }
             }
@@ -168,7 +168,7 @@ namespace App.About
             public void ApplyToEach()
             {
                 foreach (Field item in Fields)
-                    Model.Node.AddChild(item);
+                    Context.Node.AddChild(item);
             }
         }
 
@@ -177,40 +177,40 @@ namespace App.About
         /// </summary>
         private sealed class ContentTypesInfoUpdater
         {
-            public NodeContext Model;
+            public NodeContext Context;
             public ContentTypeCollection ContentTypes;
 
             public void LoadDetails()
             {
-                Model.Node.ResolvedContext().Load(ContentTypes);
+                Context.Node.ResolvedContext().Load(ContentTypes);
             }
 
             public void Update()
             {
-                Model.Node.displayName = StringTable.Text3948();
-                Model.Node.displayName2 = string.Format(StringTable.Text3949(), ContentTypes.Count);
+                Context.Node.displayName = StringTable.Text3948();
+                Context.Node.caption = string.Format(StringTable.Text3949(), ContentTypes.Count);
                 // A parent that is neither a Web nor a List leaves path unchanged; fallbackUrl is
                 // set for every parent.
-                if (Model.Node.parent.SharePointObject() is Web)
+                if (Context.Node.parent.SharePointObject() is Web)
                 {
                     // Uses the parent Web's own ServerRelativeUrl rather than
                     // ServerRelativeWebUrl() of this node.
-                    Model.Node.path = (Model.Node.parent.SharePointObject() as Web).ServerRelativeUrl + StringTable.Text3950();
+                    Context.Node.path = (Context.Node.parent.SharePointObject() as Web).ServerRelativeUrl + StringTable.Text3950();
                 }
-                else if (Model.Node.parent.SharePointObject() is List)
+                else if (Context.Node.parent.SharePointObject() is List)
                 {
-                    List list = Model.Node.parent.SharePointObject() as List;
-                    Model.Node.path = Model.Node.ServerRelativeWebUrl() + string.Format(StringTable.Text3946(),
+                    List list = Context.Node.parent.SharePointObject() as List;
+                    Context.Node.path = Context.Node.ServerRelativeWebUrl() + string.Format(StringTable.Text3946(),
                         Microsoft.SharePoint.Client.Utilities.HttpUtility.UrlKeyValueEncode(list.Id));
                 }
-                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.Text3951();
-                Model.Node.isLoaded = ContentTypes.Count > 0;
+                Context.Node.fallbackUrl = Context.Node.Parent.fallbackUrl + StringTable.Text3951();
+                Context.Node.isLoaded = ContentTypes.Count > 0;
             }
 
             public void ApplyToEach()
             {
                 foreach (ContentType ct in ContentTypes)
-                    Model.Node.AddChild(ct);
+                    Context.Node.AddChild(ct);
             }
         }
 
@@ -219,39 +219,39 @@ namespace App.About
         /// </summary>
         private sealed class FeaturesInfoUpdater
         {
-            public NodeContext Model;
+            public NodeContext Context;
             public FeatureCollection Features;
 
             public void Update()
             {
-                Model.Node.displayName = StringTable.Text3880();
-                if (Model.Node.parent != null && Model.Node.parent.SharePointObject() is Site)
-                    Model.Node.displayName = StringTable.Text3874();
+                Context.Node.displayName = StringTable.Text3880();
+                if (Context.Node.parent != null && Context.Node.parent.SharePointObject() is Site)
+                    Context.Node.displayName = StringTable.Text3874();
                 // Formatted from displayName, so the Site check above must run first: under a Site
-                // the label is aLa(), under any other parent aLd().
-                Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, Features.Count);
+                // the label is Text3874(), under any other parent Text3880().
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, Features.Count);
                 // path starts from Text44() and fallbackUrl is left untouched unless the parent is
                 // a Web or a Site.
-                Model.Node.path = StringTable.Text44();
-                if (Model.Node.parent.SharePointObject() is Web)
+                Context.Node.path = StringTable.Text44();
+                if (Context.Node.parent.SharePointObject() is Web)
                 {
-                    Model.Node.path = (Model.Node.parent.SharePointObject() as Web).ServerRelativeUrl + StringTable.Text3952();
-                    Model.Node.fallbackUrl = StringTable.Text3953();
+                    Context.Node.path = (Context.Node.parent.SharePointObject() as Web).ServerRelativeUrl + StringTable.Text3952();
+                    Context.Node.fallbackUrl = StringTable.Text3953();
                 }
-                if (Model.Node.parent.SharePointObject() is Site)
+                if (Context.Node.parent.SharePointObject() is Site)
                 {
                     // Under a Site the path starts from the site's Url rather than a
                     // server-relative URL.
-                    Model.Node.path = (Model.Node.parent.SharePointObject() as Site).Url + StringTable.Text3954();
-                    Model.Node.fallbackUrl = StringTable.Text3955();
+                    Context.Node.path = (Context.Node.parent.SharePointObject() as Site).Url + StringTable.Text3954();
+                    Context.Node.fallbackUrl = StringTable.Text3955();
                 }
-                Model.Node.isLoaded = Features.Count > 0;
+                Context.Node.isLoaded = Features.Count > 0;
             }
 
             public void ApplyToEach()
             {
                 foreach (Feature feature in Features)
-                    Model.Node.AddChild(feature, true);
+                    Context.Node.AddChild(feature, true);
             }
         }
 
@@ -260,22 +260,22 @@ namespace App.About
         /// </summary>
         private sealed class FoldersInfoUpdater
         {
-            public NodeContext Model;
+            public NodeContext Context;
             public FolderCollection Folders;
 
             public void Update()
             {
-                Model.Node.displayName = StringTable.Text3956();
-                Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, Folders.Count);
-                Model.Node.path = StringTable.Text44();
-                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.Text3957();
-                Model.Node.isLoaded = Folders.Count > 0;
+                Context.Node.displayName = StringTable.Text3956();
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, Folders.Count);
+                Context.Node.path = StringTable.Text44();
+                Context.Node.fallbackUrl = Context.Node.Parent.fallbackUrl + StringTable.Text3957();
+                Context.Node.isLoaded = Folders.Count > 0;
             }
 
             public void ApplyToEach()
             {
                 foreach (Folder folder in Folders)
-                    Model.Node.AddChild(folder);
+                    Context.Node.AddChild(folder);
             }
         }
 
@@ -284,22 +284,22 @@ namespace App.About
         /// </summary>
         private sealed class FilesInfoUpdater
         {
-            public NodeContext Model;
+            public NodeContext Context;
             public FileCollection Files;
 
             public void Update()
             {
-                Model.Node.displayName = StringTable.Text3958();
-                Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, Files.Count);
-                Model.Node.path = StringTable.Text44();
-                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.Text3959();
-                Model.Node.isLoaded = Files.Count > 0;
+                Context.Node.displayName = StringTable.Text3958();
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, Files.Count);
+                Context.Node.path = StringTable.Text44();
+                Context.Node.fallbackUrl = Context.Node.Parent.fallbackUrl + StringTable.Text3959();
+                Context.Node.isLoaded = Files.Count > 0;
             }
 
             public void ApplyToEach()
             {
                 foreach (Microsoft.SharePoint.Client.File fileItem in Files)
-                    Model.Node.AddChild(fileItem);
+                    Context.Node.AddChild(fileItem);
             }
         }
 
@@ -308,22 +308,22 @@ namespace App.About
         /// </summary>
         private sealed class UserCustomActionsInfoUpdater
         {
-            public NodeContext Model;
+            public NodeContext Context;
             public UserCustomActionCollection UserCustomActions;
 
             public void Update()
             {
-                Model.Node.displayName = StringTable.Text3960();
-                Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, UserCustomActions.Count);
-                Model.Node.path = StringTable.Text44();
-                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.Text3961();
-                Model.Node.isLoaded = UserCustomActions.Count > 0;
+                Context.Node.displayName = StringTable.Text3960();
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, UserCustomActions.Count);
+                Context.Node.path = StringTable.Text44();
+                Context.Node.fallbackUrl = Context.Node.Parent.fallbackUrl + StringTable.Text3961();
+                Context.Node.isLoaded = UserCustomActions.Count > 0;
             }
 
             public void ApplyToEach()
             {
                 foreach (UserCustomAction userCustomActionItem in UserCustomActions)
-                    Model.Node.AddChild(userCustomActionItem);
+                    Context.Node.AddChild(userCustomActionItem);
             }
         }
 
@@ -332,23 +332,23 @@ namespace App.About
         /// </summary>
         private sealed class UserCustomActionInfoUpdater
         {
-            public NodeContext Model;
+            public NodeContext Context;
             public UserCustomAction CustomAction;
 
             public void Update()
             {
-                Model.Node.displayName = CustomAction.Title;
-                // A null or empty Title falls back to Text158() before displayName2 is formatted
+                Context.Node.displayName = CustomAction.Title;
+                // A null or empty Title falls back to Text158() before caption is formatted
                 // from it.
-                if (string.IsNullOrEmpty(Model.Node.displayName)) Model.Node.displayName = StringTable.Text158();
-                Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, CustomAction.Name);
-                Model.Node.path = StringTable.Text44();
+                if (string.IsNullOrEmpty(Context.Node.displayName)) Context.Node.displayName = StringTable.Text158();
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, CustomAction.Name);
+                Context.Node.path = StringTable.Text44();
                 // The action's Id is appended to the parent's fallbackUrl through the Text160()
                 // format.
-                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + string.Format(StringTable.Text160(), CustomAction.Id);
+                Context.Node.fallbackUrl = Context.Node.Parent.fallbackUrl + string.Format(StringTable.Text160(), CustomAction.Id);
                 // The node's loaded value is the text taken from the action's CommandUIExtension.
-                Model.Node.loadedValue = MarkupConverter.FormatXml(CustomAction.CommandUIExtension);
-                Model.Node.Kind = global::App.About.Status.One;
+                Context.Node.loadedValue = MarkupConverter.FormatXml(CustomAction.CommandUIExtension);
+                Context.Node.Kind = global::App.About.Status.One;
             }
         }
 
@@ -357,22 +357,22 @@ namespace App.About
         /// </summary>
         private sealed class ListTemplatesInfoUpdater
         {
-            public NodeContext Model;
+            public NodeContext Context;
             public ListTemplateCollection ListTemplates;
 
             public void Update()
             {
-                Model.Node.displayName = StringTable.Text3962();
-                Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, ListTemplates.Count);
-                Model.Node.path = StringTable.Text44();
-                Model.Node.fallbackUrl = StringTable.Text3963();
-                Model.Node.isLoaded = ListTemplates.Count > 0;
+                Context.Node.displayName = StringTable.Text3962();
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, ListTemplates.Count);
+                Context.Node.path = StringTable.Text44();
+                Context.Node.fallbackUrl = StringTable.Text3963();
+                Context.Node.isLoaded = ListTemplates.Count > 0;
             }
 
             public void ApplyToEach()
             {
                 foreach (ListTemplate listTemplateItem in ListTemplates)
-                    Model.Node.AddChild(listTemplateItem, true);
+                    Context.Node.AddChild(listTemplateItem, true);
             }
         }
 
@@ -381,16 +381,16 @@ namespace App.About
         /// </summary>
         private sealed class ListTemplateInfoUpdater
         {
-            public NodeContext Model;
+            public NodeContext Context;
             public ListTemplate Template;
 
             public void Update()
             {
-                Model.Node.displayName = Template.Name;
-                Model.Node.displayName2 = string.Format(StringTable.Text159(), Template.Name, Template.InternalName);
+                Context.Node.displayName = Template.Name;
+                Context.Node.caption = string.Format(StringTable.Text159(), Template.Name, Template.InternalName);
                 // The path uses the site-relative URL, not the web-relative URL used by the
                 // collection nodes above.
-                Model.Node.path = Model.Node.ServerRelativeSiteUrl + StringTable.Text3964();
+                Context.Node.path = Context.Node.ServerRelativeSiteUrl + StringTable.Text3964();
             }
         }
 
@@ -399,15 +399,15 @@ namespace App.About
         /// </summary>
         private sealed class NavigationInfoUpdater
         {
-            public NodeContext Model;
+            public NodeContext Context;
             public Navigation Navigation;
 
             public void Update()
             {
                 // Quick launch and top navigation bar are added as two separate children, each
                 // with its own label.
-                Model.Node.AddChild(Navigation.QuickLaunch, StringTable.Text3965());
-                Model.Node.AddChild(Navigation.TopNavigationBar, StringTable.Text3966());
+                Context.Node.AddChild(Navigation.QuickLaunch, StringTable.Text3965());
+                Context.Node.AddChild(Navigation.TopNavigationBar, StringTable.Text3966());
             }
         }
 
@@ -416,28 +416,28 @@ namespace App.About
         /// </summary>
         private sealed class NavigationNodesInfoUpdater
         {
-            public NodeContext Model;
+            public NodeContext Context;
             public NavigationNodeCollection NavigationNodes;
 
             public void Update()
             {
-                Model.Node.displayName = StringTable.Text3967();
-                // A non-null CustomLabel replaces the default label, and displayName2 below is formatted
+                Context.Node.displayName = StringTable.Text3967();
+                // A non-null CustomLabel replaces the default label, and caption below is formatted
                 // from whichever label wins.
-                if (Model.CustomLabel != null) Model.Node.displayName = Model.CustomLabel;
-                Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, NavigationNodes.Count);
-                Model.Node.path = StringTable.Text44();
-                Model.Node.isLoaded = NavigationNodes.Count > 0;
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, NavigationNodes.Count);
+                Context.Node.path = StringTable.Text44();
+                Context.Node.isLoaded = NavigationNodes.Count > 0;
                 // Built from the final display name, so it must come after the CustomLabel override; every
-                // occurrence of alv() in the name is replaced before it is appended to the
+                // occurrence of Text3968() in the name is replaced before it is appended to the
                 // parent's fallbackUrl.
-                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.Text99() + Model.Node.displayName.Replace(StringTable.Text3968(), StringTable.Text44());
+                Context.Node.fallbackUrl = Context.Node.Parent.fallbackUrl + StringTable.Text99() + Context.Node.displayName.Replace(StringTable.Text3968(), StringTable.Text44());
             }
 
             public void ApplyToEach()
             {
                 foreach (NavigationNode navItem in NavigationNodes)
-                    Model.Node.AddChild(navItem);
+                    Context.Node.AddChild(navItem);
             }
         }
 
@@ -446,24 +446,24 @@ namespace App.About
         /// </summary>
         private sealed class NavigationNodeInfoUpdater
         {
-            public NodeContext Model;
+            public NodeContext Context;
             public NavigationNode Node;
 
             public void Update()
             {
-                Model.Node.displayName = Node.Title;
-                Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, Node.Children.Count);
-                Model.Node.path = StringTable.Text44();
+                Context.Node.displayName = Node.Title;
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, Node.Children.Count);
+                Context.Node.path = StringTable.Text44();
                 // Reads Node.Children, so LoadChildren must have been called and executed first;
                 // with 0 child nodes isLoaded stays false.
-                Model.Node.isLoaded = Node.Children.Count > 0;
-                Model.Node.fallbackUrl = string.Format(StringTable.Text3969(), Node.Id);
+                Context.Node.isLoaded = Node.Children.Count > 0;
+                Context.Node.fallbackUrl = string.Format(StringTable.Text3969(), Node.Id);
             }
 
             public void ApplyToEach()
             {
                 foreach (NavigationNode subNode in Node.Children)
-                    Model.Node.AddChild(subNode);
+                    Context.Node.AddChild(subNode);
             }
 
             /// <summary>
@@ -474,10 +474,10 @@ namespace App.About
             /// </summary>
             public void LoadChildren()
             {
-                Model.Node.ResolvedContext().Load(Node);
+                Context.Node.ResolvedContext().Load(Node);
                 // The plain Load above brings the node's default properties; this second call adds
                 // the Children collection, which is not loaded with those defaults.
-                Model.Node.ResolvedContext().Load(Node, node => node.Children);
+                Context.Node.ResolvedContext().Load(Node, node => node.Children);
             }
         }
 
@@ -486,23 +486,23 @@ namespace App.About
         /// </summary>
         private sealed class WorkflowAssociationsInfoUpdater
         {
-            public NodeContext Model;
+            public NodeContext Context;
             public WorkflowAssociationCollection WorkflowAssociations;
 
             public void Update()
             {
-                Model.Node.displayName = StringTable.Text3970();
-                if (Model.CustomLabel != null) Model.Node.displayName = Model.CustomLabel;
-                Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, WorkflowAssociations.Count);
-                Model.Node.path = Model.Node.ServerRelativeWebUrl() + StringTable.Text361();
-                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.Text3971();
-                Model.Node.isLoaded = WorkflowAssociations.Count > 0;
+                Context.Node.displayName = StringTable.Text3970();
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, WorkflowAssociations.Count);
+                Context.Node.path = Context.Node.ServerRelativeWebUrl() + StringTable.Text361();
+                Context.Node.fallbackUrl = Context.Node.Parent.fallbackUrl + StringTable.Text3971();
+                Context.Node.isLoaded = WorkflowAssociations.Count > 0;
             }
 
             public void ApplyToEach()
             {
                 foreach (WorkflowAssociation association in WorkflowAssociations)
-                    Model.Node.AddChild(association);
+                    Context.Node.AddChild(association);
             }
         }
 
@@ -511,17 +511,17 @@ namespace App.About
         /// </summary>
         private sealed class WorkflowAssociationInfoUpdater
         {
-            public NodeContext Model;
+            public NodeContext Context;
             public WorkflowAssociation WorkflowAssociation;
 
             public void Update()
             {
-                Model.Node.displayName = WorkflowAssociation.Name;
-                Model.Node.displayName2 = Model.Node.displayName;
-                Model.Node.path = StringTable.Text44();
+                Context.Node.displayName = WorkflowAssociation.Name;
+                Context.Node.caption = Context.Node.displayName;
+                Context.Node.path = StringTable.Text44();
                 // Built on ParentNode's fallbackUrl rather than Parent(), with the association Id
                 // appended through Text160().
-                Model.Node.fallbackUrl = Model.ParentNode.fallbackUrl + string.Format(StringTable.Text160(), WorkflowAssociation.Id);
+                Context.Node.fallbackUrl = Context.ParentNode.fallbackUrl + string.Format(StringTable.Text160(), WorkflowAssociation.Id);
             }
         }
 
@@ -530,23 +530,23 @@ namespace App.About
         /// </summary>
         private sealed class WorkflowTemplatesInfoUpdater
         {
-            public NodeContext Model;
+            public NodeContext Context;
             public WorkflowTemplateCollection WorkflowTemplates;
 
             public void Update()
             {
-                Model.Node.displayName = StringTable.Text3972();
-                if (Model.CustomLabel != null) Model.Node.displayName = Model.CustomLabel;
-                Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, WorkflowTemplates.Count);
-                Model.Node.path = Model.Node.ServerRelativeWebUrl() + StringTable.Text361();
-                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.Text3973();
-                Model.Node.isLoaded = WorkflowTemplates.Count > 0;
+                Context.Node.displayName = StringTable.Text3972();
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, WorkflowTemplates.Count);
+                Context.Node.path = Context.Node.ServerRelativeWebUrl() + StringTable.Text361();
+                Context.Node.fallbackUrl = Context.Node.Parent.fallbackUrl + StringTable.Text3973();
+                Context.Node.isLoaded = WorkflowTemplates.Count > 0;
             }
 
             public void ApplyToEach()
             {
                 foreach (WorkflowTemplate template in WorkflowTemplates)
-                    Model.Node.AddChild(template);
+                    Context.Node.AddChild(template);
             }
         }
 
@@ -555,17 +555,17 @@ namespace App.About
         /// </summary>
         private sealed class WorkflowTemplateInfoUpdater
         {
-            public NodeContext Model;
+            public NodeContext Context;
             public WorkflowTemplate WorkflowTemplate;
 
             public void Update()
             {
-                Model.Node.displayName = WorkflowTemplate.Name;
-                Model.Node.displayName2 = Model.Node.displayName;
-                Model.Node.path = StringTable.Text44();
+                Context.Node.displayName = WorkflowTemplate.Name;
+                Context.Node.caption = Context.Node.displayName;
+                Context.Node.path = StringTable.Text44();
                 // Built on ParentNode's fallbackUrl rather than Parent(), with the template Id appended
                 // through Text160().
-                Model.Node.fallbackUrl = Model.ParentNode.fallbackUrl + string.Format(StringTable.Text160(), WorkflowTemplate.Id);
+                Context.Node.fallbackUrl = Context.ParentNode.fallbackUrl + string.Format(StringTable.Text160(), WorkflowTemplate.Id);
             }
         }
 
@@ -574,23 +574,23 @@ namespace App.About
         /// </summary>
         private sealed class ViewFieldsInfoUpdater
         {
-            public NodeContext Model;
+            public NodeContext Context;
             public ViewFieldCollection ViewFields;
 
             public void Update()
             {
-                Model.Node.displayName = StringTable.Text3974();
-                if (Model.CustomLabel != null) Model.Node.displayName = Model.CustomLabel;
-                Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, ViewFields.Count);
+                Context.Node.displayName = StringTable.Text3974();
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, ViewFields.Count);
 
                 // Precondition: ancestor 3 must be a List and ancestor 1 a View. Otherwise a cast
                 // yields null, reading Id throws, and Update ends before fallbackUrl and isLoaded
                 // are set.
-                List list = Model.Node.GetAncestorObject(3) as List;
-                View view = Model.Node.GetAncestorObject(1) as View;
-                Model.Node.path = Model.Node.ServerRelativeWebUrl() + string.Format(StringTable.Text3975(), list.Id, view.Id);
-                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.Text3976();
-                Model.Node.isLoaded = ViewFields.Count > 0;
+                List list = Context.Node.GetAncestorObject(3) as List;
+                View view = Context.Node.GetAncestorObject(1) as View;
+                Context.Node.path = Context.Node.ServerRelativeWebUrl() + string.Format(StringTable.Text3975(), list.Id, view.Id);
+                Context.Node.fallbackUrl = Context.Node.Parent.fallbackUrl + StringTable.Text3976();
+                Context.Node.isLoaded = ViewFields.Count > 0;
             }
 
             public void ApplyToEach()
@@ -598,7 +598,7 @@ namespace App.About
                 // View fields are plain field names, so each child is added from a string, not
                 // from a Field object.
                 foreach (string fieldName in ViewFields)
-                    Model.Node.AddChild(fieldName, true);
+                    Context.Node.AddChild(fieldName, true);
             }
         }
 
@@ -607,35 +607,35 @@ namespace App.About
         /// </summary>
         private sealed class FieldLinksInfoUpdater
         {
-            public NodeContext Model;
+            public NodeContext Context;
             public FieldLinkCollection FieldLinks;
 
             public void Update()
             {
-                Model.Node.displayName = StringTable.Text3977();
-                if (Model.CustomLabel != null) Model.Node.displayName = Model.CustomLabel;
-                Model.Node.displayName2 = string.Format(StringTable.Text159(), Model.Node.displayName, FieldLinks.Count);
+                Context.Node.displayName = StringTable.Text3977();
+                if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, FieldLinks.Count);
                 // Same list and view lookup as for view fields, but any exception is swallowed.
                 // When the ancestors are not a List and a View, path keeps its previous value
                 // while fallbackUrl and isLoaded are still set.
                 try
                 {
-                    List list = Model.Node.GetAncestorObject(3) as List;
-                    View view = Model.Node.GetAncestorObject(1) as View;
+                    List list = Context.Node.GetAncestorObject(3) as List;
+                    View view = Context.Node.GetAncestorObject(1) as View;
 
-                    Model.Node.path = Model.Node.ServerRelativeWebUrl() + string.Format(StringTable.Text3975(), list.Id, view.Id);
+                    Context.Node.path = Context.Node.ServerRelativeWebUrl() + string.Format(StringTable.Text3975(), list.Id, view.Id);
                 }
                 catch
                 {
                 }
-                Model.Node.fallbackUrl = Model.Node.Parent.fallbackUrl + StringTable.Text3978();
-                Model.Node.isLoaded = FieldLinks.Count > 0;
+                Context.Node.fallbackUrl = Context.Node.Parent.fallbackUrl + StringTable.Text3978();
+                Context.Node.isLoaded = FieldLinks.Count > 0;
             }
 
             public void ApplyToEach()
             {
                 foreach (FieldLink fieldLinkItem in FieldLinks)
-                    Model.Node.AddChild(fieldLinkItem);
+                    Context.Node.AddChild(fieldLinkItem);
             }
         }
 
@@ -644,7 +644,7 @@ namespace App.About
             /// <summary>
             /// Pairs a node context with the field link it describes.
             /// </summary>
-            public NodeContext Model;
+            public NodeContext Context;
             public FieldLink FieldLink;
         }
     }

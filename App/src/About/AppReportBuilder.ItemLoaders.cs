@@ -33,7 +33,7 @@ namespace App.About
             itemTable = ToDataTableFromType(GetChildObjects(), typeof(WebPartDefinition), new string[] { StringTable.Text284() });
         }
 
-        private void InitializeKeyAndKind()
+        private void LoadWebPartXml()
         {
             // The result of FindWebPart is cast to string. A null passes through, but any other
             // type throws before Kind is set.
@@ -55,12 +55,12 @@ namespace App.About
         {
             // The comparison delegate is built once and cached, so later sorts reuse the same
             // instance.
-            if (childComparisonThree == null)
+            if (versionIdComparison == null)
             {
-                childComparisonThree = new Comparison<AppReportBuilder>(CompareByVersionId);
+                versionIdComparison = new Comparison<AppReportBuilder>(CompareByVersionId);
             }
 
-            children.Sort(childComparisonThree);
+            children.Sort(versionIdComparison);
         }
 
         private void LoadFileVersionItems()
@@ -137,37 +137,37 @@ namespace App.About
             itemTable = ToDataTableByReflection(GetChildObjects());
         }
 
-        private static int CompareByTitle(AppReportBuilder x, AppReportBuilder y)
+        private static int CompareByCaption(AppReportBuilder x, AppReportBuilder y)
         {
-            // x.ErrorText() must not return null, or CompareTo throws. A null on the y side sorts
+            // x.Caption must not return null, or CompareTo throws. A null on the y side sorts
             // before any non-null text.
-            return x.ErrorText.CompareTo(y.ErrorText);
+            return x.Caption.CompareTo(y.Caption);
         }
 
-        private static int CompareByTitleThenDate(AppReportBuilder x, AppReportBuilder y)
+        private static int CompareByTitleThenCaption(AppReportBuilder x, AppReportBuilder y)
         {
             // Titles sort descending here (y before x). Only equal titles fall through to an
-            // ascending ErrorText comparison.
-            int NewValue = y.Title.CompareTo(x.Title);
-            if (NewValue == 0)
+            // ascending Caption comparison.
+            int result = y.Title.CompareTo(x.Title);
+            if (result == 0)
             {
-                NewValue = x.ErrorText.CompareTo(y.ErrorText);
+                result = x.Caption.CompareTo(y.Caption);
             }
 
-            return NewValue;
+            return result;
         }
 
         private static int CompareByVersionId(AppReportBuilder x, AppReportBuilder y)
         {
-            FileVersion XType = x.SharePointObject() as FileVersion;
-            FileVersion YType = y.SharePointObject() as FileVersion;
+            FileVersion xVersion = x.SharePointObject() as FileVersion;
+            FileVersion yVersion = y.SharePointObject() as FileVersion;
             // The single & evaluates both sides, so both casts always run. If either node does not
             // hold a FileVersion, the pair counts as equal and keeps no defined order.
-            if (XType != null & YType != null)
+            if (xVersion != null & yVersion != null)
             {
                 // Y is compared to X, so versions sort by descending ID. IDs 512 and 1024 put 1024
                 // first.
-                return YType.ID.CompareTo(XType.ID);
+                return yVersion.ID.CompareTo(xVersion.ID);
             }
 
             return 0;
@@ -193,7 +193,7 @@ namespace App.About
                     Node.displayName = CustomLabel;
                 }
 
-                Node.displayName2 = Node.displayName;
+                Node.caption = Node.displayName;
                 Node.path = StringTable.Text44();
                 // ParentNode must be set here, because its fallbackUrl is the base for this node's
                 // URL.
@@ -208,7 +208,7 @@ namespace App.About
                     Node.displayName = CustomLabel;
                 }
 
-                Node.displayName2 = Node.displayName;
+                Node.caption = Node.displayName;
                 Node.fallbackUrl = string.Concat(ParentNode.fallbackUrl, StringTable.WebNodeUrlSuffix());
                 // path is set only when the parent holds a Web. Otherwise it keeps whatever value
                 // it had before.
@@ -226,7 +226,7 @@ namespace App.About
                     Node.displayName = CustomLabel;
                 }
 
-                Node.displayName2 = Node.displayName;
+                Node.caption = Node.displayName;
                 Node.path = string.Concat(Node.ServerRelativeSiteUrl, StringTable.ListNodePathSuffix());
                 Node.fallbackUrl = string.Concat(ParentNode.fallbackUrl, StringTable.ListNodeUrlSuffix());
             }
@@ -239,7 +239,7 @@ namespace App.About
                     Node.displayName = CustomLabel;
                 }
 
-                Node.displayName2 = Node.displayName;
+                Node.caption = Node.displayName;
                 Node.path = StringTable.Text44();
                 Node.fallbackUrl = ParentNode.fallbackUrl + StringTable.FolderNodeUrlSuffix();
             }
@@ -255,7 +255,7 @@ namespace App.About
                     Node.displayName = CustomLabel;
                 }
 
-                Node.displayName2 = Node.displayName;
+                Node.caption = Node.displayName;
                 Node.path = StringTable.Text44();
             }
 
@@ -267,7 +267,7 @@ namespace App.About
                     Node.displayName = CustomLabel;
                 }
 
-                Node.displayName2 = Node.displayName;
+                Node.caption = Node.displayName;
                 Node.path = StringTable.Text44();
             }
 
@@ -280,7 +280,7 @@ namespace App.About
                     Node.displayName = CustomLabel;
                 }
 
-                Node.displayName2 = Node.displayName;
+                Node.caption = Node.displayName;
                 Node.path = StringTable.Text44();
             }
 
@@ -330,7 +330,7 @@ namespace App.About
             }
 
             /// <summary>
-            /// With no CustomLabel, displayName keeps its earlier value. Only displayName2 and path
+            /// With no CustomLabel, displayName keeps its earlier value. Only caption and path
             /// are refreshed.
             /// </summary>
             private void ApplyCustomLabel()
@@ -340,66 +340,66 @@ namespace App.About
                     Node.displayName = CustomLabel;
                 }
 
-                Node.displayName2 = Node.displayName;
+                Node.caption = Node.displayName;
                 Node.path = StringTable.Text44();
             }
         }
 
         /// <summary>
-        /// Session and Site must both be assigned before any method runs. Every method reads
-        /// through Session.Node.
+        /// Context and Site must both be assigned before any method runs. Every method reads
+        /// through Context.Node.
         /// </summary>
         private sealed class SiteLoadQuery
         {
-            public NodeContext Session;
+            public NodeContext Context;
             public Site Site;
 
             public void ApplySiteUrlLabels()
             {
-                Session.Node.displayName = Site.Url;
-                Session.Node.displayName2 = Session.Node.displayName;
+                Context.Node.displayName = Site.Url;
+                Context.Node.caption = Context.Node.displayName;
                 // Both the title and path take the full site URL, while fallbackUrl gets a fixed
                 // value.
-                Session.Node.path = Site.Url;
-                Session.Node.fallbackUrl = StringTable.Text105();
+                Context.Node.path = Site.Url;
+                Context.Node.fallbackUrl = StringTable.Text105();
             }
 
             public void LoadSiteUsageProperties()
             {
                 // Load only queues the request on the context. Usage, CanUpgrade and UpgradeInfo
                 // are readable only after the context executes its query.
-                Session.Node.ResolvedContext().Load(Site);
-                Session.Node.ResolvedContext().Load(Site, s => s.Usage);
+                Context.Node.ResolvedContext().Load(Site);
+                Context.Node.ResolvedContext().Load(Site, s => s.Usage);
                 // CanUpgrade and UpgradeInfo are requested only when ServerVersion is above 14. At
                 // 14 or below, only Site and Usage are queued.
-                if (Session.Node.ServerVersion() > 14)
+                if (Context.Node.ServerVersion() > 14)
                 {
-                    Session.Node.ResolvedContext().Load(Site, s => s.CanUpgrade);
-                    Session.Node.ResolvedContext().Load(Site, s => s.UpgradeInfo);
+                    Context.Node.ResolvedContext().Load(Site, s => s.CanUpgrade);
+                    Context.Node.ResolvedContext().Load(Site, s => s.UpgradeInfo);
                 }
             }
 
             public void LoadSiteRelatedObjects()
             {
-                Session.Node.AddChild(Site.RootWeb, StringTable.RootWebLabel());
-                Session.Node.AddChild(Site.Features, StringTable.SiteFeaturesLabel());
-                Session.Node.AddChild(Site.UserCustomActions);
-                Session.Node.AddChild(Site.RootWeb.SiteGroups, StringTable.SiteGroupsLabel());
-                if (Session.Node.ServerVersion() > 14)
+                Context.Node.AddChild(Site.RootWeb, StringTable.RootWebLabel());
+                Context.Node.AddChild(Site.Features, StringTable.SiteFeaturesLabel());
+                Context.Node.AddChild(Site.UserCustomActions);
+                Context.Node.AddChild(Site.RootWeb.SiteGroups, StringTable.SiteGroupsLabel());
+                if (Context.Node.ServerVersion() > 14)
                 {
-                    Session.Node.AddChild(Site.RootWeb.SiteUsers, StringTable.SiteUsersLabel());
-                    Session.Node.AddChild(Site.Owner, StringTable.SiteOwnerLabel());
-                    Session.Node.AddChild(Site.EventReceivers);
-                    TaxonomySession taxonomySession = TaxonomySession.GetTaxonomySession(Session.Node.ResolvedContext());
-                    AppReportBuilder termStoresNode = Session.Node.AddChild(taxonomySession.TermStores);
+                    Context.Node.AddChild(Site.RootWeb.SiteUsers, StringTable.SiteUsersLabel());
+                    Context.Node.AddChild(Site.Owner, StringTable.SiteOwnerLabel());
+                    Context.Node.AddChild(Site.EventReceivers);
+                    TaxonomySession taxonomySession = TaxonomySession.GetTaxonomySession(Context.Node.ResolvedContext());
+                    AppReportBuilder termStoresNode = Context.Node.AddChild(taxonomySession.TermStores);
                     // The term stores node starts expanded, unlike the other children added here.
                     termStoresNode.IsExpanded = true;
                     // Any exception from creating or adding the PeopleManager is swallowed. The
                     // node is then left out and loading goes on.
                     try
                     {
-                        PeopleManager peopleManager = new PeopleManager(Session.Node.ResolvedContext());
-                        Session.Node.AddChild(peopleManager);
+                        PeopleManager peopleManager = new PeopleManager(Context.Node.ResolvedContext());
+                        Context.Node.AddChild(peopleManager);
                     }
                     catch
                     {
@@ -408,14 +408,14 @@ namespace App.About
 
                 // Usage and RecycleBin are added for every server version, after the version-gated
                 // children.
-                Session.Node.AddChild(Site.Usage, StringTable.DefaultNodeTitle());
-                Session.Node.AddChild(Site.RecycleBin, StringTable.RecycleBinLabel());
+                Context.Node.AddChild(Site.Usage, StringTable.DefaultNodeTitle());
+                Context.Node.AddChild(Site.RecycleBin, StringTable.RecycleBinLabel());
             }
         }
 
         private sealed partial class WebLoadQuery
         {
-            public NodeContext Session;
+            public NodeContext Context;
             public Web Web;
 
             public void UpdateWeb()
@@ -427,48 +427,48 @@ namespace App.About
 
             public void ApplyWebTitleLabels()
             {
-                Session.Node.displayName = Web.Title;
-                Session.Node.displayName2 = Session.Node.displayName;
-                if (Session.CustomLabel != null)
+                Context.Node.displayName = Web.Title;
+                Context.Node.caption = Context.Node.displayName;
+                if (Context.CustomLabel != null)
                 {
-                    // With a custom label, only displayName2 combines the label and the web title.
+                    // With a custom label, only caption combines the label and the web title.
                     // displayName stays the plain web title.
-                    Session.Node.displayName2 = string.Format(StringTable.Text159(), Session.CustomLabel, Web.Title);
+                    Context.Node.caption = string.Format(StringTable.Text159(), Context.CustomLabel, Web.Title);
                 }
 
-                Session.Node.path = Web.ServerRelativeUrl;
-                Session.Node.fallbackUrl = StringTable.WebFallbackUrl();
+                Context.Node.path = Web.ServerRelativeUrl;
+                Context.Node.fallbackUrl = StringTable.WebFallbackUrl();
             }
 
             public void LoadWebRelatedObjects()
             {
-                Session.Node.AddChild(Web.AllProperties);
-                Session.Node.AddChild(Web.Webs);
-                Session.Node.AddChild(Web.Lists);
-                Session.Node.AddChild(Web.ListTemplates);
-                Session.Node.AddChild(Web.ContentTypes);
-                Session.Node.AddChild(Web.Fields);
-                Session.Node.AddChild(Web.Features, StringTable.WebFeaturesLabel());
-                Session.Node.AddChild(Web.RootFolder, StringTable.RootFolderLabel());
-                Session.Node.AddChild(Web.UserCustomActions);
-                Session.Node.AddChild(Web.AssociatedMemberGroup, StringTable.MemberGroupLabel());
-                Session.Node.AddChild(Web.AssociatedOwnerGroup, StringTable.OwnerGroupLabel());
-                Session.Node.AddChild(Web.AssociatedVisitorGroup, StringTable.VisitorGroupLabel());
-                Session.Node.AddChild(Web.CurrentUser, StringTable.CurrentUserLabel());
-                Session.Node.AddChild(Web.Navigation);
-                Session.Node.AddChild(Web.WorkflowAssociations);
-                Session.Node.AddChild(Web.WorkflowTemplates);
+                Context.Node.AddChild(Web.AllProperties);
+                Context.Node.AddChild(Web.Webs);
+                Context.Node.AddChild(Web.Lists);
+                Context.Node.AddChild(Web.ListTemplates);
+                Context.Node.AddChild(Web.ContentTypes);
+                Context.Node.AddChild(Web.Fields);
+                Context.Node.AddChild(Web.Features, StringTable.WebFeaturesLabel());
+                Context.Node.AddChild(Web.RootFolder, StringTable.RootFolderLabel());
+                Context.Node.AddChild(Web.UserCustomActions);
+                Context.Node.AddChild(Web.AssociatedMemberGroup, StringTable.MemberGroupLabel());
+                Context.Node.AddChild(Web.AssociatedOwnerGroup, StringTable.OwnerGroupLabel());
+                Context.Node.AddChild(Web.AssociatedVisitorGroup, StringTable.VisitorGroupLabel());
+                Context.Node.AddChild(Web.CurrentUser, StringTable.CurrentUserLabel());
+                Context.Node.AddChild(Web.Navigation);
+                Context.Node.AddChild(Web.WorkflowAssociations);
+                Context.Node.AddChild(Web.WorkflowTemplates);
                 // HasUniqueRoleAssignments must already be loaded on Web. Reading an unloaded
                 // client property throws instead of returning false.
-                Session.Node.AddChild(Web.RoleAssignments, Web.HasUniqueRoleAssignments ? StringTable.UniqueRoleAssignmentsLabel() : StringTable.InheritedRoleAssignmentsLabel());
-                Session.Node.AddChild(Web.RoleDefinitions);
+                Context.Node.AddChild(Web.RoleAssignments, Web.HasUniqueRoleAssignments ? StringTable.UniqueRoleAssignmentsLabel() : StringTable.InheritedRoleAssignmentsLabel());
+                Context.Node.AddChild(Web.RoleDefinitions);
                 // Event receivers, regional settings, theme info and the workflow enumeration
                 // apply only when ServerVersion is above 14.
-                if (Session.Node.ServerVersion() > 14)
+                if (Context.Node.ServerVersion() > 14)
                 {
-                    Session.Node.AddChild(Web.EventReceivers);
-                    Session.Node.AddChild(Web.RegionalSettings);
-                    Session.Node.AddChild(Web.ThemeInfo);
+                    Context.Node.AddChild(Web.EventReceivers);
+                    Context.Node.AddChild(Web.RegionalSettings);
+                    Context.Node.AddChild(Web.ThemeInfo);
                     BusyHelper.RunWithWaitCursor(new BusyHelper.WaitAction(EnumerateWorkflows));
                 }
             }

@@ -17,13 +17,13 @@ namespace App.About
             public void FillFromContentType()
             {
                 Context.Node.displayName = ContentType.Name;
-                Context.Node.displayName2 = Context.Node.displayName;
+                Context.Node.caption = Context.Node.displayName;
                 // A content type node whose parent node is itself a content type is that type's
                 // parent, added by LoadChildren below. The prefix marks it in the second display
                 // name.
                 if ((Context.Node.parent != null) && (Context.Node.parent.SharePointObject() is ContentType))
                 {
-                    Context.Node.displayName2 = StringTable.ContentTypeParentPrefix() + Context.Node.displayName;
+                    Context.Node.caption = StringTable.ContentTypeParentPrefix() + Context.Node.displayName;
                 }
 
                 Context.Node.path = Context.Node.ServerRelativeWebUrl() + StringTable.ContentTypeLinkPrefix() + ContentType.Id.ToString();
@@ -83,7 +83,7 @@ namespace App.About
                 Context.Node.displayName = Source.Title;
                 // Text159 is a two-value format. Here it pairs the field's title with its internal
                 // name.
-                Context.Node.displayName2 = string.Format(StringTable.Text159(), Source.Title, Source.InternalName);
+                Context.Node.caption = string.Format(StringTable.Text159(), Source.Title, Source.InternalName);
                 Context.Node.path = Context.Node.ServerRelativeWebUrl() + StringTable.FieldLinkPrefix() + HttpUtility.UrlKeyValueEncode(Source.InternalName);
                 Context.Node.fallbackUrl = string.Format(StringTable.FieldPathFormat(), Source.Id);
                 // Field ancestry decides the link. A content type two levels up takes precedence.
@@ -135,13 +135,13 @@ namespace App.About
                 Context.Node.displayName = Source.DefinitionId.ToString();
                 // When both record texts are equal, the text is shown once instead of twice in the
                 // pair format.
-                if (record.SecondText == record.FirstText)
+                if (record.Description == record.Name)
                 {
-                    Context.Node.displayName2 = record.FirstText;
+                    Context.Node.caption = record.Name;
                 }
                 else
                 {
-                    Context.Node.displayName2 = string.Format(StringTable.Text159(), record.SecondText, record.FirstText);
+                    Context.Node.caption = string.Format(StringTable.Text159(), record.Description, record.Name);
                 }
 
                 // The feature's fallback path extends the parent's, so the parent's fallbackUrl
@@ -164,13 +164,13 @@ namespace App.About
             public void FillFromUser()
             {
                 Context.Node.displayName = Source.LoginName;
-                Context.Node.displayName2 = Source.Title;
+                Context.Node.caption = Source.Title;
                 // A title override replaces the login name as the display name. The user's Title
                 // is still kept in the second display name.
                 if (Context.CustomLabel != null)
                 {
                     Context.Node.displayName = Context.CustomLabel;
-                    Context.Node.displayName2 = string.Format(StringTable.Text159(), Context.CustomLabel, Source.Title);
+                    Context.Node.caption = string.Format(StringTable.Text159(), Context.CustomLabel, Source.Title);
                 }
 
                 Context.Node.path = Context.Node.AbsoluteSiteUrl + StringTable.UserLinkPrefix() + Source.Id.ToString();
@@ -205,13 +205,13 @@ namespace App.About
             public void FillFromGroup()
             {
                 Context.Node.displayName = Source.LoginName;
-                Context.Node.displayName2 = Context.Node.displayName;
+                Context.Node.caption = Context.Node.displayName;
                 // A title override replaces the login name as the display name. The login name
                 // then appears in the second display name.
                 if (Context.CustomLabel != null)
                 {
                     Context.Node.displayName = Context.CustomLabel;
-                    Context.Node.displayName2 = string.Format(StringTable.Text159(), Context.CustomLabel, Source.LoginName);
+                    Context.Node.caption = string.Format(StringTable.Text159(), Context.CustomLabel, Source.LoginName);
                 }
 
                 Context.Node.path = Context.Node.AbsoluteSiteUrl + StringTable.GroupLinkPrefix() + Source.Id.ToString();
@@ -254,7 +254,7 @@ namespace App.About
             public void FillFromListItem()
             {
                 Context.Node.displayName = string.Format(StringTable.ListItemTitleFormat(), Source.Id);
-                Context.Node.displayName2 = Context.Node.displayName;
+                Context.Node.caption = Context.Node.displayName;
                 Context.Node.path = Source.ParentList.DefaultDisplayFormUrl + StringTable.ListItemIdQuery() + Source.Id.ToString();
                 Context.Node.fallbackUrl = string.Format(StringTable.ListItemPathFormat(), Source.ParentList.Id, Source.Id);
 
@@ -276,7 +276,7 @@ namespace App.About
                 Context.Node.primaryTable.DefaultView.Sort = StringTable.Text153();
             }
 
-            public void LoadPermissionFlags()
+            public void LoadItemProperties()
             {
                 // These Load calls only queue properties. FillFromListItem reads FieldValuesAsText
                 // and ParentList, and LoadAttachmentsAndRoles reads HasUniqueRoleAssignments, so
@@ -294,7 +294,7 @@ namespace App.About
                 AppReportBuilder attachments = Context.Node.AddChild(Source.AttachmentFiles);
                 attachments.skipCleanup = true;
                 Context.Node.AddChild(Source.File);
-                // The label depends on HasUniqueRoleAssignments, which LoadPermissionFlags must
+                // The label depends on HasUniqueRoleAssignments, which LoadItemProperties must
                 // have loaded.
                 Context.Node.AddChild(Source.RoleAssignments, Source.HasUniqueRoleAssignments ? StringTable.UniqueRoleAssignmentsLabel() : StringTable.InheritedRoleAssignmentsLabel());
             }
@@ -310,7 +310,7 @@ namespace App.About
             {
                 Context.Node.status = GetContentType(Source);
                 Context.Node.displayName = Source.Name;
-                Context.Node.displayName2 = Context.Node.displayName;
+                Context.Node.caption = Context.Node.displayName;
                 Context.Node.path = Context.Node.SchemeAndHost + Source.ServerRelativeUrl;
                 Context.Node.fallbackUrl = string.Format(StringTable.FilePathFormat(), Source.ServerRelativeUrl);
             }
@@ -336,21 +336,21 @@ namespace App.About
 
             public void ResolveKind()
             {
-                string text = Source.Name;
+                string fileName = Source.Name;
                 // The name is lowercased first, so the list lookups below ignore case.
-                string fileExtension = System.IO.Path.GetExtension(text.ToLower()).Replace(StringTable.ExtensionDot(), StringTable.Text44());
+                string fileExtension = System.IO.Path.GetExtension(fileName.ToLower()).Replace(StringTable.ExtensionDot(), StringTable.Text44());
 
                 // The extension is wrapped in delimiters on both sides so it matches a whole entry
                 // of the list, not a fragment of a longer extension.
                 if ((StringTable.TextFileExtensions().Contains(StringTable.ExtensionDelimiter() + fileExtension + StringTable.ExtensionDelimiter()))
-                    || (text.StartsWith(StringTable.SpecialFilePrefix())))
+                    || (fileName.StartsWith(StringTable.SpecialFilePrefix())))
                 {
                     Context.Node.loadedValue = SharePointHelper.ReadFileText(Context.Node);
                     // ReadFileText can return null. In that case Kind is left unchanged.
                     if (Context.Node.loadedValue != null)
                     {
                         if ((StringTable.XmlFileExtensions().Contains(StringTable.ExtensionDelimiter() + fileExtension + StringTable.ExtensionDelimiter()))
-                            || (text.StartsWith(StringTable.SpecialFilePrefix())))
+                            || (fileName.StartsWith(StringTable.SpecialFilePrefix())))
                         {
                             Context.Node.loadedValue = MarkupConverter.FormatXml(Context.Node.loadedValue.ToString());
                             Context.Node.Kind = global::App.About.Status.One;
@@ -388,7 +388,7 @@ namespace App.About
                 // For example, 2 subfolders and 3 files give a count of 5 in the second display
                 // name. isLoaded is true only when the folder has at least one subfolder or file.
                 int count = Source.Folders.Count + Source.Files.Count;
-                Context.Node.displayName2 = string.Format(StringTable.Text159(), Context.Node.displayName, count);
+                Context.Node.caption = string.Format(StringTable.Text159(), Context.Node.displayName, count);
                 Context.Node.isLoaded = count > 0;
                 Context.Node.path = Source.ServerRelativeUrl;
                 Context.Node.fallbackUrl = string.Format(StringTable.FolderPathFormat(), Source.ServerRelativeUrl);
@@ -431,7 +431,7 @@ namespace App.About
         {
             public NodeContext Context;
 
-            public WebCollection Web;
+            public WebCollection Webs;
         }
 
         #endregion

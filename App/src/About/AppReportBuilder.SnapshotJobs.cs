@@ -14,10 +14,8 @@ namespace App.About
             {
                 // Queues the default load, then the properties that must be named explicitly;
                 // nothing is sent to the server here.
-                Session.Node.ResolvedContext().Load(Web);
-                var sitects = Session.Node.ResolvedContext();
-                var webinq = Web;
-                sitects.Load(webinq, new System.Linq.Expressions.Expression<System.Func<Microsoft.SharePoint.Client.Web, object>>[]
+                Context.Node.ResolvedContext().Load(Web);
+                Context.Node.ResolvedContext().Load(Web, new System.Linq.Expressions.Expression<System.Func<Microsoft.SharePoint.Client.Web, object>>[]
                     {
                         theWeb => theWeb.AllowDesignerForCurrentUser,
                         theWeb => theWeb.AllowMasterPageEditingForCurrentUser,
@@ -27,8 +25,8 @@ namespace App.About
                     );
                 // Members requested only from servers above version 14, because the version 14
                 // client object model lacks them.
-                if (Session.Node.ServerVersion() > 14)
-                    Session.Node.ResolvedContext().Load(Web,
+                if (Context.Node.ServerVersion() > 14)
+                    Context.Node.ResolvedContext().Load(Web,
                         theWeb => theWeb.SaveSiteAsTemplateEnabled,
                         theWeb => theWeb.ShowUrlStructureForCurrentUser,
                         theWeb => theWeb.SupportedUILanguageIds);
@@ -38,15 +36,15 @@ namespace App.About
             {
                 // The node's context is replaced with a clone for Web.Url, so later loads on this
                 // node go through the clone.
-                var cctx = SharePointHelper.CloneContext(Session.Node.ResolvedContext(), Web.Url);
-                Session.Node.Context = cctx;
+                var cctx = SharePointHelper.CloneContext(Context.Node.ResolvedContext(), Web.Url);
+                Context.Node.Context = cctx;
                 var serviceManager = new WorkflowServicesManager(cctx, cctx.Web);
                 var deploymentService = serviceManager.GetWorkflowDeploymentService();
                 var definitions = deploymentService.EnumerateDefinitions(false);
                 cctx.Load(definitions);
                 // Definitions must be fetched before AddChild reads them.
                 cctx.ExecuteQuery();
-                Session.Node.AddChild(definitions, true);
+                Context.Node.AddChild(definitions, true);
             }
         }
         #endregion
@@ -58,7 +56,7 @@ namespace App.About
         /// </summary>
         private sealed class ListSnapshotJob
         {
-            public NodeContext Session;
+            public NodeContext Context;
             public Microsoft.SharePoint.Client.List List;
 
             public void UpdateList()
@@ -69,72 +67,72 @@ namespace App.About
 
             public void CaptureListState()
             {
-                Session.Node.displayName = List.Title;
-                Session.Node.displayName2 = string.Format(StringTable.Text159(), List.Title, List.ItemCount);
+                Context.Node.displayName = List.Title;
+                Context.Node.caption = string.Format(StringTable.Text159(), List.Title, List.ItemCount);
                 // If DefaultViewUrl cannot be read, path keeps its previous value.
                 try
                 {
-                    Session.Node.path = List.DefaultViewUrl;
+                    Context.Node.path = List.DefaultViewUrl;
                 }
                 catch { }
                 // GenericList and any type not listed here get the same status text.
                 switch (List.BaseType)
                 {
                     case BaseType.DiscussionBoard:
-                        Session.Node.status = StringTable.Text1153();
+                        Context.Node.status = StringTable.Text1153();
                         break;
                     case BaseType.DocumentLibrary:
-                        Session.Node.status = StringTable.Text1155();
+                        Context.Node.status = StringTable.Text1155();
                         break;
                     case BaseType.GenericList:
-                        Session.Node.status = StringTable.Text113();
+                        Context.Node.status = StringTable.Text113();
                         break;
                     case BaseType.Issue:
-                        Session.Node.status = StringTable.Text1177();
+                        Context.Node.status = StringTable.Text1177();
                         break;
                     case BaseType.Survey:
-                        Session.Node.status = StringTable.Text1192();
+                        Context.Node.status = StringTable.Text1192();
                         break;
                     default:
-                        Session.Node.status = StringTable.Text113();
+                        Context.Node.status = StringTable.Text113();
                         break;
                 }
-                Session.Node.primaryUrl = AppReportBuilder.ToPascalCase(List.Title);
-                Session.Node.fallbackUrl = string.Format(StringTable.ListCodeFormat(), List.Id);
+                Context.Node.primaryUrl = AppReportBuilder.ToPascalCase(List.Title);
+                Context.Node.fallbackUrl = string.Format(StringTable.ListCodeFormat(), List.Id);
                 // Cleared here; CaptureListSchema fills it separately.
-                Session.Node.loadedValue = null;
-                Session.Node.IsEnabled = List.Hidden;
+                Context.Node.loadedValue = null;
+                Context.Node.IsEnabled = List.Hidden;
             }
 
             public void CaptureListRelations()
             {
-                Session.Node.AddChild(List.Views);
-                Session.Node.AddChild(List.ContentTypes);
-                Session.Node.AddChild(List.Fields);
-                Session.Node.AddChild(List.RootFolder, StringTable.FolderCaption());
-                Session.Node.AddChild(List.UserCustomActions);
+                Context.Node.AddChild(List.Views);
+                Context.Node.AddChild(List.ContentTypes);
+                Context.Node.AddChild(List.Fields);
+                Context.Node.AddChild(List.RootFolder, StringTable.FolderCaption());
+                Context.Node.AddChild(List.UserCustomActions);
                 // The caption depends on HasUniqueRoleAssignments, which LoadListProperties
                 // requests.
-                Session.Node.AddChild(List.RoleAssignments, List.HasUniqueRoleAssignments ? StringTable.UniqueRoleAssignmentCaption() : StringTable.InheritedRoleAssignmentCaption());
-                Session.Node.AddChild(List.WorkflowAssociations);
+                Context.Node.AddChild(List.RoleAssignments, List.HasUniqueRoleAssignments ? StringTable.UniqueRoleAssignmentCaption() : StringTable.InheritedRoleAssignmentCaption());
+                Context.Node.AddChild(List.WorkflowAssociations);
                 // Event receivers, forms, IRM settings and workflow subscriptions are added only
                 // above version 14, because the version 14 client object model lacks them.
-                if (Session.Node.ServerVersion() > 14)
+                if (Context.Node.ServerVersion() > 14)
                 {
-                    Session.Node.AddChild(List.EventReceivers);
-                    Session.Node.AddChild(List.Forms);
-                    Session.Node.AddChild(List.InformationRightsManagementSettings, StringTable.Text167());
+                    Context.Node.AddChild(List.EventReceivers);
+                    Context.Node.AddChild(List.Forms);
+                    Context.Node.AddChild(List.InformationRightsManagementSettings, StringTable.Text167());
                     // Subscriptions are queried through the context of the nearest ancestor Web
                     // node, not through this node's context.
-                    var appifo = Session.Node.FindAncestor(typeof(Microsoft.SharePoint.Client.Web));
-                    var serviceManager = new WorkflowServicesManager(appifo.Context, appifo.Context.Web);
+                    var webNode = Context.Node.FindAncestor(typeof(Microsoft.SharePoint.Client.Web));
+                    var serviceManager = new WorkflowServicesManager(webNode.Context, webNode.Context.Web);
                     var subscriptionService = serviceManager.GetWorkflowSubscriptionService();
                     var subscriptions = subscriptionService.EnumerateSubscriptionsByList(List.Id);
-                    appifo.Context.Load(subscriptions);
+                    webNode.Context.Load(subscriptions);
                     // Runs at once so the subscriptions are filled before they are added as
                     // children.
-                    appifo.Context.ExecuteQuery();
-                    Session.Node.AddChild(subscriptions, true);
+                    webNode.Context.ExecuteQuery();
+                    Context.Node.AddChild(subscriptions, true);
                 }
             }
 
@@ -142,10 +140,8 @@ namespace App.About
             {
                 // Queues the default load plus the explicitly named properties that
                 // CaptureListState and CaptureListRelations read.
-                Session.Node.ResolvedContext().Load(List);
-                var sitects = Session.Node.ResolvedContext();
-                var listinq = List;
-                sitects.Load(listinq, new System.Linq.Expressions.Expression<System.Func<Microsoft.SharePoint.Client.List, object>>[]
+                Context.Node.ResolvedContext().Load(List);
+                Context.Node.ResolvedContext().Load(List, new System.Linq.Expressions.Expression<System.Func<Microsoft.SharePoint.Client.List, object>>[]
                     {
                         theList => theList.DefaultViewUrl,
                         theList => theList.DefaultDisplayFormUrl ,
@@ -161,8 +157,8 @@ namespace App.About
                         theList => theList.DataSource ,
                     }
                     );
-                if (Session.Node.ServerVersion() > 14)
-                    Session.Node.ResolvedContext().Load(List, theList => theList.BrowserFileHandling);
+                if (Context.Node.ServerVersion() > 14)
+                    Context.Node.ResolvedContext().Load(List, theList => theList.BrowserFileHandling);
             }
 
             public void CaptureListSchema()
@@ -170,13 +166,12 @@ namespace App.About
                 // Any failure is swallowed, leaving loadedValue null and Kind unchanged.
                 try
                 {
-                    var sitects = Session.Node.ResolvedContext();
-                    var listinq = List;
-                    sitects.Load(listinq, el => el.SchemaXml);
-                    SharePointHelper.ExecuteQueryInBackground(sitects);
+                    var ctx = Context.Node.ResolvedContext();
+                    ctx.Load(List, el => el.SchemaXml);
+                    SharePointHelper.ExecuteQueryInBackground(ctx);
                     // SchemaXml is read right after the query, so it must be loaded by this point.
-                    Session.Node.loadedValue = MarkupConverter.FormatXml(List.SchemaXml);
-                    Session.Node.Kind = global::App.About.Status.One;
+                    Context.Node.loadedValue = MarkupConverter.FormatXml(List.SchemaXml);
+                    Context.Node.Kind = global::App.About.Status.One;
                 }
                 catch { }
             }
@@ -189,7 +184,7 @@ namespace App.About
         /// </summary>
         private sealed class ViewSnapshotJob
         {
-            public NodeContext Session;
+            public NodeContext Context;
             public Microsoft.SharePoint.Client.View View;
 
             public void UpdateView()
@@ -199,28 +194,28 @@ namespace App.About
 
             public void CaptureViewState()
             {
-                Session.Node.displayName = View.Title;
+                Context.Node.displayName = View.Title;
                 // An untitled view gets a name built from its id.
-                if (string.IsNullOrEmpty(Session.Node.displayName)) Session.Node.displayName = string.Format(StringTable.Text93(), View.Id.ToString(StringTable.GuidFormat()));
-                Session.Node.displayName2 = Session.Node.displayName;
+                if (string.IsNullOrEmpty(Context.Node.displayName)) Context.Node.displayName = string.Format(StringTable.Text93(), View.Id.ToString(StringTable.GuidFormat()));
+                Context.Node.caption = Context.Node.displayName;
                 // The default marker is appended before the hidden marker.
-                if (View.DefaultView) Session.Node.displayName2 += StringTable.DefaultViewSuffix();
-                if (View.Hidden) Session.Node.displayName2 += StringTable.HiddenSuffix();
-                Session.Node.path = View.ServerRelativeUrl;
-                Session.Node.loadedValue = MarkupConverter.FormatXml(View.HtmlSchemaXml);
-                Session.Node.Kind = global::App.About.Status.One;
-                var list = Session.Node.Parent.FindList;
+                if (View.DefaultView) Context.Node.caption += StringTable.DefaultViewSuffix();
+                if (View.Hidden) Context.Node.caption += StringTable.HiddenSuffix();
+                Context.Node.path = View.ServerRelativeUrl;
+                Context.Node.loadedValue = MarkupConverter.FormatXml(View.HtmlSchemaXml);
+                Context.Node.Kind = global::App.About.Status.One;
+                var list = Context.Node.Parent.FindList;
                 // Without a parent list, fallbackUrl keeps its previous value.
                 if (list != null)
                 {
-                    Session.Node.fallbackUrl = string.Format(StringTable.ViewCodeFormat(), list.Id, View.Id);
+                    Context.Node.fallbackUrl = string.Format(StringTable.ViewCodeFormat(), list.Id, View.Id);
                 }
-                Session.Node.IsEnabled = View.Hidden;
+                Context.Node.IsEnabled = View.Hidden;
             }
 
             public void CaptureViewFields()
             {
-                Session.Node.AddChild(View.ViewFields);
+                Context.Node.AddChild(View.ViewFields);
             }
         }
         #endregion

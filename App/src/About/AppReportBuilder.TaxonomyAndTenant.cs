@@ -70,9 +70,9 @@ namespace App.About
             {
                 Context.Node.displayName = TermStore.Name;
                 // A caption supplied by the parent always wins over the store's own name, and
-                // displayName2 then copies whichever one was chosen.
+                // caption then copies whichever one was chosen.
                 if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
-                Context.Node.displayName2 = Context.Node.displayName;
+                Context.Node.caption = Context.Node.displayName;
                 Context.Node.path = StringTable.Text44();
             }
 
@@ -102,7 +102,7 @@ namespace App.About
             {
                 Context.Node.displayName = TermGroup.Name;
                 if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
-                Context.Node.displayName2 = Context.Node.displayName;
+                Context.Node.caption = Context.Node.displayName;
                 Context.Node.path = StringTable.Text44();
                 // Reading TermSets.Count throws unless LoadTermGroup's request has already run, so
                 // this must come after that query.
@@ -135,7 +135,7 @@ namespace App.About
             {
                 Context.Node.displayName = TermSet.Name;
                 if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
-                Context.Node.displayName2 = Context.Node.displayName;
+                Context.Node.caption = Context.Node.displayName;
                 Context.Node.path = StringTable.Text44();
                 // As with term groups, TermSet.Terms must already be loaded or reading Count
                 // throws.
@@ -168,7 +168,7 @@ namespace App.About
             {
                 Context.Node.displayName = Term.Name;
                 if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
-                Context.Node.displayName2 = Context.Node.displayName;
+                Context.Node.caption = Context.Node.displayName;
                 Context.Node.path = StringTable.Text44();
                 // TermsCount is a scalar on the term itself, so unlike the group and set loaders
                 // this needs only the term loaded, not its Terms collection.
@@ -224,7 +224,7 @@ namespace App.About
             {
                 Context.Node.displayName = StringTable.MyProfileLabel();
                 if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
-                Context.Node.displayName2 = Context.Node.displayName;
+                Context.Node.caption = Context.Node.displayName;
                 // Account names can hold characters such as a backslash or '|' that would break
                 // the query string, so the name is encoded as a single URL key value.
                 Context.Node.fallbackUrl = string.Format(StringTable.PersonUrlFormat(), HttpUtility.UrlKeyValueEncode(PersonProperties.AccountName));
@@ -277,11 +277,11 @@ namespace App.About
                 List<DeletedSiteProperties> _deletedSiteProperties = new List<DeletedSiteProperties>();
                 Context.Node.AddChild(_deletedSiteProperties, false, StringTable.DeletedSitesLabel());
 
-                // Step 3) get the TenantTemplates from Tenant
+                // get the TenantTemplates from Tenant
                 BusyHelper.RunWithWaitCursor(ReadWebTemplates);
-                // Step 4) Find your own Tenant Application
+                // Find your own Tenant Application
                 BusyHelper.RunWithWaitCursor(ReadAppInfos);
-                // Step 5) Show more from o365 Tenant
+                // Show more from o365 Tenant
                 BusyHelper.RunWithWaitCursor(ReadOffice365Tenant);
             }
 
@@ -334,19 +334,19 @@ namespace App.About
                 }
 
                 // The count is taken after loading. If no Tenant ancestor is found, it shows 0.
-                Context.Node.displayName2 = string.Format(StringTable.SiteCountFormat(), SiteProperties.Count);
+                Context.Node.caption = string.Format(StringTable.SiteCountFormat(), SiteProperties.Count);
             }
 
             public void LoadSiteProperties()
             {
                 // Read the list of site properties over multiple WCF roundtrips
-                var _List = Context.Node.FindAncestor(typeof(Tenant));
+                var _TenantNode = Context.Node.FindAncestor(typeof(Tenant));
 
                 // Without a Tenant ancestor, or if its object is not a Tenant, nothing is fetched
                 // and the list stays empty.
-                if (_List != null)
+                if (_TenantNode != null)
                 {
-                    var _Tenant = _List.SharePointObject() as Tenant;
+                    var _Tenant = _TenantNode.SharePointObject() as Tenant;
 
                     if (_Tenant != null)
                     {
@@ -405,18 +405,18 @@ namespace App.About
             {
                 Context.Node.displayName = string.Format(StringTable.Text93(), SiteProperties.Url);
                 if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
-                Context.Node.displayName2 = Context.Node.displayName;
+                Context.Node.caption = Context.Node.displayName;
                 Context.Node.path = StringTable.Text44();
             }
 
             public void LoadSiteByUrl()
             {
                 // A site is looked up only under a Tenant node. Elsewhere no child is added.
-                var _List = Context.Node.FindAncestor(typeof(Tenant));
+                var _TenantNode = Context.Node.FindAncestor(typeof(Tenant));
 
-                if (_List != null)
+                if (_TenantNode != null)
                 {
-                    var _Tenant = _List.SharePointObject() as Tenant;
+                    var _Tenant = _TenantNode.SharePointObject() as Tenant;
 
                     if (_Tenant != null)
                     {
@@ -464,17 +464,17 @@ namespace App.About
                 }
 
                 // If no Tenant ancestor exists, the count reflects an empty list.
-                Context.Node.displayName2 = string.Format(StringTable.DeletedSiteCountFormat(), DeletedSites.Count);
+                Context.Node.caption = string.Format(StringTable.DeletedSiteCountFormat(), DeletedSites.Count);
             }
 
             public void LoadDeletedSites()
             {
                 // Read the list of deleted site properties over multiple WCF roundtrips
-                var _List = Context.Node.FindAncestor(typeof(Tenant));
+                var _TenantNode = Context.Node.FindAncestor(typeof(Tenant));
 
-                if (_List != null)
+                if (_TenantNode != null)
                 {
-                    var _Tenant = _List.SharePointObject() as Tenant;
+                    var _Tenant = _TenantNode.SharePointObject() as Tenant;
 
                     if (_Tenant != null)
                     {
@@ -510,7 +510,7 @@ namespace App.About
             {
                 Context.Node.displayName = string.Format(StringTable.Text93(), DeletedSiteProperties.Url);
                 if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
-                Context.Node.displayName2 = Context.Node.displayName;
+                Context.Node.caption = Context.Node.displayName;
                 Context.Node.path = StringTable.Text44();
             }
         }
@@ -545,7 +545,7 @@ namespace App.About
                 // Title can still be told apart.
                 Context.Node.displayName = string.Format(StringTable.Text159(), WebTemplate.Title, WebTemplate.Name);
                 if (Context.CustomLabel != null) Context.Node.displayName = Context.CustomLabel;
-                Context.Node.displayName2 = Context.Node.displayName;
+                Context.Node.caption = Context.Node.displayName;
                 Context.Node.path = StringTable.Text44();
             }
         }

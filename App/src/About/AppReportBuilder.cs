@@ -14,7 +14,7 @@ namespace App.About
         private string title;
         private string status;
         private string displayName;
-        private string displayName2;
+        private string caption;
         private string path;
         internal string primaryUrl;
         internal string fallbackUrl;
@@ -89,11 +89,11 @@ namespace App.About
             }
         }
 
-        public string ErrorText
+        public string Caption
         {
             get
             {
-                return this.displayName2;
+                return this.caption;
             }
         }
 
@@ -146,36 +146,36 @@ namespace App.About
 
         public object GetAncestorObject(int levels)
         {
-            AppReportBuilder iterm = this;
-            for (int num = 0; num < levels; num++)
+            AppReportBuilder node = this;
+            for (int i = 0; i < levels; i++)
             {
                 // With levels 0 the node's own object is returned. Asking for more levels than the
                 // tree is deep gives null.
-                iterm = iterm.Parent;
-                if (iterm == null)
+                node = node.Parent;
+                if (node == null)
                 {
                     break;
                 }
             }
-            if ((iterm != null))
+            if (node != null)
             {
-                return iterm.SharePointObject();
+                return node.SharePointObject();
             }
             return null;
         }
 
         public bool IsList()
         {
-            return (this.sharePointObject is List);
+            return this.sharePointObject is List;
         }
 
         public AppReportBuilder FindAncestor(Type type)
         {
-            for (AppReportBuilder iterm = this; iterm != null; iterm = iterm.Parent)
+            for (AppReportBuilder node = this; node != null; node = node.Parent)
             {
-                if (iterm.SharePointObject().GetType() == type)
+                if (node.SharePointObject().GetType() == type)
                 {
-                    return iterm;
+                    return node;
                 }
             }
             return null;
@@ -185,27 +185,27 @@ namespace App.About
         {
             get
             {
-                string str = StringTable.Text44();
-                for (AppReportBuilder iterm = this; iterm != null; iterm = iterm.Parent)
+                string url = StringTable.Text44();
+                for (AppReportBuilder node = this; node != null; node = node.Parent)
                 {
-                    if (iterm.SharePointObject() is Site)
+                    if (node.SharePointObject() is Site)
                     {
-                        return (iterm.SharePointObject() as Site).Url;
+                        return (node.SharePointObject() as Site).Url;
                     }
                 }
                 // When no Site is found up the tree, the first Web with a CustomUrl is used
                 // instead. Otherwise Text44 is returned.
-                if (str == StringTable.Text44())
+                if (url == StringTable.Text44())
                 {
-                    for (AppReportBuilder iterm = this; iterm != null; iterm = iterm.Parent)
+                    for (AppReportBuilder node = this; node != null; node = node.Parent)
                     {
-                        if (iterm.SharePointObject() is Web && !string.IsNullOrEmpty(iterm.CustomUrl))
+                        if (node.SharePointObject() is Web && !string.IsNullOrEmpty(node.CustomUrl))
                         {
-                            return iterm.CustomUrl;
+                            return node.CustomUrl;
                         }
                     }
                 }
-                return str;
+                return url;
             }
         }
 
@@ -213,29 +213,29 @@ namespace App.About
         {
             get
             {
-                string str = StringTable.Text44();
-                for (AppReportBuilder iterm = this; iterm != null; iterm = iterm.Parent)
+                string url = StringTable.Text44();
+                for (AppReportBuilder node = this; node != null; node = node.Parent)
                 {
-                    if (iterm.SharePointObject() is Site)
+                    if (node.SharePointObject() is Site)
                     {
-                        return (iterm.SharePointObject() as Site).ServerRelativeUrl;
+                        return (node.SharePointObject() as Site).ServerRelativeUrl;
                     }
                 }
-                return str;
+                return url;
             }
         }
 
         public string ServerRelativeWebUrl()
         {
-            string str = StringTable.Text44();
-            for (AppReportBuilder iterm = this; iterm != null; iterm = iterm.Parent)
+            string url = StringTable.Text44();
+            for (AppReportBuilder node = this; node != null; node = node.Parent)
             {
-                if (iterm.SharePointObject() is Web)
+                if (node.SharePointObject() is Web)
                 {
-                    return (iterm.SharePointObject() as Web).ServerRelativeUrl;
+                    return (node.SharePointObject() as Web).ServerRelativeUrl;
                 }
             }
-            return str;
+            return url;
         }
 
         public string FullUrl
@@ -272,14 +272,14 @@ namespace App.About
                 // Throws when AbsoluteSiteUrl is not an absolute address.
                 Uri uri = new Uri(this.AbsoluteSiteUrl);
 
-                string str = string.Format(StringTable.Text100(), uri.Scheme, uri.Host);
+                string url = string.Format(StringTable.Text100(), uri.Scheme, uri.Host);
                 // The port is added only when it is not the default for the scheme. For example,
                 // port 8080 is appended after Text69, but port 80 on http is not.
                 if (!uri.IsDefaultPort)
                 {
-                    str = str + StringTable.Text69() + uri.Port.ToString();
+                    url = url + StringTable.Text69() + uri.Port.ToString();
                 }
-                return str;
+                return url;
             }
         }
 
@@ -313,58 +313,58 @@ namespace App.About
         {
             get
             {
-                string str = this.fallbackUrl;
+                string url = this.fallbackUrl;
                 // Servers at version 14 or below use primaryUrl; later servers use fallbackUrl.
                 // The chosen value must be non-null before ToLower is called.
                 if (this.ServerVersion() <= 14)
                 {
-                    str = this.primaryUrl;
+                    url = this.primaryUrl;
                 }
                 // Values that already start with Text101 or Text102 are returned as they are.
                 // Anything else gets the web or site address and a version-specific segment in
                 // front.
-                if (!str.ToLower().StartsWith(StringTable.Text101()) && !str.ToLower().StartsWith(StringTable.Text102()))
+                if (!url.ToLower().StartsWith(StringTable.Text101()) && !url.ToLower().StartsWith(StringTable.Text102()))
                 {
-                    string rptName = StringTable.Text44();
+                    string baseUrl = StringTable.Text44();
                     if (string.IsNullOrEmpty(this.ServerRelativeWebUrl()))
                     {
-                        rptName = this.AbsoluteSiteUrl;
+                        baseUrl = this.AbsoluteSiteUrl;
                     }
                     else
                     {
-                        rptName = this.SchemeAndHost + this.ServerRelativeWebUrl();
+                        baseUrl = this.SchemeAndHost + this.ServerRelativeWebUrl();
                     }
-                    if (!rptName.EndsWith(StringTable.Text99()))
+                    if (!baseUrl.EndsWith(StringTable.Text99()))
                     {
-                        rptName = rptName + StringTable.Text99();
+                        baseUrl = baseUrl + StringTable.Text99();
                     }
                     if (this.ServerVersion() <= 14)
                     {
-                        rptName = rptName + StringTable.Text103();
+                        baseUrl = baseUrl + StringTable.Text103();
                     }
                     else
                     {
-                        rptName = rptName + StringTable.Text104();
+                        baseUrl = baseUrl + StringTable.Text104();
                     }
                     // An empty value is replaced by Text105 only on versions above 14. On 14 or
                     // below, the base address alone is used.
-                    if (string.IsNullOrEmpty(str))
+                    if (string.IsNullOrEmpty(url))
                     {
                         if (this.ServerVersion() > 14)
                         {
-                            str = StringTable.Text105();
+                            url = StringTable.Text105();
                         }
                     }
-                    if (str.StartsWith(StringTable.Text99()))
+                    if (url.StartsWith(StringTable.Text99()))
                     {
-                        str = rptName + str;
+                        url = baseUrl + url;
                     }
                     else
                     {
-                        str = rptName + StringTable.Text99() + str;
+                        url = baseUrl + StringTable.Text99() + url;
                     }
                 }
-                return str;
+                return url;
             }
         }
 
@@ -372,11 +372,11 @@ namespace App.About
         {
             get
             {
-                for (AppReportBuilder iterm = this; iterm != null; iterm = iterm.Parent)
+                for (AppReportBuilder node = this; node != null; node = node.Parent)
                 {
-                    if (iterm.SharePointObject() is List)
+                    if (node.SharePointObject() is List)
                     {
-                        return iterm.SharePointObject() as List;
+                        return node.SharePointObject() as List;
                     }
                 }
                 return null;
@@ -460,21 +460,21 @@ namespace App.About
         public List<object> GetChildObjects()
         {
             List<object> list = new List<object>();
-            foreach (AppReportBuilder iterm in this.children)
+            foreach (AppReportBuilder child in this.children)
             {
-                list.Add(iterm.SharePointObject());
+                list.Add(child.SharePointObject());
             }
             return list;
         }
 
         public AppReportBuilder AddChild(object item)
         {
-            return this.AddChild(item, (string)null);
+            return this.AddChild(item, null);
         }
 
-        public AppReportBuilder AddChild(object item, string path)
+        public AppReportBuilder AddChild(object item, string name)
         {
-            return this.AddChild(item, false, path);
+            return this.AddChild(item, false, name);
         }
 
         public AppReportBuilder AddChild(object item, bool UseLargeListMode)
@@ -482,36 +482,36 @@ namespace App.About
             return this.AddChild(item, UseLargeListMode, null);
         }
 
-        public AppReportBuilder AddChild(object item, bool UseLargeListMode, string olditemid)
+        public AppReportBuilder AddChild(object item, bool UseLargeListMode, string name)
         {
             // A null item adds nothing and returns null.
-            if ((item != null))
+            if (item != null)
             {
-                AppReportBuilder iterm = new AppReportBuilder(item, this, olditemid);
-                this.children.Add(iterm);
+                AppReportBuilder child = new AppReportBuilder(item, this, name);
+                this.children.Add(child);
                 // In this mode the child gets its outcome applied right away, instead of waiting
                 // for PruneInvalidChildren.
                 if (UseLargeListMode)
                 {
-                    iterm.ApplyOutcome();
+                    child.ApplyOutcome();
                 }
-                return iterm;
+                return child;
             }
             return null;
         }
 
         public void PruneInvalidChildren()
         {
-            if ((children.Count > 0))
+            if (children.Count > 0)
             {
                 SharePointHelper helper = new SharePointHelper();
-                foreach (AppReportBuilder iterm in children)
+                foreach (AppReportBuilder child in children)
                 {
                     // Only children not yet resolved to Tier.One are queued, so children that
                     // already loaded are not requested again.
-                    if ((iterm.State != Tier.One))
+                    if (child.State != Tier.One)
                     {
-                        helper.Enqueue(iterm);
+                        helper.Enqueue(child);
                     }
                 }
                 try
@@ -524,30 +524,30 @@ namespace App.About
                 }
                 // Walks backwards so that RemoveAt never shifts an index that has not been visited
                 // yet.
-                for (int num = children.Count - 1; num >= 0; num--)
+                for (int i = children.Count - 1; i >= 0; i--)
                 {
-                    ClientObject clientObject = children[num].SharePointObject() as ClientObject;
+                    ClientObject clientObject = children[i].SharePointObject() as ClientObject;
                     // ServerObjectIsNull is a nullable bool, so only a confirmed true removes the
                     // child. A child whose null state is still unknown is kept.
                     if (clientObject != null && clientObject.ServerObjectIsNull == true)
                     {
-                        children.RemoveAt(num);
+                        children.RemoveAt(i);
                     }
                 }
-                for (int num = children.Count - 1; num >= 0; num--)
+                for (int i = children.Count - 1; i >= 0; i--)
                 {
-                    AppReportBuilder iterm = children[num];
+                    AppReportBuilder child = children[i];
                     // A failed child is dropped only when skipCleanup is set. Other failed
                     // children stay in the list, and ApplyOutcome marks them Tier.Three with an
                     // error text.
-                    if (iterm.skipCleanup && (iterm.ExceptionScope != null) && iterm.ExceptionScope.HasException)
+                    if (child.skipCleanup && (child.ExceptionScope != null) && child.ExceptionScope.HasException)
                     {
-                        children.RemoveAt(num);
+                        children.RemoveAt(i);
                     }
                 }
-                foreach (AppReportBuilder iterm in children)
+                foreach (AppReportBuilder child in children)
                 {
-                    iterm.ApplyOutcome();
+                    child.ApplyOutcome();
                 }
                 // Runs only when there were children before pruning started.
                 this.OnCleaning();
@@ -556,7 +556,7 @@ namespace App.About
 
         public override string ToString()
         {
-            return (this.title + StringTable.Text106() + this.displayName);
+            return this.title + StringTable.Text106() + this.displayName;
         }
 
         public void ApplyOutcome()
@@ -566,7 +566,7 @@ namespace App.About
                 this.State = Tier.Three;
                 this.isPending = false;
                 this.displayName = title;
-                this.displayName2 = string.Format(StringTable.Text107(), title, ExceptionScope.ErrorMessage);
+                this.caption = string.Format(StringTable.Text107(), title, ExceptionScope.ErrorMessage);
                 // Clearing path and isLoaded makes HasRelativeUrl and CanReload false for a failed
                 // node.
                 this.path = StringTable.Text44();
@@ -579,15 +579,15 @@ namespace App.About
                 this.isPending = false;
                 // Empty addresses are inherited from the parent before OnFailure runs, so the
                 // handler sees the inherited values.
-                if (((string.IsNullOrEmpty(this.primaryUrl) && (this.Parent != null)) && !string.IsNullOrEmpty(this.Parent.primaryUrl)))
+                if (string.IsNullOrEmpty(this.primaryUrl) && this.Parent != null && !string.IsNullOrEmpty(this.Parent.primaryUrl))
                 {
                     this.primaryUrl = this.Parent.primaryUrl;
                 }
-                if (((string.IsNullOrEmpty(this.fallbackUrl) && (this.Parent != null)) && !string.IsNullOrEmpty(this.Parent.fallbackUrl)))
+                if (string.IsNullOrEmpty(this.fallbackUrl) && this.Parent != null && !string.IsNullOrEmpty(this.Parent.fallbackUrl))
                 {
                     this.fallbackUrl = this.Parent.fallbackUrl;
                 }
-                if (((string.IsNullOrEmpty(this.path) && (this.Parent != null)) && !string.IsNullOrEmpty(this.Parent.path)))
+                if (string.IsNullOrEmpty(this.path) && this.Parent != null && !string.IsNullOrEmpty(this.Parent.path))
                 {
                     this.path = this.Parent.path;
                 }
@@ -621,10 +621,10 @@ namespace App.About
 
         public void LoadClientObject(object value)
         {
-            ClientObject iterm = value as ClientObject;
-            if (iterm != null)
+            ClientObject clientObject = value as ClientObject;
+            if (clientObject != null)
             {
-                this.ResolvedContext().Load(iterm);
+                this.ResolvedContext().Load(clientObject);
             }
         }
 
